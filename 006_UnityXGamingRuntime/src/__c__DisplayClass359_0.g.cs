@@ -1,0 +1,81 @@
+using System;
+using AOT;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Unity.XGamingRuntime
+{
+    public partial class SDK : Il2CppSystem.Object
+    {
+        [ObfuscatedName("Unity.XGamingRuntime.SDK+<>c__DisplayClass359_0")]
+        public sealed class __c__DisplayClass359_0 : Il2CppSystem.Object
+        {
+            private static readonly nint NativeFieldInfoPtr_callback;
+
+            private static readonly nint NativeFieldInfoPtr_installationMonitorHandle;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr__XPackageRegisterInstallationProgressChanged_b__0_Internal_Void_IntPtr_IntPtr_0;
+
+            static __c__DisplayClass359_0()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SDK>.NativeClassPtr, "<>c__DisplayClass359_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr);
+                NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr, "callback");
+                NativeFieldInfoPtr_installationMonitorHandle = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr, "installationMonitorHandle");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr, 100664618);
+                NativeMethodInfoPtr__XPackageRegisterInstallationProgressChanged_b__0_Internal_Void_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr, 100664619);
+            }
+
+            [CallerCount(2819)]
+            [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 2820, XrefRangeStart = 1, XrefRangeEnd = 2820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe __c__DisplayClass359_0()
+                : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass359_0>.NativeClassPtr))
+            {
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public __c__DisplayClass359_0(nint pointer)
+                : base(pointer)
+            {
+            }
+
+            public unsafe XPackageInstallationProgressCallback callback
+            {
+                get
+                {
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
+                    nint intPtr2 = *(nint*)intPtr;
+                    return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<XPackageInstallationProgressCallback>(intPtr2);
+                }
+                set
+                {
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe XPackageInstallationMonitorHandle installationMonitorHandle
+            {
+                get
+                {
+                    nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_installationMonitorHandle));
+                    nint intPtr2 = *(nint*)intPtr;
+                    return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<XPackageInstallationMonitorHandle>(intPtr2);
+                }
+                set
+                {
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_installationMonitorHandle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+        }
+    }
+}

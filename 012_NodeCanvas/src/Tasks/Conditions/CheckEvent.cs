@@ -1,0 +1,36 @@
+using UnityEngine;
+using NodeCanvas.Framework;
+using ParadoxNotion.Design;
+
+namespace NodeCanvas.Tasks.Conditions{
+	[Name("Check Event Received")]
+	public class CheckEvent : ConditionTask<GraphOwner> {
+
+		public BBParameter<string> eventName;
+
+		protected override string info{
+			get {return "CheckEvent " + eventName;}
+		}
+
+		protected override void OnEnable(){
+			// Listens only while enabled; OnDisable removes this same handler.
+			EventBroadcaster.AddListener(owner, OnCustomEvent);
+		}
+
+		protected override void OnDisable(){
+			EventBroadcaster.RemoveListener(owner, OnCustomEvent);
+		}
+
+		protected override bool OnCheck(){
+			// Polling never succeeds; true comes only through YieldReturn when a matching event
+			// arrives.
+			return false;
+		}
+
+		void OnCustomEvent(string eventName, ParadoxNotion.IEventData data){
+			if (eventName == this.eventName.value){
+				YieldReturn(true);
+			}
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using Il2CppInterop.Runtime;
+
+namespace ParadoxNotion
+{
+    public abstract class OperationTools : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Method handles filled once by the static constructor; there is one per native overload.
+        /// </summary>
+        private static readonly nint NativeMethodInfoPtr_GetOperationString_Public_Static_String_OperationMethod_0;
+        private static readonly nint NativeMethodInfoPtr_Operate_Public_Static_Single_Single_Single_OperationMethod_Single_0;
+        private static readonly nint NativeMethodInfoPtr_Operate_Public_Static_Int32_Int32_Int32_OperationMethod_0;
+        private static readonly nint NativeMethodInfoPtr_Operate_Public_Static_Vector3_Vector3_Vector3_OperationMethod_Single_0;
+        private static readonly nint NativeMethodInfoPtr_GetCompareString_Public_Static_String_CompareMethod_0;
+        private static readonly nint NativeMethodInfoPtr_Compare_Public_Static_Boolean_Single_Single_CompareMethod_Single_0;
+        private static readonly nint NativeMethodInfoPtr_Compare_Public_Static_Boolean_Int32_Int32_CompareMethod_0;
+
+        static OperationTools()
+        {
+            // The class pointer must be stored first, because the init call and every method
+            // lookup below read it from this store.
+            Il2CppClassPointerStore<OperationTools>.NativeClassPtr = IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "ParadoxNotion", "OperationTools");
+            // Runs the native static initializer before any of the native methods can be called.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OperationTools>.NativeClassPtr);
+            // Each lookup binds one overload by metadata token, so a token must match the loaded
+            // ParadoxNotion.dll exactly.
+            NativeMethodInfoPtr_GetOperationString_Public_Static_String_OperationMethod_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664492);
+            NativeMethodInfoPtr_Operate_Public_Static_Single_Single_Single_OperationMethod_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664493);
+            NativeMethodInfoPtr_Operate_Public_Static_Int32_Int32_Int32_OperationMethod_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664494);
+            NativeMethodInfoPtr_Operate_Public_Static_Vector3_Vector3_Vector3_OperationMethod_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664495);
+            NativeMethodInfoPtr_GetCompareString_Public_Static_String_CompareMethod_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664496);
+            NativeMethodInfoPtr_Compare_Public_Static_Boolean_Single_Single_CompareMethod_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664497);
+            NativeMethodInfoPtr_Compare_Public_Static_Boolean_Int32_Int32_CompareMethod_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperationTools>.NativeClassPtr, 100664498);
+        }
+
+        /// <summary>
+        /// Wraps a native object that already exists at this pointer, without allocating a new one.
+        /// </summary>
+        public OperationTools(nint pointer) : base(pointer)
+        {
+        }
+    }
+}
