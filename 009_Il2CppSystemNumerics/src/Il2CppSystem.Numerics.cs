@@ -27,7 +27,7 @@ public abstract class SR : Il2CppSystem.Object
         intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(p1);
         // A null instance pointer makes this a static call; native exceptions land in intPtr
         // instead of unwinding.
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, (IntPtr)0, (void**)intPtr2, out intPtr);
         // Must run before converting the result, since a failed call leaves the return pointer
         // unusable.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

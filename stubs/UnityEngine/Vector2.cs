@@ -1,0 +1,21 @@
+// Stand-in for the engine's Vector2 value, with the fields of its native layout.
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public struct Vector2
+{
+    static Vector2()
+    {
+        Il2CppClassPointerStore<Vector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector2");
+    }
+
+    public float x;
+    public float y;
+
+    public Vector2(float x, float y)
+    {
+        this.x = x;
+        this.y = y;
+    }
+}
