@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.Coroutine proxy (UnityEngine.CoreModule.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class Coroutine : Il2CppSystem.Object
+{
+    static Coroutine()
+    {
+        Il2CppClassPointerStore<Coroutine>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Coroutine");
+    }
+
+    public Coroutine(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the engine's UnityEngine.Events.UnityEvent<T0, T1, T2> proxy, closed over the native classes
+// of its type arguments.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.Events;
+
+public class UnityEvent<T0, T1, T2> : UnityEventBase
+{
+    static UnityEvent()
+    {
+        Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr = NativeRuntime.GenericClass(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`3"), Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+    }
+
+    public UnityEvent(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

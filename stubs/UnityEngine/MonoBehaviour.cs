@@ -1,0 +1,23 @@
+// Stand-in for the engine's UnityEngine.MonoBehaviour proxy (UnityEngine.CoreModule.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class MonoBehaviour : Behaviour
+{
+    static MonoBehaviour()
+    {
+        Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+    }
+
+    public MonoBehaviour(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public MonoBehaviour()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+    {
+    }
+}

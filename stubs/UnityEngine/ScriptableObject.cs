@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.ScriptableObject proxy (UnityEngine.CoreModule.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class ScriptableObject : Object
+{
+    static ScriptableObject()
+    {
+        Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject");
+    }
+
+    public ScriptableObject(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

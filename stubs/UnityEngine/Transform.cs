@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.Transform proxy (UnityEngine.CoreModule.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class Transform : Component
+{
+    static Transform()
+    {
+        Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+    }
+
+    public Transform(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

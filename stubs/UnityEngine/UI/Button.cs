@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.UI.Button proxy (UnityEngine.UI.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.UI;
+
+public class Button : Selectable
+{
+    static Button()
+    {
+        Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button");
+    }
+
+    public Button(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
