@@ -6,6 +6,8 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        Part005Example.Run();
+        Part008Example.Run();
         Part009Example.Run();
         Part014Example.Run();
     }

@@ -14,6 +14,17 @@ namespace UnityEngine;
 
 public sealed partial class Mesh : Object
 {
+	static Mesh()
+	{
+		Il2CppClassPointerStore<Mesh>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Mesh");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mesh>.NativeClassPtr);
+	}
+
+	public Mesh(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Each field caches the native method-info handle for one mesh member. The name spells out the
 	/// member, its access, its return type and its parameter types in order. The trailing number

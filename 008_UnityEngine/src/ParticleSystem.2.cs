@@ -12,6 +12,190 @@ public sealed partial class ParticleSystem : Component
 {
     public sealed partial class NoiseModule : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_ParticleSystem;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_separateAxes_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strength_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strength_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthX_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthX_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthXBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthXBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthXMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthXMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthY_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthY_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthYBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthYBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthYMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthYMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthZ_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthZ_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthZBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthZBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthZMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthZMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_frequency_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_frequency_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_damping_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_damping_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_octaveCount_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_octaveCount_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_octaveMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_octaveMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_octaveScale_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_octaveScale_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_quality_Public_get_ParticleSystemNoiseQuality_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_quality_Public_set_Void_ParticleSystemNoiseQuality_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_scrollSpeed_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_scrollSpeed_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_scrollSpeedBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_scrollSpeedBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_scrollSpeedMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_scrollSpeedMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapEnabled_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapEnabled_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remap_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remap_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapX_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapX_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapXBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapXBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapXMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapXMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapY_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapY_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapYBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapYBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapYMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapYMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapZ_Public_get_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapZ_Public_set_Void_MinMaxCurve_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapZBlittable_Private_get_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapZBlittable_Private_set_Void_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapZMultiplier_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapZMultiplier_Public_set_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthXBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthXBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthYBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthYBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_strengthZBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_strengthZBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_scrollSpeedBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_scrollSpeedBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapXBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapXBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapYBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapYBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_remapZBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_remapZBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0;
+
         /// <summary>
         /// Static constructor for the native bridge. The runtime runs it once, before the first
         /// access to any static member of NoiseModule. If any lookup here throws, the runtime wraps
@@ -175,6 +359,11 @@ public sealed partial class ParticleSystem : Component
             // This is the last token in the range. Any routine added to the native type would need
             // its own lookup line here, with a field whose name matches that routine's token.
             ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_remapZBlittable_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurveBlittable_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr, 100664137);
+        }
+
+        public NoiseModule(IntPtr pointer)
+            : base(pointer)
+        {
         }
     }
 }
