@@ -31,6 +31,36 @@ namespace ExitGames.Client.Photon.StructWrapping
 		static readonly global::System.IntPtr NativeMethodInfoPtr_Unwrap_Public_Static_T_Hashtable_Byte_0;
 		static readonly global::System.IntPtr NativeMethodInfoPtr_Get_Public_Static_T_Hashtable_Byte_0;
 
+		static readonly global::System.IntPtr NativeClassPtr;
+
+		static StructWrapperUtility()
+		{
+			// The class pointer comes first; the methods that the members below call are looked up
+			// on it by name, return type and parameter types.
+			NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Photon3Unity3D.dll", "ExitGames.Client.Photon.StructWrapping", "StructWrapperUtility");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_GetWrappedType_Public_Static_Type_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetWrappedType", "System.Type", "System.Object");
+			NativeMethodInfoPtr_IsType_Public_Static_Boolean_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsType", "System.Boolean", "System.Object");
+			NativeMethodInfoPtr_ReleaseAllWrappers_Public_Static_List_1_Object_List_1_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReleaseAllWrappers", "System.Collections.Generic.List<System.Object>", "System.Collections.Generic.List<System.Object>");
+			NativeMethodInfoPtr_ReleaseAllWrappers_Public_Static_Il2CppReferenceArray_1_Object_Il2CppReferenceArray_1_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReleaseAllWrappers", "System.Object[]", "System.Object[]");
+			NativeMethodInfoPtr_ReleaseAllWrappers_Public_Static_Hashtable_Hashtable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReleaseAllWrappers", "ExitGames.Client.Photon.Hashtable", "ExitGames.Client.Photon.Hashtable");
+			NativeMethodInfoPtr_Unwrap_Public_Static_T_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Unwrap", "T", "System.Object");
+			NativeMethodInfoPtr_Get_Public_Static_T_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Get", "T", "System.Object");
+			NativeMethodInfoPtr_Unwrap_Public_Static_T_Hashtable_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Unwrap", "T", "ExitGames.Client.Photon.Hashtable", "System.Object");
+		}
+
+		/// <summary>
+		/// Closes a generic method of this class over the native type of T, as the generic stores
+		/// below need it.
+		/// </summary>
+		static global::System.IntPtr MakeGenericMethodPointer<T>(global::System.IntPtr method)
+		{
+			return global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(1)
+			{
+				[0] = global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+			})));
+		}
+
 		/// <summary>
 		/// Returns the type of a given object.
 		/// If it is recognized to be wrapped by a StructWrapper, returns the wrapped
@@ -203,16 +233,17 @@ namespace ExitGames.Client.Photon.StructWrapping
 
 		/// <summary>
 		/// Each generic store class holds one static Pointer per closed T. Each T gets its own slot
-		/// because static fields of a generic class are separate per type argument. Pointer is
-		/// never assigned in the code shown, so it stays zero until something sets it.
+		/// because static fields of a generic class are separate per type argument. The stores that
+		/// the members above call close their method over T on first use; the others have no
+		/// member here and stay zero.
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_Wrap_Public_Static_StructWrapper_1_T_T_Boolean_0<T> { internal static IntPtr Pointer; }
 		private sealed class MethodInfoStoreGeneric_Wrap_Public_Static_StructWrapper_1_T_T_0<T> { internal static IntPtr Pointer; }
-		private sealed class MethodInfoStoreGeneric_IsType_Public_Static_Boolean_Object_0<T> { internal static IntPtr Pointer; }
+		private sealed class MethodInfoStoreGeneric_IsType_Public_Static_Boolean_Object_0<T> { internal static IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_IsType_Public_Static_Boolean_Object_0); }
 		private sealed class MethodInfoStoreGeneric_DisconnectPooling_Public_Static_T_T_0<T> { internal static IntPtr Pointer; }
-		private sealed class MethodInfoStoreGeneric_Unwrap_Public_Static_T_Object_0<T> { internal static IntPtr Pointer; }
-		private sealed class MethodInfoStoreGeneric_Get_Public_Static_T_Object_0<T> { internal static IntPtr Pointer; }
-		private sealed class MethodInfoStoreGeneric_Unwrap_Public_Static_T_Hashtable_Object_0<T> { internal static IntPtr Pointer; }
+		private sealed class MethodInfoStoreGeneric_Unwrap_Public_Static_T_Object_0<T> { internal static IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_Unwrap_Public_Static_T_Object_0); }
+		private sealed class MethodInfoStoreGeneric_Get_Public_Static_T_Object_0<T> { internal static IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_Get_Public_Static_T_Object_0); }
+		private sealed class MethodInfoStoreGeneric_Unwrap_Public_Static_T_Hashtable_Object_0<T> { internal static IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_Unwrap_Public_Static_T_Hashtable_Object_0); }
 		private sealed class MethodInfoStoreGeneric_TryUnwrapValue_Public_Static_Boolean_Hashtable_Byte_byref_T_0<T> { internal static IntPtr Pointer; }
 		private sealed class MethodInfoStoreGeneric_TryGetValue_Public_Static_Boolean_Hashtable_Byte_byref_T_0<T> { internal static IntPtr Pointer; }
 		private sealed class MethodInfoStoreGeneric_TryGetValue_Public_Static_Boolean_Hashtable_Object_byref_T_0<T> { internal static IntPtr Pointer; }
