@@ -6,6 +6,8 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        Part003Example.Run();
+        Part006Example.Run();
         Part009Example.Run();
         Part014Example.Run();
     }

@@ -14,6 +14,21 @@ public partial class SDK : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_completionRoutine;
+
+		private static readonly IntPtr NativeFieldInfoPtr_websocket;
+
+		private static readonly IntPtr NativeMethodInfoPtr__HCWebSocketSendMessageAsync_b__0_Internal_Void_XAsyncBlock_0;
+
+		static __c__DisplayClass10_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SDK>.NativeClassPtr, "<>c__DisplayClass10_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr);
+			NativeFieldInfoPtr_completionRoutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr, "completionRoutine");
+			NativeFieldInfoPtr_websocket = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr, "websocket");
+			NativeMethodInfoPtr__HCWebSocketSendMessageAsync_b__0_Internal_Void_XAsyncBlock_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr, false, "<HCWebSocketSendMessageAsync>b__0", "System.Void", "Unity.XGamingRuntime.XAsyncBlock");
+		}
+
 		/// <summary>
 		/// Getter and setter address the field at the native object's base plus the
 		/// runtime-reported offset; the offset is looked up on every access rather than cached.
@@ -70,7 +85,7 @@ public partial class SDK : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(block).ToPointer()
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HCWebSocketSendMessageAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HCWebSocketSendMessageAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// A non-zero exception pointer left by the native call is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

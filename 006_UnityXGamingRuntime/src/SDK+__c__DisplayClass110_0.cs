@@ -69,7 +69,7 @@ public partial class SDK : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor runs on the object just allocated by the chained constructor;
 			// it receives no arguments, hence the null argument array.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// An exception raised inside the native constructor is rethrown here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -92,7 +92,7 @@ public partial class SDK : Il2CppSystem.Object
 			};
 			// The single argument is the async block's native pointer; a null block is passed as a
 			// zero pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XPackageInstallChunksAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XPackageInstallChunksAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Native exceptions from the completion step surface here as managed exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -65,7 +65,7 @@ public partial class SDK : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor takes no arguments and runs on the freshly allocated object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A pending native exception is rethrown as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -87,7 +87,7 @@ public partial class SDK : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtr(_async).ToPointer()
 			};
 			// The argument slot holds the block pointer, or zero for a null block.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XPackageMountWithUiAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XPackageMountWithUiAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Rethrows any exception reported by the native completion step.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -66,7 +66,7 @@ public partial class SDK : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// Runs the native parameterless constructor on the object allocated by the chained
 			// constructor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Native constructor failures are rethrown here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -88,7 +88,7 @@ public partial class SDK : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtr(_async).ToPointer()
 			};
 			// One argument slot: the block's native pointer, or zero when the block is null.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XPersistentLocalStoragePromptUserForSpaceAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XPersistentLocalStoragePromptUserForSpaceAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// A pending native exception from the prompt-completion step is rethrown here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -63,7 +63,7 @@ public partial class SDK : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// The parameterless native constructor runs on the newly allocated object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Native constructor exceptions are rethrown as managed ones.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -85,7 +85,7 @@ public partial class SDK : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtr(_async).ToPointer()
 			};
 			// The argument slot holds the block pointer, or zero for a null block.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreAcquireLicenseForDurablesAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreAcquireLicenseForDurablesAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Any native exception from the licence completion step is rethrown here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

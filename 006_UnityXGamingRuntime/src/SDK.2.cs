@@ -10,6 +10,9 @@ namespace Unity.XGamingRuntime
 	{
 		public sealed partial class __c__DisplayClass61_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_callback;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__XAppCaptureRegisterMetadataPurged_b__0_Internal_Void_IntPtr_0;
 			/// <summary>
 			/// Runs once per closed type, before any member is used: it binds this proxy to the
 			/// native nested class and caches field and method handles, so every accessor below

@@ -7,8 +7,25 @@ namespace Unity.XGamingRuntime;
 
 public partial class SDK : Il2CppSystem.Object
 {
+	static SDK()
+	{
+		Il2CppClassPointerStore<SDK>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.XGamingRuntime.dll", "Unity.XGamingRuntime", "SDK");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SDK>.NativeClassPtr);
+	}
+
+	public SDK(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class __c__DisplayClass139_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_onCompleted;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__XStoreQueryProductForPackageAsync_b__0_Internal_Void_XAsyncBlock_0;
+
 		public XStoreQueryComplete onCompleted
 		{
 			get
@@ -85,7 +102,8 @@ public partial class SDK : Il2CppSystem.Object
 			// Allocation alone does not run the runtime constructor, so it is invoked explicitly
 			// with no arguments; any exception raised on the runtime side is rethrown here as a
 			// managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -101,7 +119,8 @@ public partial class SDK : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_async);
 			// Runs the runtime-side completion body for the product-for-package query, which is
 			// where the stored callback is used; runtime exceptions are rethrown as managed ones.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreQueryProductForPackageAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreQueryProductForPackageAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -169,7 +188,8 @@ public partial class SDK : Il2CppSystem.Object
 		public unsafe __c__DisplayClass140_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SDK.__c__DisplayClass140_0>.NativeClassPtr))
 		{
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -181,7 +201,8 @@ public partial class SDK : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_async);
 			// Runs the runtime-side completion body for the products query with the async block as
 			// its only argument.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreQueryProductsAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreQueryProductsAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -247,7 +268,8 @@ public partial class SDK : Il2CppSystem.Object
 		public unsafe __c__DisplayClass145_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SDK.__c__DisplayClass145_0>.NativeClassPtr))
 		{
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -259,7 +281,8 @@ public partial class SDK : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_async);
 			// Runs the runtime-side completion body for the consumable report; runtime exceptions
 			// surface here as managed exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreReportConsumableFulfillmentAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreReportConsumableFulfillmentAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -324,7 +347,8 @@ public partial class SDK : Il2CppSystem.Object
 		public unsafe __c__DisplayClass146_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SDK.__c__DisplayClass146_0>.NativeClassPtr))
 		{
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -336,7 +360,8 @@ public partial class SDK : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_async);
 			// Runs the runtime-side completion body for the related-products page with the async
 			// block as its only argument.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreShowAssociatedProductsUIAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreShowAssociatedProductsUIAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -401,7 +426,8 @@ public partial class SDK : Il2CppSystem.Object
 		public unsafe __c__DisplayClass147_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SDK.__c__DisplayClass147_0>.NativeClassPtr))
 		{
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -413,7 +439,8 @@ public partial class SDK : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_async);
 			// Runs the runtime-side completion body for the product page; the argument slot lives
 			// only for this call.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreShowProductPageUIAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__XStoreShowProductPageUIAsync_b__0_Internal_Void_XAsyncBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

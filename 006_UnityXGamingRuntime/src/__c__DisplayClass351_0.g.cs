@@ -14,6 +14,20 @@ namespace Unity.XGamingRuntime
     {
         public sealed partial class __c__DisplayClass351_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_callback;
+
+            static __c__DisplayClass351_0()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass351_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SDK>.NativeClassPtr, "<>c__DisplayClass351_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass351_0>.NativeClassPtr);
+                NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass351_0>.NativeClassPtr, "callback");
+            }
+
+            public __c__DisplayClass351_0(nint pointer)
+                : base(pointer)
+            {
+            }
+
             public unsafe XPackageFeatureEnumerationCallback callback
             {
                 get

@@ -38,6 +38,11 @@ namespace Unity.XGamingRuntime
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
+
+            public __c__DisplayClass398_0(nint pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }
