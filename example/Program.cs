@@ -8,6 +8,8 @@ public static class Program
     {
         Part005Example.Run();
         Part008Example.Run();
+        Part003Example.Run();
+        Part006Example.Run();
         Part009Example.Run();
         Part014Example.Run();
     }
