@@ -95,7 +95,7 @@ namespace ElriVex.CommonScripts
             IntPtr exception = IntPtr.Zero;
             // The instance pointer is zero because the conversion is static. The argument slot
             // carries the object pointer directly.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableColor.NativeMethodInfoPtr_op_Implicit_Public_Static_Color_SerializableColor_0, IntPtr.Zero, (void**)&argument, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableColor.NativeMethodInfoPtr_op_Implicit_Public_Static_Color_SerializableColor_0, IntPtr.Zero, (void**)&argument, out exception);
             // This runs before the unbox. A thrown exception leaves no boxed Color to read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Color is copied out of its box, so the returned value stays fixed even if this

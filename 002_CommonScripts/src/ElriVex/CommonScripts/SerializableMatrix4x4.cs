@@ -85,7 +85,7 @@ namespace ElriVex.CommonScripts
             nint* intPtr2 = stackalloc nint[1];
             *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(matrix);
             // The operator is static, so the instance argument is zero.
-            nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Matrix4x4_SerializableMatrix4x4_0, IntPtr.Zero, (void**)intPtr2, ref ptr);
+            nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Matrix4x4_SerializableMatrix4x4_0, IntPtr.Zero, (void**)intPtr2, out ptr);
             // This check must come before the unbox. If the call threw, the return value is not a
             // usable boxed matrix.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

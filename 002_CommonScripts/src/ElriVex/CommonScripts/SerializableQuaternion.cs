@@ -95,7 +95,7 @@ namespace ElriVex.CommonScripts
             IntPtr exception = IntPtr.Zero;
             // The instance argument is zero because the conversion is static. The single argument
             // slot holds the object pointer itself.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableQuaternion.NativeMethodInfoPtr_op_Implicit_Public_Static_Quaternion_SerializableQuaternion_0, IntPtr.Zero, (void**)&argument, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableQuaternion.NativeMethodInfoPtr_op_Implicit_Public_Static_Quaternion_SerializableQuaternion_0, IntPtr.Zero, (void**)&argument, out exception);
             // The check comes before the unbox, because a call that threw returns nothing that can
             // be unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);

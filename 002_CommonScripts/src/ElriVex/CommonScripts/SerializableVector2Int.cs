@@ -65,7 +65,7 @@ namespace ElriVex.CommonScripts
             IntPtr exception = IntPtr.Zero;
             // The method is static, so the instance is zero. The argument slot holds the object
             // pointer itself because the parameter is a reference type.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableVector2Int.NativeMethodInfoPtr_op_Implicit_Public_Static_Vector2Int_SerializableVector2Int_0, IntPtr.Zero, (void**)&argument, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableVector2Int.NativeMethodInfoPtr_op_Implicit_Public_Static_Vector2Int_SerializableVector2Int_0, IntPtr.Zero, (void**)&argument, out exception);
             // This must run before unboxing, because after an exception the result is not a valid
             // boxed value.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -50,7 +50,7 @@ namespace ElriVex.CommonScripts
 			// One-slot argument array, as the native invoke expects pointers to each argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sVector);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3_SerializableVector3_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3_SerializableVector3_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result comes back boxed; the Vector3 is copied out of the unboxed data.
 			return ((Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr))[0];

@@ -81,7 +81,7 @@ namespace ElriVex.CommonScripts
             IntPtr exception = IntPtr.Zero;
             // The instance pointer is zero because the target is static. For the reference-type
             // parameter the argument array carries the object pointer, not a pointer to a copy.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableVector3Int.NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3Int_SerializableVector3Int_0, IntPtr.Zero, (void**)&argument, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableVector3Int.NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3Int_SerializableVector3Int_0, IntPtr.Zero, (void**)&argument, out exception);
             // This check has to precede the unbox. A failed call leaves no boxed Vector3Int to
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
