@@ -97,7 +97,7 @@ namespace Lean.Common
             IntPtr exception = IntPtr.Zero;
             // Native exceptions come back through the out pointer instead of unwinding, so they
             // must be checked right after the call.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
             // Turns a pending native exception into a managed one; without it a failed native call
             // would return as if it had succeeded.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -242,7 +242,7 @@ namespace Lean.Common
                 // Mirrors InvokeNative, which this nested class cannot use, so exceptions from the
                 // native constructor surface here.
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

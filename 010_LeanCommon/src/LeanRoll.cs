@@ -104,7 +104,7 @@ public class LeanRoll : MonoBehaviour
 			IntPtr exception = default;
 			// The getter takes no arguments, so the argument array is null. Any native exception
 			// comes back through the exception pointer.
-			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_Angle_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_Angle_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is rethrown here as a managed one, so the unbox below is never
 			// reached with an invalid result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -125,7 +125,7 @@ public class LeanRoll : MonoBehaviour
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_Clamp_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_Clamp_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is a bool, so its payload is read as a single byte.
 			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -144,7 +144,7 @@ public class LeanRoll : MonoBehaviour
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_ClampMin_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_ClampMin_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -160,7 +160,7 @@ public class LeanRoll : MonoBehaviour
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_ClampMax_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_ClampMax_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -176,7 +176,7 @@ public class LeanRoll : MonoBehaviour
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_Damping_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_get_Damping_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -190,7 +190,7 @@ public class LeanRoll : MonoBehaviour
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_SnapToTarget_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr_SnapToTarget_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -205,7 +205,7 @@ public class LeanRoll : MonoBehaviour
 		IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0);
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -221,7 +221,7 @@ public class LeanRoll : MonoBehaviour
 		IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0);
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -231,7 +231,7 @@ public class LeanRoll : MonoBehaviour
 	{
 		IntPtr intPtr = LeanRoll.NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -158,7 +158,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // Any exception thrown inside the native getter is rethrown here as a managed
             // exception after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -176,7 +176,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Color*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -194,7 +194,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
         *args = IL2CPP.Il2CppObjectBaseToPtr(select);
         // The method is resolved against the object's actual native class first, so an override in
         // a derived native class runs rather than this class's own implementation.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelected_Protected_Virtual_Void_LeanSelect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelected_Protected_Virtual_Void_LeanSelect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -208,7 +208,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
         *args = IL2CPP.Il2CppObjectBaseToPtr(select);
         // Resolved virtually like OnSelected, so a derived class's override of the deselect
         // handler is the one invoked.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeselected_Protected_Virtual_Void_LeanSelect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeselected_Protected_Virtual_Void_LeanSelect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -221,7 +221,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
         void** args = null;
         // Start is dispatched virtually as well; calling the stored method pointer directly would
         // skip any native override.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -234,7 +234,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
         void** args = null;
         // UpdateColor is not virtual, so the stored method pointer is invoked directly without a
         // virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateColor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateColor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -245,7 +245,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
     {
         IntPtr exception = default;
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.MaterialPropertyBlock proxy (UnityEngine.CoreModule.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class MaterialPropertyBlock : Il2CppSystem.Object
+{
+    static MaterialPropertyBlock()
+    {
+        Il2CppClassPointerStore<MaterialPropertyBlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MaterialPropertyBlock");
+    }
+
+    public MaterialPropertyBlock(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
