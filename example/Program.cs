@@ -6,7 +6,10 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        Part002Example.Run();
+        Part007Example.Run();
         Part009Example.Run();
+        Part010Example.Run();
         Part014Example.Run();
     }
 }
