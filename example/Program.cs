@@ -10,7 +10,10 @@ public static class Program
         Part008Example.Run();
         Part003Example.Run();
         Part006Example.Run();
+        Part002Example.Run();
+        Part007Example.Run();
         Part009Example.Run();
+        Part010Example.Run();
         Part014Example.Run();
     }
 }
