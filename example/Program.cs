@@ -6,6 +6,7 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        Part001Example.Run();
         Part009Example.Run();
         Part014Example.Run();
     }
