@@ -12,6 +12,7 @@ public static class Program
         Part006Example.Run();
         Part002Example.Run();
         Part007Example.Run();
+        Part001Example.Run();
         Part009Example.Run();
         Part010Example.Run();
         Part014Example.Run();
