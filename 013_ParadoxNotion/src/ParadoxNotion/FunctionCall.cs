@@ -18,7 +18,7 @@ namespace ParadoxNotion {
             IntPtr val = default(IntPtr);
             // Passes null as the argument array because Invoke takes no parameters; any exception
             // raised in the runtime is written into val instead of being thrown.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             // Turns a captured runtime exception into a managed throw before the return value is
             // read.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -37,7 +37,7 @@ namespace ParadoxNotion {
             IntPtr* intPtr = stackalloc IntPtr[2];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(callback);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.IAsyncResult result;
@@ -58,7 +58,7 @@ namespace ParadoxNotion {
             IntPtr val = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TResult_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TResult_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return IL2CPP.PointerToValueGeneric<TResult>(intPtr2, false, true);
         }

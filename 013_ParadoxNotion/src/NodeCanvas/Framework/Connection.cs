@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using ParadoxNotion;
 using UnityEngine;
 
@@ -19,7 +20,7 @@ namespace NodeCanvas.Framework
 		public string UID { get { return _UID; } }
 		public Node sourceNode { get => _sourceNode; protected set => _sourceNode = value; }
 		public Node targetNode { get => _targetNode; protected set => _targetNode = value; }
-		string IGraphElement.name { get { return GetType().Name; } }
+		public override string name { get { return GetType().Name; } }
 		/// <summary>
 		/// Stored negated, so a new connection starts active.
 		/// </summary>
@@ -31,7 +32,7 @@ namespace NodeCanvas.Framework
 		public Graph graph { get { return sourceNode != null ? sourceNode.graph : null; } }
 
 		//Create a connection
-		public Connection() { }
+		public Connection() : base(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"))) { }
 		public Connection Duplicate(Node newSource, Node newTarget) {
 			// Creates the copy through the runtime type, so a derived connection stays derived; it
 			// needs a public parameterless constructor.
@@ -49,6 +50,6 @@ namespace NodeCanvas.Framework
 		}
 
 		virtual public void OnDestroy() { }
-		public override string ToString() { return GetType().FriendlyName(); }
+		public override string ToString() { return GetType().Name; }
 	}
 }

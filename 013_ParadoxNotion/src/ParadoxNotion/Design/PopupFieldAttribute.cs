@@ -47,6 +47,14 @@ namespace ParadoxNotion.Design
             }
         }
 
+        public unsafe PopupFieldAttribute(Il2CppReferenceArray<Il2CppSystem.Object> options) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PopupFieldAttribute>.NativeClassPtr))
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public PopupFieldAttribute(params Il2CppSystem.Object[] options) : this(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(options))
         {
         }

@@ -62,7 +62,7 @@ public sealed class SerializationPair : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void* intPtr = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		// A native exception thrown by the constructor is rethrown here as a managed exception.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -75,7 +75,7 @@ public sealed class SerializationPair : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializationPair>.NativeClassPtr);
 		NativeFieldInfoPtr__json = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializationPair>.NativeClassPtr, "_json");
 		NativeFieldInfoPtr__references = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializationPair>.NativeClassPtr, "_references");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializationPair>.NativeClassPtr, 100664973u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializationPair>.NativeClassPtr, 100664973);
 	}
 
 	/// <summary>

@@ -47,8 +47,8 @@ public abstract class Threader : Il2CppSystem.Object
 			Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Threader>.NativeClassPtr, "<>c__DisplayClass7_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
 			NativeFieldInfoPtr_function = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "function");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, 100664921u);
-			NativeMethodInfoPtr__StartAction_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, 100664922u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, 100664921);
+			NativeMethodInfoPtr__StartAction_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, 100664922);
 		}
 
 		[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 2820, XrefRangeStart = 1, XrefRangeEnd = 2820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -152,9 +152,9 @@ public abstract class Threader : Il2CppSystem.Object
 			NativeFieldInfoPtr_result = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, "result");
 			NativeFieldInfoPtr_function = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, "function");
 			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, "callback");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, 100664923u);
-			NativeMethodInfoPtr__StartFunction_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, 100664924u);
-			NativeMethodInfoPtr__StartFunction_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, 100664925u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, 100664923);
+			NativeMethodInfoPtr__StartFunction_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, 100664924);
+			NativeMethodInfoPtr__StartFunction_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, 100664925);
 		}
 
 		[CallerCount(2819)]
@@ -313,12 +313,12 @@ public abstract class Threader : Il2CppSystem.Object
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, "<>2__current");
 			NativeFieldInfoPtr_thread = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, "thread");
 			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, "callback");
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664926u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664927u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664928u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664929u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664930u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664931u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664926);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664927);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664928);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664929);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664930);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ThreadMonitor_d__10>.NativeClassPtr, 100664931);
 		}
 
 		/// <summary>
@@ -507,15 +507,15 @@ public abstract class Threader : Il2CppSystem.Object
 		// The backing field is looked up by its native name, so a different name in the native
 		// class breaks _applicationIsPlaying_k__BackingField.
 		NativeFieldInfoPtr__applicationIsPlaying_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Threader>.NativeClassPtr, "<applicationIsPlaying>k__BackingField");
-		NativeMethodInfoPtr_get_applicationIsPlaying_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664914u);
-		NativeMethodInfoPtr_set_applicationIsPlaying_Private_Static_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664915u);
-		NativeMethodInfoPtr_get_isMainThread_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664916u);
-		NativeMethodInfoPtr_StartAction_Public_Static_Thread_Thread_Action_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664917u);
+		NativeMethodInfoPtr_get_applicationIsPlaying_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664914);
+		NativeMethodInfoPtr_set_applicationIsPlaying_Private_Static_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664915);
+		NativeMethodInfoPtr_get_isMainThread_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664916);
+		NativeMethodInfoPtr_StartAction_Public_Static_Thread_Thread_Action_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664917);
 		// This pointer refers to the open generic method and is only used to build closed versions
 		// per TResult.
-		NativeMethodInfoPtr_StartFunction_Public_Static_Thread_Thread_Func_1_TResult_Action_1_TResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664918u);
-		NativeMethodInfoPtr_Begin_Private_Static_Void_Thread_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664919u);
-		NativeMethodInfoPtr_ThreadMonitor_Private_Static_IEnumerator_Thread_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664920u);
+		NativeMethodInfoPtr_StartFunction_Public_Static_Thread_Thread_Func_1_TResult_Action_1_TResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664918);
+		NativeMethodInfoPtr_Begin_Private_Static_Void_Thread_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664919);
+		NativeMethodInfoPtr_ThreadMonitor_Private_Static_IEnumerator_Thread_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Threader>.NativeClassPtr, 100664920);
 	}
 
 	/// <summary>

@@ -16,4 +16,17 @@ public class Dictionary<TKey, TValue> : Object
         : base(pointer)
     {
     }
+
+    public class Enumerator : ValueType
+    {
+        static Enumerator()
+        {
+            Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "Enumerator");
+        }
+
+        public Enumerator(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
 }

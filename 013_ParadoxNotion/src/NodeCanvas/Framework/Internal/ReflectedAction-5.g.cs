@@ -219,10 +219,10 @@ public class ReflectedAction<T1, T2, T3, T4, T5> : ReflectedActionWrapper
 		ReflectedAction<T1, T2, T3, T4, T5>.NativeFieldInfoPtr_p3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, "p3");
 		ReflectedAction<T1, T2, T3, T4, T5>.NativeFieldInfoPtr_p4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, "p4");
 		ReflectedAction<T1, T2, T3, T4, T5>.NativeFieldInfoPtr_p5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, "p5");
-		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr_GetVariables_Public_Virtual_Il2CppReferenceArray_1_BBParameter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664252u);
-		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr_Init_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664253u);
-		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr_Call_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664254u);
-		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664255u);
+		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr_GetVariables_Public_Virtual_Il2CppReferenceArray_1_BBParameter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664252);
+		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr_Init_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664253);
+		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr_Call_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664254);
+		ReflectedAction<T1, T2, T3, T4, T5>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3, T4, T5>>.NativeClassPtr, 100664255);
 	}
 
 	public ReflectedAction(IntPtr pointer)

@@ -39,7 +39,7 @@ public class ReflectedActionWrapper : ReflectedWrapper
 		intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(bb);
 		// This is a static call, so no instance is passed, and the argument slots follow the
 		// parameter order: method, then bb.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ReflectedActionWrapper_MethodInfo_IBlackboard_0, IntPtr.Zero, (void**)intPtrs, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ReflectedActionWrapper_MethodInfo_IBlackboard_0, IntPtr.Zero, (void**)intPtrs, out exc);
 		// A native exception is rethrown here before the return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = value;
@@ -63,7 +63,7 @@ public class ReflectedActionWrapper : ReflectedWrapper
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Looks up the override on the object's runtime class, because the native Call is abstract
 		// and must reach the subclass implementation.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Call_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Call_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -74,7 +74,7 @@ public class ReflectedActionWrapper : ReflectedWrapper
 	{
 		IntPtr exc = default(IntPtr);
 		// il2cpp_object_new only allocates, so the native constructor is run explicitly here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

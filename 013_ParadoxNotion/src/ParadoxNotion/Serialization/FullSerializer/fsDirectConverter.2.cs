@@ -26,7 +26,7 @@ namespace ParadoxNotion.Serialization.FullSerializer
 				IntPtr exc = IntPtr.Zero;
 				// Dispatch goes through the native object's virtual method, so the model type
 				// comes from the concrete native class, not from this wrapper.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), fsDirectConverter<TModel>.NativeMethodInfoPtr_get_ModelType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), fsDirectConverter<TModel>.NativeMethodInfoPtr_get_ModelType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				// A zero pointer yields null rather than a wrapper.
@@ -41,7 +41,7 @@ namespace ParadoxNotion.Serialization.FullSerializer
 			// Runs the native constructor on the object that the chained constructor just
 			// allocated.
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(fsDirectConverter<TModel>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(fsDirectConverter<TModel>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -22,7 +22,7 @@ namespace ParadoxNotion.Serialization.FullSerializer
 				IntPtr exc = IntPtr.Zero;
 				// The method is resolved against the object's own native class, so a concrete
 				// converter's override is what runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), fsDirectConverter.NativeMethodInfoPtr_get_ModelType_Public_Abstract_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), fsDirectConverter.NativeMethodInfoPtr_get_ModelType_Public_Abstract_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				// A zero result maps to null; otherwise the pooled managed wrapper for that
@@ -38,7 +38,7 @@ namespace ParadoxNotion.Serialization.FullSerializer
 			// The chained constructor has already allocated the native object, so the native
 			// constructor below runs on that instance.
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(fsDirectConverter.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(fsDirectConverter.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

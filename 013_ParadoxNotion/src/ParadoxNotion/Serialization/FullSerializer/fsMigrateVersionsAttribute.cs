@@ -13,15 +13,25 @@ public partial class fsMigrateVersionsAttribute : Il2CppSystem.Attribute
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<fsMigrateVersionsAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "ParadoxNotion.Serialization.FullSerializer", "fsMigrateVersionsAttribute");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<fsMigrateVersionsAttribute>.NativeClassPtr);
-        // The field is found by name; the native constructor token is looked up too, though the
-        // managed constructor below does not call it.
+        // The field is found by name and the native constructor by its token.
         fsMigrateVersionsAttribute.NativeFieldInfoPtr_previousTypes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<fsMigrateVersionsAttribute>.NativeClassPtr, "previousTypes");
         fsMigrateVersionsAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<fsMigrateVersionsAttribute>.NativeClassPtr, 100665051);
     }
     
     /// <summary>
-    /// Copies the managed params array into a new native array and hands it to the pointer
-    /// constructor, so no native constructor runs and previousTypes is left unset by this path.
+    /// Allocates the native object and runs its native constructor with the given array.
+    /// </summary>
+    public unsafe fsMigrateVersionsAttribute(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type> previousTypes) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<fsMigrateVersionsAttribute>.NativeClassPtr))
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(previousTypes);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(fsMigrateVersionsAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Copies the managed params array into a new native array and hands it to the constructor
+    /// above.
     /// </summary>
     public fsMigrateVersionsAttribute(params Il2CppSystem.Type[] previousTypes) : this(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(previousTypes))
     {

@@ -4,7 +4,7 @@ namespace ParadoxNotion.Serialization.FullSerializer.Internal
     /// Wraps the native dictionary converter. Each call forwards to the native object this wrapper
     /// points at.
     /// </summary>
-    public class fsDictionaryConverter : ParadoxNotion.Serialization.FullSerializer.Internal.fsConverter
+    public class fsDictionaryConverter : ParadoxNotion.Serialization.FullSerializer.fsConverter
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_CanProcess_Public_Virtual_Boolean_Type_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_fsData_Type_0;
@@ -46,7 +46,7 @@ namespace ParadoxNotion.Serialization.FullSerializer.Internal
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1000917, XrefRangeEnd = 1000923, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Object CreateInstance(ParadoxNotion.Serialization.FullSerializer.Internal.fsData data, Il2CppSystem.Type storageType)
+        public override unsafe Il2CppSystem.Object CreateInstance(ParadoxNotion.Serialization.FullSerializer.fsData data, Il2CppSystem.Type storageType)
         {
             System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* args = stackalloc System.IntPtr[2];

@@ -1,0 +1,18 @@
+// Stand-in for the Il2CppSystem.Reflection.FieldInfo proxy of the native System.Reflection.FieldInfo.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Reflection;
+
+public class FieldInfo : MemberInfo
+{
+    static FieldInfo()
+    {
+        Il2CppClassPointerStore<FieldInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "FieldInfo");
+    }
+
+    public FieldInfo(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
