@@ -191,6 +191,17 @@ namespace NodeCanvas.Framework
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        [CallerCount(0)]
+        public unsafe void EndAction(bool success)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&success);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAction_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [CallerCount(20)]
         [CachedScanResults(RefRangeStart = 989538, RefRangeEnd = 989558, XrefRangeStart = 989535, XrefRangeEnd = 989538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void EndAction(Il2CppSystem.Nullable<bool> success)
