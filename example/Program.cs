@@ -15,6 +15,7 @@ public static class Program
         Part001Example.Run();
         Part009Example.Run();
         Part010Example.Run();
+        Part013Example.Run();
         Part014Example.Run();
     }
 }
