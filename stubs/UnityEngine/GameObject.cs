@@ -1,6 +1,8 @@
 // Stand-in for the engine's UnityEngine.GameObject proxy (UnityEngine.CoreModule.dll).
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine;
 
@@ -11,8 +13,44 @@ public class GameObject : Object
         Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
     }
 
+    // The components added to each native game object, by its pointer.
+    private static readonly Dictionary<IntPtr, List<Component>> Components = new Dictionary<IntPtr, List<Component>>();
+
     public GameObject(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    public GameObject()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+    {
+    }
+
+    // Makes the component (a plain script by its own constructor, a proxy over a new native
+    // object), then sends Awake and OnEnable; Start follows on the next frame.
+    public T AddComponent<T>() where T : Component
+    {
+        T component = typeof(T).GetConstructor(Type.EmptyTypes) != null
+            ? Activator.CreateInstance<T>()
+            : Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+        component.gameObject = this;
+        if (!Components.TryGetValue(Pointer, out List<Component> list))
+            Components[Pointer] = list = new List<Component>();
+        list.Add(component);
+        PlayerLoop.Added(component);
+        return component;
+    }
+
+    public T GetComponent<T>() where T : Component
+    {
+        if (Components.TryGetValue(Pointer, out List<Component> list))
+        {
+            foreach (Component component in list)
+            {
+                if (component is T found)
+                    return found;
+            }
+        }
+        return null;
     }
 }

@@ -20,4 +20,9 @@ public class MonoBehaviour : Behaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
     {
     }
+
+    // Runs the routine to its first yield now; the stand-in player loop resumes it frame by frame.
+    public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => PlayerLoop.StartCoroutine(this, routine);
+
+    public void StopAllCoroutines() => PlayerLoop.StopAllCoroutines(this);
 }

@@ -15,4 +15,7 @@ public class Object : Il2CppSystem.Object
         : base(pointer)
     {
     }
+
+    // As in the engine, a reference converts to true when it holds a live native object.
+    public static implicit operator bool(Object exists) => exists is not null && exists.Pointer != IntPtr.Zero;
 }

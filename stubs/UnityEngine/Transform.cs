@@ -6,13 +6,27 @@ namespace UnityEngine;
 
 public class Transform : Component
 {
+    private static readonly IntPtr NativeFieldInfoPtr_m_Parent;
+
     static Transform()
     {
         Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+        NativeFieldInfoPtr_m_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "m_Parent");
     }
 
     public Transform(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    // The parent is kept in the native object, so every wrapper of the transform finds it.
+    public unsafe Transform parent
+    {
+        get
+        {
+            IntPtr parent = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Parent));
+            return parent == IntPtr.Zero ? null : new Transform(parent);
+        }
+        set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
     }
 }

@@ -20,4 +20,11 @@ public struct Vector3
         this.y = y;
         this.z = z;
     }
+
+    // t is clamped to 0..1, as in the engine.
+    public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
+    {
+        t = t < 0f ? 0f : t > 1f ? 1f : t;
+        return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+    }
 }

@@ -83,7 +83,7 @@ namespace CyvaRel.Layout
 			// native parameterless constructor on it. Any exception it throws lands in ptr and is
 			// raised on the managed side.
 			IntPtr ptr = IntPtr.Zero;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Layout.Line.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Layout.Line.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

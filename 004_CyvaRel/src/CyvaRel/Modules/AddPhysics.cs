@@ -8,9 +8,8 @@ public class AddPhysics : Module
 {
     public override IEnumerator ModuleRoutine(GameObject obj, Il2CppReferenceArray<VariableHolder> variableHolders)
     {
-        // The routine ends at once without touching the object, so callers get an enumerator that
-        // yields nothing.
-        yield break;
+        // The routine does nothing to the object, so it hands back no enumerator.
+        return null;
     }
 
     public override string VariableWarnings(Il2CppReferenceArray<VariableHolder> variableHolders)

@@ -7,6 +7,15 @@ namespace CyvaRel.Modules
 {
     public abstract class Module : ModuleCore
     { 
+        protected Module()
+        {
+        }
+
+        protected Module(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Each module implements this as a coroutine run on the target object with its variable
         /// values.

@@ -84,10 +84,10 @@ public class TextUpdater : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr);
 		// Each token picks one native method; they must stay paired with the matching field or
 		// calls reach the wrong method.
-		NativeMethodInfoPtr_get_Text_Private_get_Modular3DText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664050u);
-		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664051u);
-		NativeMethodInfoPtr_EmptyText_Private_Boolean_Modular3DText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664052u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664053u);
+		NativeMethodInfoPtr_get_Text_Private_get_Modular3DText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664050);
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664051);
+		NativeMethodInfoPtr_EmptyText_Private_Boolean_Modular3DText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664052);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextUpdater>.NativeClassPtr, 100664053);
 	}
 
 	/// <summary>

@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.Material proxy (UnityEngine.CoreModule.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public class Material : Object
+{
+    static Material()
+    {
+        Il2CppClassPointerStore<Material>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material");
+    }
+
+    public Material(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

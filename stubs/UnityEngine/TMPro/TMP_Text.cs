@@ -1,0 +1,18 @@
+// Stand-in for the text mesh assembly's TMPro.TMP_Text proxy (Unity.TextMeshPro.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace TMPro;
+
+public class TMP_Text : UnityEngine.MonoBehaviour
+{
+    static TMP_Text()
+    {
+        Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
+    }
+
+    public TMP_Text(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
