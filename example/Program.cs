@@ -6,6 +6,7 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        Part004Example.Run();
         Part005Example.Run();
         Part008Example.Run();
         Part009Example.Run();
