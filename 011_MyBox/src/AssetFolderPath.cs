@@ -22,7 +22,7 @@ public class AssetFolderPath : Il2CppSystem.Object
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MyBox.AssetFolderPath>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "AssetFolderPath");
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MyBox.AssetFolderPath>.NativeClassPtr);
 		NativeFieldInfoPtr_Path = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MyBox.AssetFolderPath>.NativeClassPtr, "Path");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MyBox.AssetFolderPath>.NativeClassPtr, 100663783u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MyBox.AssetFolderPath>.NativeClassPtr, 100663783);
 	}
 
 	/// <summary>

@@ -19,7 +19,7 @@ namespace MyBox
             var methodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Prepare_Public_Abstract_Virtual_New_Boolean_0);
             var ptr2 = IntPtr.Zero;
             var ptr = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ptr2);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // The boolean result comes back boxed and is unboxed here.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);

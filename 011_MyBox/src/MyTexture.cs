@@ -69,5 +69,16 @@ namespace MyBox
             result.Apply();
             return result;
         }
+
+        /// <summary>
+        /// A new texture of the same size holding the same pixels.
+        /// </summary>
+        public static Texture2D Copy(this Texture2D texture)
+        {
+            Texture2D copy = new Texture2D(texture.width, texture.height);
+            copy.SetPixels(texture.GetPixels(0, 0, texture.width, texture.height));
+            copy.Apply();
+            return copy;
+        }
     }
 }

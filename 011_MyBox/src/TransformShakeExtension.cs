@@ -43,7 +43,7 @@ namespace MyBox
             var methodInfoPtr = NativeMethodInfoPtr_StopShake_Public_Static_Void_Transform_0;
             // The native return value is unused because the method returns void; only the
             // exception slot matters.
-            var ptr2 = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IntPtr.Zero, (void**)&intPtr, ref ptr);
+            var ptr2 = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IntPtr.Zero, (void**)&intPtr, out ptr);
             // Rethrows any exception raised on the native side as a managed exception, so failures
             // inside the shake code surface to the caller.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -60,7 +60,7 @@ namespace MyBox
             var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
             var ptr = IntPtr.Zero;
             var methodInfoPtr = NativeMethodInfoPtr_BreakShakeIfAny_Private_Static_Void_Transform_0;
-            var ptr2 = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IntPtr.Zero, (void**)&intPtr, ref ptr);
+            var ptr2 = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IntPtr.Zero, (void**)&intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -145,7 +145,7 @@ namespace MyBox
                 var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ptr = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ptr);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -162,7 +162,7 @@ namespace MyBox
                 var methodInfoPtr = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                 var ptr2 =
                     IL2CPP.il2cpp_runtime_invoke(methodInfoPtr,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Reads the result straight out of the boxed native object, so the call relies on
                 // the native method always returning a boxed bool.
@@ -182,7 +182,7 @@ namespace MyBox
                     var methodInfoPtr =
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ptr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     var intPtr2 = intPtr;
                     return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
@@ -196,7 +196,7 @@ namespace MyBox
                 var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ptr = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ptr);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -211,7 +211,7 @@ namespace MyBox
                     var ptr = IntPtr.Zero;
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ptr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     var intPtr2 = intPtr;
                     return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;

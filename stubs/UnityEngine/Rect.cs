@@ -22,4 +22,6 @@ public struct Rect
         this.width = width;
         this.height = height;
     }
+
+    public Vector2 size => new Vector2(width, height);
 }

@@ -9,10 +9,19 @@ public class Transform : Component
     static Transform()
     {
         Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+        NativeFieldInfoPtr_localPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "localPosition");
     }
 
     public Transform(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_localPosition;
+
+    public unsafe Vector3 localPosition
+    {
+        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localPosition));
+        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localPosition)) = value;
     }
 }

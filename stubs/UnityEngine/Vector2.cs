@@ -18,4 +18,10 @@ public struct Vector2
         this.x = x;
         this.y = y;
     }
+
+    public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
+
+    public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
+
+    public static Vector2 operator /(Vector2 a, float d) => new Vector2(a.x / d, a.y / d);
 }

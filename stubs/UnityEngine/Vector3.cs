@@ -20,4 +20,13 @@ public struct Vector3
         this.y = y;
         this.z = z;
     }
+
+    public Vector3(float x, float y)
+    {
+        this.x = x;
+        this.y = y;
+        z = 0f;
+    }
+
+    public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 }

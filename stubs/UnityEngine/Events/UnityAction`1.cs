@@ -16,4 +16,6 @@ public class UnityAction<T0> : Il2CppSystem.MulticastDelegate
         : base(pointer)
     {
     }
+
+    public static implicit operator UnityAction<T0>(System.Action<T0> action) => DelegateSupport.ConvertDelegate<UnityAction<T0>>(action);
 }
