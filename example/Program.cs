@@ -7,6 +7,7 @@ public static class Program
     public static void Main(string[] args)
     {
         Part009Example.Run();
+        Part011Example.Run();
         Part014Example.Run();
     }
 }

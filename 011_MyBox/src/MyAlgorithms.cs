@@ -14,6 +14,18 @@ namespace MyBox
     /// </summary>
     public static class MyAlgorithms
     {
+        /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static MyAlgorithms()
+        {
+            System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyAlgorithms");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_As_Public_Static_T_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "As", "T", "System.Object");
+            NativeMethodInfoPtr_Cast_Public_Static_T_IConvertible_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Cast", "T", "System.IConvertible");
+            NativeMethodInfoPtr_Is_Public_Static_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Is", "System.Boolean", "System.Object");
+        }
+
         private static readonly nint NativeMethodInfoPtr_Cast_Public_Static_T_IConvertible_0;
         private static readonly nint NativeMethodInfoPtr_Is_Public_Static_Boolean_Object_0;
         private static readonly nint NativeMethodInfoPtr_As_Public_Static_T_Object_0;
@@ -69,16 +81,39 @@ namespace MyBox
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Cast_Public_Static_T_IConvertible_0<T>
         {
+            static MethodInfoStoreGeneric_Cast_Public_Static_T_IConvertible_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Cast_Public_Static_T_IConvertible_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static nint Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_Is_Public_Static_Boolean_Object_0<T>
         {
+
+            static MethodInfoStoreGeneric_Is_Public_Static_Boolean_Object_0()
+
+            {
+
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Is_Public_Static_Boolean_Object_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+
+            }
+
             internal static nint Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_As_Public_Static_T_Object_0<T>
         {
+
+            static MethodInfoStoreGeneric_As_Public_Static_T_Object_0()
+
+            {
+
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_As_Public_Static_T_Object_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+
+            }
+
             internal static nint Pointer;
         }
 

@@ -12,6 +12,25 @@ namespace MyBox
 {
 	public static class MyCoroutines
 	{
+		/// <summary>
+		/// Looks up the native class and, by name, the methods and fields the members below use.
+		/// </summary>
+		static MyCoroutines()
+		{
+			System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyCoroutines");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeFieldInfoPtr__coroutineOwner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "_coroutineOwner");
+			NativeMethodInfoPtr_CreateGroup_Public_Static_CoroutineGroup_MonoBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CreateGroup", "MyBox.CoroutineGroup", "UnityEngine.MonoBehaviour");
+			NativeMethodInfoPtr_OnCompleteCoroutine_Private_Static_IEnumerator_Coroutine_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OnCompleteCoroutine", "System.Collections.IEnumerator", "UnityEngine.Coroutine", "System.Action");
+			NativeMethodInfoPtr_OnComplete_Public_Static_Coroutine_Coroutine_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OnComplete", "UnityEngine.Coroutine", "UnityEngine.Coroutine", "System.Action");
+			NativeMethodInfoPtr_StartCoroutine_Public_Static_Coroutine_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StartCoroutine", "UnityEngine.Coroutine", "System.Collections.IEnumerator");
+			NativeMethodInfoPtr_StartNextCoroutine_Private_Static_IEnumerator_Coroutine_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StartNextCoroutine", "System.Collections.IEnumerator", "UnityEngine.Coroutine", "System.Collections.IEnumerator");
+			NativeMethodInfoPtr_StartNext_Public_Static_Coroutine_Coroutine_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StartNext", "UnityEngine.Coroutine", "UnityEngine.Coroutine", "System.Collections.IEnumerator");
+			NativeMethodInfoPtr_StopAllCoroutines_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StopAllCoroutines", "System.Void");
+			NativeMethodInfoPtr_StopCoroutine_Public_Static_Void_Coroutine_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StopCoroutine", "System.Void", "UnityEngine.Coroutine");
+			NativeMethodInfoPtr_get_CoroutineOwner_Private_Static_get_CoroutineOwner_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "get_CoroutineOwner", "MyBox.Internal.CoroutineOwner");
+		}
+
 		public static unsafe CoroutineOwner _coroutineOwner
 		{
 			get

@@ -13,6 +13,30 @@ namespace MyBox
     public static class MyExtensions
     {
         /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static MyExtensions()
+        {
+            System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FindObjectsOfInterfaceAsComponents", "MyBox.MyExtensions.ComponentOfInterface<T>[]");
+            NativeMethodInfoPtr_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FindObjectsOfInterface", "T[]");
+            NativeMethodInfoPtr_GetChildsWhere_Public_Static_List_1_Transform_Transform_Predicate_1_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetChildsWhere", "System.Collections.Generic.List<UnityEngine.Transform>", "UnityEngine.Transform", "System.Predicate<UnityEngine.Transform>");
+            NativeMethodInfoPtr_GetObjectsOfLayerInChilds_Public_Static_List_1_Transform_Component_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetObjectsOfLayerInChilds", "System.Collections.Generic.List<UnityEngine.Transform>", "UnityEngine.Component", "System.String");
+            NativeMethodInfoPtr_GetObjectsOfLayerInChilds_Public_Static_List_1_Transform_GameObject_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetObjectsOfLayerInChilds", "System.Collections.Generic.List<UnityEngine.Transform>", "UnityEngine.GameObject", "System.String");
+            NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetOrAddComponent", "T", "UnityEngine.Component");
+            NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetOrAddComponent", "T", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_Component_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "HasComponent", "System.Boolean", "UnityEngine.Component");
+            NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "HasComponent", "System.Boolean", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_OneHitPerInstanceList_Public_Static_List_1_Collider2D_Il2CppReferenceArray_1_Collider2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OneHitPerInstanceList", "System.Collections.Generic.List<UnityEngine.Collider2D>", "UnityEngine.Collider2D[]");
+            NativeMethodInfoPtr_OneHitPerInstance_Public_Static_Il2CppReferenceArray_1_Collider2D_Il2CppReferenceArray_1_Collider2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OneHitPerInstance", "UnityEngine.Collider2D[]", "UnityEngine.Collider2D[]");
+            NativeMethodInfoPtr_OneHitPerInstance_Public_Static_Il2CppStructArray_1_RaycastHit2D_Il2CppStructArray_1_RaycastHit2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OneHitPerInstance", "UnityEngine.RaycastHit2D[]", "UnityEngine.RaycastHit2D[]");
+            NativeMethodInfoPtr_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "OnePerInstance", "T[]", "T[]");
+            NativeMethodInfoPtr_ResetPosition_Public_Static_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResetPosition", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_SetLayerRecursively_Public_Static_GameObject_GameObject_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetLayerRecursively", "UnityEngine.GameObject", "UnityEngine.GameObject", "System.String");
+        }
+
+        /// <summary>
         /// Pairs a Component with the same object viewed as T, as produced per component by
         /// FindObjectsOfInterfaceAsComponents. Both fields live in native memory; the properties
         /// read and write through it.
@@ -950,36 +974,95 @@ namespace MyBox
         /// </summary>
         private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
         {
+            static MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static System.IntPtr Pointer;
         }
         
         private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
         {
+        
+            static MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0()
+        
+            {
+        
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        
+            }
+
             internal static System.IntPtr Pointer;
         }
         
         private sealed class MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_GameObject_0<T>
         {
+        
+            static MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_GameObject_0()
+        
+            {
+        
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_GameObject_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        
+            }
+
             internal static System.IntPtr Pointer;
         }
         
         private sealed class MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_Component_0<T>
         {
+        
+            static MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_Component_0()
+        
+            {
+        
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_Component_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        
+            }
+
             internal static System.IntPtr Pointer;
         }
         
         private sealed class MethodInfoStoreGeneric_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0<T>
         {
+        
+            static MethodInfoStoreGeneric_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0()
+        
+            {
+        
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        
+            }
+
             internal static System.IntPtr Pointer;
         }
         
         private sealed class MethodInfoStoreGeneric_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0<T>
         {
+        
+            static MethodInfoStoreGeneric_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0()
+        
+            {
+        
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        
+            }
+
             internal static System.IntPtr Pointer;
         }
         
         private sealed class MethodInfoStoreGeneric_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0<T>
         {
+        
+            static MethodInfoStoreGeneric_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0()
+        
+            {
+        
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        
+            }
+
             internal static System.IntPtr Pointer;
         }
     }

@@ -13,6 +13,16 @@ namespace MyBox
     /// </summary>
     public sealed class MyMath : Il2CppSystem.Object
     {
+        /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static MyMath()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<MyMath>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyMath");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MyMath>.NativeClassPtr);
+            NativeMethodInfoPtr_Sign_Public_Static_Int32_IComparable_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MyMath>.NativeClassPtr, false, "Sign", "System.Int32", "System.IComparable");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1170561, XrefRangeEnd = 1170566, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static Int32 Sign(Il2CppSystem.IComparable x)

@@ -22,6 +22,16 @@ namespace MyBox
   public static class MyNavMesh
   {
     /// <summary>
+    /// Looks up the native class and, by name, the methods and fields the members below use.
+    /// </summary>
+    static MyNavMesh()
+    {
+      System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyNavMesh");
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+      NativeMethodInfoPtr_GetLength_Public_Static_Single_NavMeshPath_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetLength", "System.Single", "UnityEngine.AI.NavMeshPath");
+    }
+
+    /// <summary>
     /// Native method handle used by GetLength; every call passes it straight to
     /// il2cpp_runtime_invoke, so a zero handle means the call cannot reach the native method.
     /// </summary>

@@ -6,6 +6,18 @@ namespace MyBox
     public static class MyReflection
     {
         /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static MyReflection()
+        {
+            System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyReflection");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_HasField_Public_Static_Boolean_Object_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasField", "System.Boolean", "System.Object", "System.String");
+            NativeMethodInfoPtr_HasMethod_Public_Static_Boolean_Object_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasMethod", "System.Boolean", "System.Object", "System.String");
+            NativeMethodInfoPtr_HasProperty_Public_Static_Boolean_Object_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasProperty", "System.Boolean", "System.Object", "System.String");
+        }
+
+        /// <summary>
         /// Native method handles that each helper passes to the runtime invoke.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_HasMethod_Public_Static_Boolean_Object_String_0;

@@ -17,6 +17,20 @@ namespace MyBox
     public static class MyUnityEventExtensions
     {
         /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static MyUnityEventExtensions()
+        {
+            System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyUnityEventExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_Once_Public_Static_UnityEvent_1_T_UnityEvent_1_T_UnityAction_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Once", "UnityEngine.Events.UnityEvent<T>", "UnityEngine.Events.UnityEvent<T>", "UnityEngine.Events.UnityAction<T>");
+            NativeMethodInfoPtr_Once_Public_Static_UnityEvent_2_T0_T1_UnityEvent_2_T0_T1_UnityAction_2_T0_T1_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Once", "UnityEngine.Events.UnityEvent<T0, T1>", "UnityEngine.Events.UnityEvent<T0, T1>", "UnityEngine.Events.UnityAction<T0, T1>");
+            NativeMethodInfoPtr_Once_Public_Static_UnityEvent_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_UnityAction_3_T0_T1_T2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Once", "UnityEngine.Events.UnityEvent<T0, T1, T2>", "UnityEngine.Events.UnityEvent<T0, T1, T2>", "UnityEngine.Events.UnityAction<T0, T1, T2>");
+            NativeMethodInfoPtr_Once_Public_Static_UnityEvent_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_UnityAction_4_T0_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Once", "UnityEngine.Events.UnityEvent<T0, T1, T2, T3>", "UnityEngine.Events.UnityEvent<T0, T1, T2, T3>", "UnityEngine.Events.UnityAction<T0, T1, T2, T3>");
+            NativeMethodInfoPtr_Once_Public_Static_UnityEvent_UnityEvent_UnityAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Once", "UnityEngine.Events.UnityEvent", "UnityEngine.Events.UnityEvent", "UnityEngine.Events.UnityAction");
+        }
+
+        /// <summary>
         /// Native holder for the event and the listener of the non-generic Once. Both properties
         /// read and write the native fields directly, so no value is cached on the managed side.
         /// </summary>
@@ -493,6 +507,11 @@ namespace MyBox
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_1_T_UnityEvent_1_T_UnityAction_1_T_0<T>
         {
+            static MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_1_T_UnityEvent_1_T_UnityAction_1_T_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Once_Public_Static_UnityEvent_1_T_UnityEvent_1_T_UnityAction_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
@@ -501,6 +520,11 @@ namespace MyBox
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_2_T0_T1_UnityEvent_2_T0_T1_UnityAction_2_T0_T1_0<T0, T1>
         {
+            static MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_2_T0_T1_UnityEvent_2_T0_T1_UnityAction_2_T0_T1_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Once_Public_Static_UnityEvent_2_T0_T1_UnityEvent_2_T0_T1_UnityAction_2_T0_T1_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
@@ -509,6 +533,11 @@ namespace MyBox
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_UnityAction_3_T0_T1_T2_0<T0, T1, T2>
         {
+            static MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_UnityAction_3_T0_T1_T2_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Once_Public_Static_UnityEvent_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_UnityAction_3_T0_T1_T2_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
@@ -517,6 +546,11 @@ namespace MyBox
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_UnityAction_4_T0_T1_T2_T3_0<T0, T1, T2, T3>
         {
+            static MethodInfoStoreGeneric_Once_Public_Static_UnityEvent_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_UnityAction_4_T0_T1_T2_T3_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Once_Public_Static_UnityEvent_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_UnityAction_4_T0_T1_T2_T3_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T3>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
     }

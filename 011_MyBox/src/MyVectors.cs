@@ -10,6 +10,24 @@ namespace MyBox
     public static class MyVectors
     {
         /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static MyVectors()
+        {
+            System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyVectors");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_AverageVector_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector", "UnityEngine.Vector2", "UnityEngine.Vector2[]");
+            NativeMethodInfoPtr_AverageVector_Public_Static_Vector3_Il2CppStructArray_1_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector", "UnityEngine.Vector3", "UnityEngine.Vector3[]");
+            NativeMethodInfoPtr_InvertX_Public_Static_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InvertX", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_InvertY_Public_Static_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InvertY", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_InvertZ_Public_Static_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InvertZ", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_To_Public_Static_Vector3_Component_Component_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "To", "UnityEngine.Vector3", "UnityEngine.Component", "UnityEngine.Component");
+            NativeMethodInfoPtr_To_Public_Static_Vector3_Component_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "To", "UnityEngine.Vector3", "UnityEngine.Component", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_Component_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "To", "UnityEngine.Vector3", "UnityEngine.GameObject", "UnityEngine.Component");
+            NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "To", "UnityEngine.Vector3", "UnityEngine.GameObject", "UnityEngine.GameObject");
+        }
+
+        /// <summary>
         /// Each field holds the native method handle for one overload, and the name encodes the
         /// overload's return and parameter types. Every wrapper must pass the handle whose
         /// signature matches its own arguments. A mismatched handle makes the runtime read the

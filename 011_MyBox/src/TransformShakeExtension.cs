@@ -15,6 +15,18 @@ namespace MyBox
     public static class TransformShakeExtension
     {
         /// <summary>
+        /// Looks up the native class and, by name, the methods and fields the members below use.
+        /// </summary>
+        static TransformShakeExtension()
+        {
+            System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "TransformShakeExtension");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeFieldInfoPtr__activeShakingTransforms = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "_activeShakingTransforms");
+            NativeMethodInfoPtr_BreakShakeIfAny_Private_Static_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "BreakShakeIfAny", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_StopShake_Public_Static_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StopShake", "System.Void", "UnityEngine.Transform");
+        }
+
+        /// <summary>
         /// Native field handle for the dictionary that maps each shaking transform to its running
         /// coroutine and the position it started from.
         /// </summary>
