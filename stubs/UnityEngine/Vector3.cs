@@ -27,4 +27,12 @@ public struct Vector3
         t = t < 0f ? 0f : t > 1f ? 1f : t;
         return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
     }
+    public Vector3(float x, float y)
+    {
+        this.x = x;
+        this.y = y;
+        z = 0f;
+    }
+
+    public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 }
