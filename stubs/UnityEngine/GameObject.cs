@@ -8,6 +8,8 @@ namespace UnityEngine;
 
 public class GameObject : Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_m_IsActive;
+
     static GameObject()
     {
         Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
@@ -54,7 +56,6 @@ public class GameObject : Object
         }
         return null;
     }
-    private static readonly IntPtr NativeFieldInfoPtr_m_IsActive;
 
     public unsafe bool activeSelf => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_IsActive));
 

@@ -7,6 +7,7 @@ namespace UnityEngine;
 public class Transform : Component
 {
     private static readonly IntPtr NativeFieldInfoPtr_m_Parent;
+    private static readonly IntPtr NativeFieldInfoPtr_localPosition;
 
     static Transform()
     {
@@ -29,7 +30,7 @@ public class Transform : Component
             return parent == IntPtr.Zero ? null : new Transform(parent);
         }
         set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
-    private static readonly IntPtr NativeFieldInfoPtr_localPosition;
+    }
 
     public unsafe Vector3 localPosition
     {

@@ -27,6 +27,7 @@ public struct Vector3
         t = t < 0f ? 0f : t > 1f ? 1f : t;
         return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
     }
+
     public Vector3(float x, float y)
     {
         this.x = x;

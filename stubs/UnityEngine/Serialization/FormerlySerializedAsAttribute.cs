@@ -15,18 +15,4 @@ public class FormerlySerializedAsAttribute : Il2CppSystem.Attribute
         : base(pointer)
     {
     }
-// Stand-in for the engine's UnityEngine.Serialization.FormerlySerializedAsAttribute (UnityEngine.CoreModule.dll).
-using System;
-
-namespace UnityEngine.Serialization;
-
-[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-public class FormerlySerializedAsAttribute : Attribute
-{
-    public FormerlySerializedAsAttribute(string oldName)
-    {
-        this.oldName = oldName;
-    }
-
-    public string oldName { get; }
 }
