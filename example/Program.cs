@@ -6,18 +6,18 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        Part001Example.Run();
+        Part002Example.Run();
+        Part003Example.Run();
         Part004Example.Run();
         Part005Example.Run();
-        Part008Example.Run();
-        Part003Example.Run();
         Part006Example.Run();
-        Part002Example.Run();
         Part007Example.Run();
-        Part001Example.Run();
+        Part008Example.Run();
         Part009Example.Run();
         Part010Example.Run();
-        Part013Example.Run();
         Part011Example.Run();
+        Part013Example.Run();
         Part014Example.Run();
     }
 }
