@@ -50,6 +50,6 @@ namespace NodeCanvas.Framework
 		}
 
 		virtual public void OnDestroy() { }
-		public override string ToString() { return GetType().Name; }
+		public override string ToString() { return GetType().FriendlyName(); }
 	}
 }
