@@ -15,4 +15,7 @@ public class Animator : Behaviour
         : base(pointer)
     {
     }
+
+    // With no animator controller in the stand-in, no parameter is set.
+    public bool GetBool(string name) => false;
 }

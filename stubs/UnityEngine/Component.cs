@@ -31,4 +31,7 @@ public class Component : Object
     }
 
     public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+
+    // A transform is its own; any other component answers with its game object's.
+    public Transform transform => this as Transform ?? gameObject?.transform;
 }

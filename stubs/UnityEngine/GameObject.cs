@@ -19,6 +19,8 @@ public class GameObject : Object
     // The components added to each native game object, by its pointer.
     private static readonly Dictionary<IntPtr, List<Component>> Components = new Dictionary<IntPtr, List<Component>>();
 
+    private static readonly List<IntPtr> Known = new List<IntPtr>();
+
     public GameObject(IntPtr pointer)
         : base(pointer)
     {
@@ -27,6 +29,7 @@ public class GameObject : Object
     public GameObject()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {
+        Known.Add(Pointer);
     }
 
     // Makes the component (a plain script by its own constructor, a proxy over a new native
@@ -38,7 +41,11 @@ public class GameObject : Object
             : Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
         component.gameObject = this;
         if (!Components.TryGetValue(Pointer, out List<Component> list))
+        {
             Components[Pointer] = list = new List<Component>();
+            if (!Known.Contains(Pointer))
+                Known.Add(Pointer);
+        }
         list.Add(component);
         PlayerLoop.Added(component);
         return component;
@@ -55,6 +62,36 @@ public class GameObject : Object
             }
         }
         return null;
+    }
+
+    // Every game object has a transform: the first one asked for is added to it.
+    public Transform transform => GetComponent<Transform>() ?? AddComponent<Transform>();
+
+    // Finds the first game object of that name among those made with new GameObject() or given a
+    // component.
+    public static GameObject Find(string name)
+    {
+        foreach (IntPtr pointer in Known)
+        {
+            var gameObject = new GameObject(pointer);
+            if (gameObject.name == name)
+                return gameObject;
+        }
+        return null;
+    }
+
+    internal static List<T> ComponentsOf<T>() where T : Object
+    {
+        var found = new List<T>();
+        foreach (List<Component> list in Components.Values)
+        {
+            foreach (Component component in list)
+            {
+                if (component is T t)
+                    found.Add(t);
+            }
+        }
+        return found;
     }
 
     public unsafe bool activeSelf => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_IsActive));

@@ -5,6 +5,8 @@ namespace UnityEngine;
 
 public static class Mathf
 {
+    public const float Infinity = float.PositiveInfinity;
+
     public static float Abs(float f) => Math.Abs(f);
 
     public static int Abs(int value) => Math.Abs(value);

@@ -6,10 +6,23 @@ namespace UnityEngine;
 
 public class Object : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_m_Name;
+
     static Object()
     {
         Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+        NativeFieldInfoPtr_m_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object>.NativeClassPtr, "m_Name");
     }
+
+    // The name is kept in the native object, so every wrapper of it reads the same one.
+    public unsafe string name
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Name)));
+        set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Name)) = IL2CPP.ManagedStringToIl2Cpp(value);
+    }
+
+    // Only components added through the stand-in's GameObject.AddComponent are found.
+    public static T[] FindObjectsOfType<T>() where T : Object => GameObject.ComponentsOf<T>().ToArray();
 
     public Object(IntPtr pointer)
         : base(pointer)

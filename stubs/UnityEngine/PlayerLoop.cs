@@ -25,6 +25,8 @@ public static class PlayerLoop
     private static readonly List<Routine> Routines = new List<Routine>();
     private static readonly List<Component> PendingStart = new List<Component>();
 
+    public static float DeltaTime { get; private set; }
+
     public static int FrameCount { get; private set; }
 
     public static float Time { get; private set; }
@@ -34,12 +36,14 @@ public static class PlayerLoop
     {
         Routines.Clear();
         PendingStart.Clear();
+        DeltaTime = 0f;
         FrameCount = 0;
         Time = 0f;
     }
 
     public static void Step(float deltaTime)
     {
+        DeltaTime = deltaTime;
         FrameCount++;
         Time += deltaTime;
         Component[] starting = PendingStart.ToArray();

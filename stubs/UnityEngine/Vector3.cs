@@ -35,5 +35,31 @@ public struct Vector3
         z = 0f;
     }
 
+    public float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
+
+    public float sqrMagnitude => x * x + y * y + z * z;
+
+    public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
+
+    // As in the engine, a vector too short to have a direction becomes zero.
+    public void Normalize()
+    {
+        float length = magnitude;
+        this = length > 1e-5f ? new Vector3(x / length, y / length, z / length) : new Vector3(0f, 0f, 0f);
+    }
+
+    public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+
+    public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+    // Equal within the engine's tolerance (squared distance below 1e-10).
+    public static bool operator ==(Vector3 a, Vector3 b) => (a - b).sqrMagnitude < 1e-10f;
+
+    public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
+
+    public override bool Equals(object other) => other is Vector3 v && x == v.x && y == v.y && z == v.z;
+
+    public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
 }

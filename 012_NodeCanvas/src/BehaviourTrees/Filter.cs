@@ -47,7 +47,7 @@ namespace NodeCanvas.BehaviourTrees
             currentTime = 0;
         }
 
-        protected override Status OnExecute(Component agent, IBlackboard blackboard)
+        public override Status OnExecute(Component agent, IBlackboard blackboard)
         {
             if (decoratedConnection == null)
             {

@@ -20,9 +20,9 @@ public class Merge : BTDecorator
 		// Class init must run before the method lookups below, so the native static state exists
 		// before any call.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Merge>.NativeClassPtr);
-		NativeMethodInfoPtr_get_maxInConnections_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Merge>.NativeClassPtr, 100664999u);
-		NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Merge>.NativeClassPtr, 100665000u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Merge>.NativeClassPtr, 100665001u);
+		NativeMethodInfoPtr_get_maxInConnections_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Merge>.NativeClassPtr, 100664999);
+		NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Merge>.NativeClassPtr, 100665000);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Merge>.NativeClassPtr, 100665001);
 	}
 
 	public unsafe override int maxInConnections

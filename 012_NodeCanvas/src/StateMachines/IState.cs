@@ -119,13 +119,13 @@ public class IState : Il2CppObjectBase
 		Il2CppClassPointerStore<IState>.NativeClassPtr = IL2CPP.GetIl2CppClass("NodeCanvas.dll", "NodeCanvas.StateMachines", "IState");
 		// Methods are found by metadata token in NodeCanvas.dll, so these numbers must match that
 		// assembly.
-		NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664423u);
-		NativeMethodInfoPtr_get_tag_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664424u);
-		NativeMethodInfoPtr_get_elapsedTime_Public_Abstract_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664425u);
-		NativeMethodInfoPtr_get_FSM_Public_Abstract_Virtual_New_get_FSM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664426u);
-		NativeMethodInfoPtr_GetTransitions_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_FSMConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664427u);
-		NativeMethodInfoPtr_CheckTransitions_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664428u);
-		NativeMethodInfoPtr_Finish_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664429u);
+		NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664423);
+		NativeMethodInfoPtr_get_tag_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664424);
+		NativeMethodInfoPtr_get_elapsedTime_Public_Abstract_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664425);
+		NativeMethodInfoPtr_get_FSM_Public_Abstract_Virtual_New_get_FSM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664426);
+		NativeMethodInfoPtr_GetTransitions_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_FSMConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664427);
+		NativeMethodInfoPtr_CheckTransitions_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664428);
+		NativeMethodInfoPtr_Finish_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IState>.NativeClassPtr, 100664429);
 	}
 
 	/// <summary>

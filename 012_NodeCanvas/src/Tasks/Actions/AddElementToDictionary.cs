@@ -16,9 +16,9 @@ namespace NodeCanvas.Tasks.Actions
         public BBParameter<Dictionary<string, T>> dictionary;
         public BBParameter<string> key;
         public BBParameter<T> value;
-        protected override string info => "Add element into dictionary";
+        public override string info => "Add element into dictionary";
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // An existing key keeps its stored value; the new value is ignored rather than
             // overwriting it or throwing on the duplicate.

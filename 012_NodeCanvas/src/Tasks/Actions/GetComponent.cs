@@ -19,7 +19,7 @@ namespace NodeCanvas.Tasks.Actions
     {
         public BBParameter<T> saveAs;
 
-        protected override string info
+        public override string info
         {
             get
             {
@@ -27,7 +27,7 @@ namespace NodeCanvas.Tasks.Actions
             }
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // Unity's bool conversion treats a missing or destroyed agent as false, so the lookup
             // is skipped and comp stays null.

@@ -19,9 +19,9 @@ namespace NodeCanvas.Tasks.Actions
         /// Must point to a blackboard variable, since the result is written back into it.
         /// </summary>
         [BlackboardOnly] public BBParameter<T> saveAs;
-        protected override string info => "Get dictionary element";
+        public override string info => "Get dictionary element";
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // A missing key leaves saveAs holding its previous value, so callers cannot tell a
             // miss from a hit.

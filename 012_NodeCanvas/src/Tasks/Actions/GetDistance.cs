@@ -22,12 +22,12 @@ namespace NodeCanvas.Tasks.Actions
         public BBParameter<GameObject> target;
         public BBParameter<float> saveAs;
 
-        protected override string info
+        public override string info
         {
             get { return "Get Distance from Self to " + target + " as '" + saveAs + "'"; }
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // The GameObject is checked before reading its transform, which would otherwise throw
             // on a null target.

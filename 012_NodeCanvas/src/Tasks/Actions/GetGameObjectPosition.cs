@@ -20,7 +20,7 @@ namespace NodeCanvas.Tasks.Actions
 	{
 		public BBParameter<Vector3> saveAs;
 
-		protected override string info
+		public override string info
 		{
 			get
 			{
@@ -28,7 +28,7 @@ namespace NodeCanvas.Tasks.Actions
 			}
 		}
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			// World position, copied as a Vector3 value, so later movement of the agent does not
 			// change the stored result.

@@ -17,7 +17,7 @@ namespace NodeCanvas.Tasks.Actions;
 /// Managed wrapper for the native GetProperty_Multiplatform action. Every member forwards to native
 /// code, and native exceptions are rethrown as managed ones after each call.
 /// </summary>
-public class GetProperty_Multiplatform : ActionTask
+public unsafe class GetProperty_Multiplatform : ActionTask
 {
     private static readonly IntPtr NativeFieldInfoPtr_method;
 

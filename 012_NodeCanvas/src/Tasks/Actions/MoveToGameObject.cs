@@ -19,11 +19,11 @@ namespace NodeCanvas.Tasks.Actions
 
 		private Vector3? lastRequest;
 
-		protected override string info {
+		public override string info {
 			get { return "MoveTo " + target; }
 		}
 
-		protected override void OnExecute() {
+		public override void OnExecute() {
 			agent.speed = speed.value;
 			// The agent halts this far from the target position, so keepDistance decides how short
 			// of the target it stops.
@@ -31,7 +31,7 @@ namespace NodeCanvas.Tasks.Actions
 			TrySetDestination();
 		}
 
-		protected override void OnUpdate() {
+		public override void OnUpdate() {
 			// Checked first, so an agent off the walkable area fails instead of requesting paths.
 			if ( !agent.isOnNavMesh ) {
 				EndAction(false);
@@ -57,9 +57,9 @@ namespace NodeCanvas.Tasks.Actions
 			lastRequest = target.value.transform.position;
 		}
 
-		protected override void OnPause() { OnStop(); }
+		public override void OnPause() { OnStop(); }
 
-		protected override void OnStop() {
+		public override void OnStop() {
 			if ( agent.pathPending || agent.hasPath || agent.velocity.sqrMagnitude > 0f ) {
 				agent.ResetPath();
 			}

@@ -46,8 +46,8 @@ public class DebugBeep : ActionTask
     {
         Il2CppClassPointerStore<DebugBeep>.NativeClassPtr = IL2CPP.GetIl2CppClass("NodeCanvas.dll", "NodeCanvas.Tasks.Actions", "DebugBeep");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugBeep>.NativeClassPtr);
-        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBeep>.NativeClassPtr, 100664223u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBeep>.NativeClassPtr, 100664224u);
+        NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBeep>.NativeClassPtr, 100664223);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBeep>.NativeClassPtr, 100664224);
     }
 
     public unsafe DebugBeep(IntPtr pointer)

@@ -13,7 +13,7 @@ namespace NodeCanvas.Tasks.Actions
         [Tooltip("放大倍数")]
         public BBParameter<float> multiply = 1.0f;
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             var vec = targetVector.value;
             vec.Normalize(); // 在原来的向量上修改

@@ -47,6 +47,6 @@ public class RunForever : ActionTask
 	{
 		Il2CppClassPointerStore<RunForever>.NativeClassPtr = IL2CPP.GetIl2CppClass("NodeCanvas.dll", "NodeCanvas.Tasks.Actions", "RunForever");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RunForever>.NativeClassPtr);
-		RunForever.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RunForever>.NativeClassPtr, 100664252u);
+		RunForever.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RunForever>.NativeClassPtr, 100664252);
 	}
 }

@@ -6,9 +6,9 @@ namespace NodeCanvas.Tasks.Actions
     public class SaveBlackboard : ActionTask<Blackboard>
     {
         public BBParameter<string> saveKey = "";
-        protected override string info => $"保存黑板：{saveKey.value}";
+        public override string info => $"保存黑板：{saveKey.value}";
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // Only the agent blackboard is saved, always under "save_" plus saveKey.
             Blackboard.Save(new List<Blackboard> { agent }, "save_" + saveKey.value);

@@ -157,8 +157,8 @@ public class SendEvent<T> : ActionTask<GraphOwner>
 		SendEvent<T>.NativeFieldInfoPtr_sendGlobal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, "sendGlobal");
 		// Tokens identify the generic definition's methods, and they are looked up on the closed
 		// class so the handles fit this T.
-		SendEvent<T>.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, 100664256u);
-		SendEvent<T>.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, 100664257u);
-		SendEvent<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, 100664258u);
+		SendEvent<T>.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, 100664256);
+		SendEvent<T>.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, 100664257);
+		SendEvent<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr, 100664258);
 	}
 }

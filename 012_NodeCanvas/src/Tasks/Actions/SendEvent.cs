@@ -136,8 +136,8 @@ public class SendEvent : ActionTask<GraphOwner>
 		SendEvent.NativeFieldInfoPtr_sendGlobal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, "sendGlobal");
 		// Methods are resolved by metadata token rather than by name, so these tokens must match
 		// the loaded NodeCanvas.dll.
-		SendEvent.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, 100664253u);
-		SendEvent.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, 100664254u);
-		SendEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, 100664255u);
+		SendEvent.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, 100664253);
+		SendEvent.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, 100664254);
+		SendEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SendEvent>.NativeClassPtr, 100664255);
 	}
 }

@@ -13,12 +13,12 @@ namespace NodeCanvas.Tasks.Actions
 		public OperationMethod Operation;
 		public BBParameter<int> valueB;
 
-		protected override string info
+		public override string info
 		{
 			get { return valueA + " " + Operation + " " + valueB; }
 		}
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			switch (Operation)
 			{

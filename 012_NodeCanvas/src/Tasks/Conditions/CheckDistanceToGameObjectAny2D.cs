@@ -20,12 +20,12 @@ namespace NodeCanvas.Tasks.Conditions
         public BBParameter<List<GameObject>> allResults;
         public BBParameter<GameObject> closerResult;
 
-        protected override string info
+        public override string info
         {
             get { return "distance from gameobjects"; }
         }
 
-        protected override bool OnCheck()
+        public override bool OnCheck()
         {
             // An empty target list passes the check.
             if (targetObjects.value.Count == 0)

@@ -18,6 +18,8 @@ namespace NodeCanvas.Framework
 
         private static readonly IntPtr NativeMethodInfoPtr_set_value_Public_set_Void_T_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BBParameter()
         {
             Il2CppClassPointerStore<BBParameter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "BBParameter`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
@@ -27,11 +29,31 @@ namespace NodeCanvas.Framework
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BBParameter<T>>.NativeClassPtr);
             NativeMethodInfoPtr_get_value_Public_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BBParameter<T>>.NativeClassPtr, false, "get_value", "T");
             NativeMethodInfoPtr_set_value_Public_set_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BBParameter<T>>.NativeClassPtr, false, "set_value", "System.Void", "T");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BBParameter<T>>.NativeClassPtr, false, ".ctor", "System.Void");
         }
 
         public BBParameter(IntPtr pointer)
             : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// Allocates a native object of the closed class and runs its native constructor.
+        /// </summary>
+        public unsafe BBParameter()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BBParameter<T>>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// A plain value becomes a new parameter that holds it, set through the native setter.
+        /// </summary>
+        public static implicit operator BBParameter<T>(T value)
+        {
+            return new BBParameter<T> { value = value };
         }
 
         public unsafe T value

@@ -1,0 +1,12 @@
+// Stand-in for the engine's PrimitiveType enum (UnityEngine.CoreModule.dll).
+namespace UnityEngine;
+
+public enum PrimitiveType
+{
+    Sphere = 0,
+    Capsule = 1,
+    Cylinder = 2,
+    Cube = 3,
+    Plane = 4,
+    Quad = 5,
+}

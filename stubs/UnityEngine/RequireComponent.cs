@@ -1,0 +1,15 @@
+// Stand-in for the engine's UnityEngine.RequireComponent attribute, which names the components a script needs beside it.
+using System;
+
+namespace UnityEngine;
+
+[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+public sealed class RequireComponent : Attribute
+{
+    public Type m_Type0;
+
+    public RequireComponent(Type requiredComponent)
+    {
+        m_Type0 = requiredComponent;
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.SceneManagement.LoadSceneMode enum (UnityEngine.CoreModule.dll).
+namespace UnityEngine.SceneManagement;
+
+public enum LoadSceneMode
+{
+    Single = 0,
+    Additive = 1,
+}
