@@ -17,6 +17,7 @@ public static class Program
         Part009Example.Run();
         Part010Example.Run();
         Part011Example.Run();
+        Part012Example.Run();
         Part013Example.Run();
         Part014Example.Run();
     }
