@@ -73,9 +73,9 @@ namespace NodeCanvas.Framework
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
-                // A reference value is passed as its object pointer, a value type as a pointer to
-                // its bytes.
-                *ptr = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref value) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                // A reference value is passed as its object pointer (a string as a new native
+                // string), a value type as a pointer to its bytes.
+                *ptr = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref value) : value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
