@@ -10,16 +10,17 @@ namespace NodeCanvas.Framework
 	[Serializable]
 	public partial class Connection : IGraphElement
 	{
-		[SerializeField] private Node _sourceNode;
-		[SerializeField] private Node _targetNode;
+		//The endpoints are kept in the native connection, so every wrapper of it sees them
+		private static readonly IntPtr NativeFieldInfoPtr__sourceNode = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_sourceNode");
+		private static readonly IntPtr NativeFieldInfoPtr__targetNode = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_targetNode");
 		[SerializeField] private string _UID;
 
 		[SerializeField] private bool _isDisabled;
 		[SerializeField] private Status _status;
 
 		public string UID { get { return _UID; } }
-		public Node sourceNode { get => _sourceNode; protected set => _sourceNode = value; }
-		public Node targetNode { get => _targetNode; protected set => _targetNode = value; }
+		public Node sourceNode { get => GetNode(NativeFieldInfoPtr__sourceNode); protected set => SetNode(NativeFieldInfoPtr__sourceNode, value); }
+		public Node targetNode { get => GetNode(NativeFieldInfoPtr__targetNode); protected set => SetNode(NativeFieldInfoPtr__targetNode, value); }
 		public override string name { get { return GetType().Name; } }
 		/// <summary>
 		/// Stored negated, so a new connection starts active.
@@ -47,6 +48,16 @@ namespace NodeCanvas.Framework
 		public Status Execute(Component agent, IBlackboard blackboard) {
 			// The result is the source node's last status; agent and blackboard are not read.
 			return sourceNode.status;
+		}
+
+		private unsafe Node GetNode(IntPtr field) {
+			IntPtr node = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
+			return node == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Node>(node);
+		}
+
+		private void SetNode(IntPtr field, Node value) {
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 
 		virtual public void OnDestroy() { }
