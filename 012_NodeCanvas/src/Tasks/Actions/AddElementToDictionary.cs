@@ -13,7 +13,7 @@ namespace NodeCanvas.Tasks.Actions
     public class AddElementToDictionary<T> : ActionTask
     {
         [RequiredField]
-        public BBParameter<Dictionary<string, T>> dictionary;
+        public BBParameter<Il2CppSystem.Collections.Generic.Dictionary<string, T>> dictionary;
         public BBParameter<string> key;
         public BBParameter<T> value;
         public override string info => "Add element into dictionary";

@@ -13,7 +13,7 @@ namespace NodeCanvas.Tasks.Actions
     public class GetDictionaryElement<T> : ActionTask
     {
         [RequiredField]
-        public BBParameter<Dictionary<string, T>> dictionary;
+        public BBParameter<Il2CppSystem.Collections.Generic.Dictionary<string, T>> dictionary;
         public BBParameter<string> key;
         /// <summary>
         /// Must point to a blackboard variable, since the result is written back into it.

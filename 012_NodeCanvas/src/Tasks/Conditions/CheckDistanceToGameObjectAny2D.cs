@@ -13,11 +13,11 @@ namespace NodeCanvas.Tasks.Conditions
     public class CheckDistanceToGameObjectAny2D : ConditionTask<Transform>
     {
 
-        public BBParameter<List<GameObject>> targetObjects;
+        public BBParameter<Il2CppSystem.Collections.Generic.List<GameObject>> targetObjects;
         public ParadoxNotion.CompareMethod checkType = ParadoxNotion.CompareMethod.LessThan;
         public BBParameter<float> distance = 1.0f;
         public float floatingPoint = 0.1f;
-        public BBParameter<List<GameObject>> allResults;
+        public BBParameter<Il2CppSystem.Collections.Generic.List<GameObject>> allResults;
         public BBParameter<GameObject> closerResult;
 
         public override string info

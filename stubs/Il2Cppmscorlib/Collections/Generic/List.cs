@@ -76,7 +76,15 @@ public class List<T> : Object
         Count = count + 1;
     }
 
+    public void Clear() => Count = 0;
+
     public bool Contains(T item) => IndexOf(item) >= 0;
+
+    public System.Collections.Generic.IEnumerator<T> GetEnumerator()
+    {
+        for (int i = 0; i < Count; i++)
+            yield return this[i];
+    }
 
     public int IndexOf(T item)
     {
