@@ -133,33 +133,23 @@ public unsafe class Part012MovementAnimationInputTests
         Assert.False(NewMecanimCheckBool(null, false).OnCheck());
     }
 
-    // FadeIn and FadeOut ask the current camera fader, found through its static, to fade over
-    // their fade time; the fader starts from black or from clear.
+    // FadeIn and FadeOut run natively on the current camera fader, found through its static,
+    // which the native side fades from black or to black over the action's fade time.
     [Fact]
     public void FadeActionsHandTheirTimeToTheCurrentCameraFader()
     {
         float asked = 0f;
         NativeRuntime.Define<CameraFader>(100663912, (self, args) => IL2CPP.Il2CppObjectBaseToPtr(CameraFader._current));
-        NativeRuntime.Define<CameraFader>(100663913, (self, args) =>
-        {
-            new CameraFader(self).alpha = 1f;
-            asked = args.Value<float>(0);
-            return IntPtr.Zero;
-        });
-        NativeRuntime.Define<CameraFader>(100663914, (self, args) =>
-        {
-            new CameraFader(self).alpha = 0f;
-            asked = args.Value<float>(0);
-            return IntPtr.Zero;
-        });
         NativeRuntime.Define<FadeIn>(100663931, (self, args) =>
         {
-            CameraFader.current.FadeIn(new FadeIn(self).fadeTime);
+            CameraFader.current.alpha = 1f;
+            asked = new FadeIn(self).fadeTime;
             return IntPtr.Zero;
         });
         NativeRuntime.Define<FadeOut>(100663934, (self, args) =>
         {
-            CameraFader.current.FadeOut(new FadeOut(self).fadeTime);
+            CameraFader.current.alpha = 0f;
+            asked = new FadeOut(self).fadeTime;
             return IntPtr.Zero;
         });
         CameraFader fader = Native<CameraFader>();

@@ -632,32 +632,6 @@ public class CameraFader : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Starts the native fade from black over the given time in seconds.
-	/// </summary>
-	public unsafe void FadeIn(float time)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)(&time);
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr_FadeIn_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Starts the native fade to black over the given time in seconds.
-	/// </summary>
-	public unsafe void FadeOut(float time)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)(&time);
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr_FadeOut_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
 	/// Draws the overlay each GUI pass. It is normally called by the engine, and a manual call
 	/// outside a GUI event may fail natively.
 	/// </summary>
