@@ -8,9 +8,12 @@ namespace Il2CppSystem;
 
 public class Type : Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Name;
+
     static Type()
     {
         Il2CppClassPointerStore<Type>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Type");
+        NativeMethodInfoPtr_get_Name = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Type>.NativeClassPtr, false, "get_Name", "System.String");
     }
 
     public Type(IntPtr pointer)
@@ -20,6 +23,16 @@ public class Type : Object
 
     public static Type internal_from_handle(IntPtr handle) =>
         handle == IntPtr.Zero ? null : new Type(NativeRuntime.ReflectionObject(handle, Il2CppClassPointerStore<Type>.NativeClassPtr));
+
+    public unsafe string Name
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
+    }
 
     public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(NativeRuntime.HandleOf(Pointer));
 

@@ -32,6 +32,8 @@ public class Component : Object
 
     public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
 
+    public Component GetComponent(Il2CppSystem.Type type) => gameObject?.GetComponent(type);
+
     // A transform is its own; any other component answers with its game object's.
     public Transform transform => this as Transform ?? gameObject?.transform;
 }

@@ -64,6 +64,21 @@ public class GameObject : Object
         return null;
     }
 
+    // The first component whose native class is the type's class.
+    public Component GetComponent(Il2CppSystem.Type type)
+    {
+        IntPtr cls = IL2CPP.il2cpp_class_from_type(type.TypeHandle.value);
+        if (Components.TryGetValue(Pointer, out List<Component> list))
+        {
+            foreach (Component component in list)
+            {
+                if (NativeRuntime.ClassOf(component.Pointer) == cls)
+                    return component;
+            }
+        }
+        return null;
+    }
+
     // Every game object has a transform: the first one asked for is added to it.
     public Transform transform => GetComponent<Transform>() ?? AddComponent<Transform>();
 

@@ -8,6 +8,14 @@ namespace ParadoxNotion
 	public static class ReflectionTools
 	{
 		/// <summary>
+		/// Calls the method on the target with the one argument, through the native reflection call.
+		/// </summary>
+		public static void CallMethod(this Il2CppSystem.Object target, Il2CppSystem.Reflection.MethodInfo method, Il2CppSystem.Object arg)
+		{
+			method.Invoke(target, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(new Il2CppSystem.Object[] { arg }));
+		}
+
+		/// <summary>
 		/// A generic type is named with its arguments, e.g. List&lt;Int32&gt;.
 		/// </summary>
 		public static string FriendlyName(this Type type)

@@ -19,7 +19,7 @@ namespace NodeCanvas.Tasks.Actions
 		public override string info => string.Format("Set {0}.{1} = {2}", agentType.Name, targetMethod.Name, parameter);
 
 		public virtual ParadoxNotion.Serialization.ISerializedReflectedInfo NodeCanvas_Framework_IReflectedWrapper_GetSerializedInfo() => 
-			method;
+			method?.Cast<ParadoxNotion.Serialization.ISerializedReflectedInfo>();
 
 		public override void OnValidate(ITaskSystem ownerSystem){
 			if (method != null){

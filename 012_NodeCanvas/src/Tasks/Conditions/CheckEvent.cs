@@ -8,20 +8,20 @@ namespace NodeCanvas.Tasks.Conditions{
 
 		public BBParameter<string> eventName;
 
-		protected override string info{
+		public override string info{
 			get {return "CheckEvent " + eventName;}
 		}
 
-		protected override void OnEnable(){
+		public override void OnEnable(){
 			// Listens only while enabled; OnDisable removes this same handler.
 			EventBroadcaster.AddListener(owner, OnCustomEvent);
 		}
 
-		protected override void OnDisable(){
+		public override void OnDisable(){
 			EventBroadcaster.RemoveListener(owner, OnCustomEvent);
 		}
 
-		protected override bool OnCheck(){
+		public override bool OnCheck(){
 			// Polling never succeeds; true comes only through YieldReturn when a matching event
 			// arrives.
 			return false;

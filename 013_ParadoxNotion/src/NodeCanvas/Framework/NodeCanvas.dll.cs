@@ -154,6 +154,16 @@ public class ConditionTask : Task
 		return (Il2CppSystem.Collections.IEnumerator)((obj is Il2CppSystem.Collections.IEnumerator) ? obj : null);
 	}
 
+	[CallerCount(0)]
+	public unsafe void YieldReturn(bool value)
+	{
+		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
+		ptr[0] = (global::System.IntPtr)(&value);
+		global::System.IntPtr exc = default(global::System.IntPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YieldReturn_Protected_Void_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// This is virtual on both sides, so a managed override of this wrapper method is not what the
 	/// native runtime calls. Native code dispatches only to native overrides.

@@ -23,6 +23,12 @@ namespace NodeCanvas.Framework
 
         private static readonly IntPtr NativeMethodInfoPtr_DrawDistanceGizmo_Protected_Void_Vector3_Vector3_Single_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_agent_Public_get_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_owner_Public_get_Component_0;
+
         static Task()
         {
             Il2CppClassPointerStore<Task>.NativeClassPtr = IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Task");
@@ -33,6 +39,9 @@ namespace NodeCanvas.Framework
             NativeMethodInfoPtr_OnValidate_Public_Virtual_New_Void_ITaskSystem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnValidate", "System.Void", "NodeCanvas.Framework.ITaskSystem");
             NativeMethodInfoPtr_OnDrawGizmosSelected_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void");
             NativeMethodInfoPtr_DrawDistanceGizmo_Protected_Void_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "DrawDistanceGizmo", "System.Void", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_get_agent_Public_get_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_agent", "UnityEngine.Component");
+            NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
+            NativeMethodInfoPtr_get_owner_Public_get_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_owner", "UnityEngine.Component");
         }
 
         public Task(IntPtr pointer)
@@ -50,6 +59,43 @@ namespace NodeCanvas.Framework
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_agentType_Public_Abstract_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr) : null;
+            }
+        }
+
+        public unsafe UnityEngine.Component agent
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr exc = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_agent_Public_get_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.Component>(intPtr) : null;
+            }
+        }
+
+        public unsafe string name
+        {
+            [CallerCount(0)]
+            set
+            {
+                IntPtr* ptr = stackalloc IntPtr[1];
+                ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        public unsafe UnityEngine.Component owner
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr exc = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_owner_Public_get_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.Component>(intPtr) : null;
             }
         }
 
