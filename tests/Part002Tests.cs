@@ -8,9 +8,10 @@ public class Part002Tests
 {
     private static IntPtr NewNative<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
-    // 002-a: the stored vector goes to the game's conversion by pointer and its Vector3 comes back.
+    // 002-a: the stored vector goes to the game's conversion by pointer and its Vector3 comes back;
+    // a Vector3 goes the other way by value.
     [Fact]
-    public void SerializableVector3ConvertsToItsEngineValue()
+    public void SerializableVector3ConvertsToAndFromItsEngineValue()
     {
         NativeRuntime.Define<SerializableVector3>(100663323, (self, args) =>
         {
@@ -20,6 +21,15 @@ public class Part002Tests
         var value = new SerializableVector3(NewNative<SerializableVector3>()) { x = 1.5f, y = -2f, z = 4f };
         Vector3 engine = value;
         Assert.Equal((1.5f, -2f, 4f), (engine.x, engine.y, engine.z));
+
+        NativeRuntime.Define<SerializableVector3>(100663322, (self, args) =>
+        {
+            Vector3 given = args.Value<Vector3>(0);
+            var made = new SerializableVector3(NewNative<SerializableVector3>()) { x = given.x, y = given.y, z = given.z };
+            return made.Pointer;
+        });
+        SerializableVector3 back = new Vector3(engine.z, engine.x, engine.y);
+        Assert.Equal((4f, 1.5f, -2f), (back.x, back.y, back.z));
     }
 
     [Fact]

@@ -18,6 +18,16 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps an existing native object from its pointer; no colour is created here.
         /// </summary>
+        public unsafe static implicit operator SerializableColor(Color value)
+        {
+            IntPtr exception = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableColor_Color_0, IntPtr.Zero, (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableColor>(intPtr);
+        }
+
         public SerializableColor(IntPtr pointer) : base(pointer)
         {
         }

@@ -94,6 +94,16 @@ namespace ElriVex.CommonScripts
             return *(UnityEngine.Matrix4x4*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
         }
 
+        public unsafe static implicit operator SerializableMatrix4x4(Matrix4x4 value)
+        {
+            IntPtr exception = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableMatrix4x4_Matrix4x4_0, IntPtr.Zero, (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SerializableMatrix4x4>(intPtr);
+        }
+
         // Constructor
         public SerializableMatrix4x4(nint pointer) : base(pointer) { }
 

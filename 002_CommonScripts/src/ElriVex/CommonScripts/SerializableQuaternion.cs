@@ -18,6 +18,16 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps a native object that already exists; the pointer is kept, nothing is allocated.
         /// </summary>
+        public unsafe static implicit operator SerializableQuaternion(Quaternion value)
+        {
+            IntPtr exception = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableQuaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableQuaternion>(intPtr);
+        }
+
         public SerializableQuaternion(IntPtr pointer) : base(pointer)
         {
         }

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace ElriVex.CommonScripts
@@ -52,6 +53,16 @@ namespace ElriVex.CommonScripts
 			// The native call returns a boxed Vector2; unboxing yields a pointer to its data,
 			// copied out as the return value.
 			return ((Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr))[0];
+		}
+
+		public unsafe static implicit operator SerializableVector2(Vector2 value)
+		{
+			IntPtr exception = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector2_Vector2_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableVector2>(intPtr);
 		}
 
 		public SerializableVector2(IntPtr pointer)

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace ElriVex.CommonScripts
@@ -54,6 +55,16 @@ namespace ElriVex.CommonScripts
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result comes back boxed; the Vector3 is copied out of the unboxed data.
 			return ((Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr))[0];
+		}
+
+		public unsafe static implicit operator SerializableVector3(Vector3 value)
+		{
+			IntPtr exception = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector3_Vector3_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableVector3>(intPtr);
 		}
 
 		public SerializableVector3(IntPtr pointer)

@@ -18,6 +18,16 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps an existing native object by its pointer; no new object is created.
         /// </summary>
+        public unsafe static implicit operator SerializableVector3Int(Vector3Int value)
+        {
+            IntPtr exception = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector3Int_Vector3Int_0, IntPtr.Zero, (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableVector3Int>(intPtr);
+        }
+
         public SerializableVector3Int(IntPtr pointer) : base(pointer)
         {
         }
