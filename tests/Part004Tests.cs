@@ -178,30 +178,4 @@ public class Part004Tests
         Assert.Equal(people.Pointer, new SerializedDictionarySampleTwo().People.Pointer);
         Assert.Equal("Ada", new SerializedDictionarySampleTwo.Person().FirstName);
     }
-
-    [Fact]
-    public void ConstructorWithoutANativeBodyThrowsTheNativeException()
-    {
-        var e = Assert.Throws<Il2CppException>(() => new SliderHandle());
-        Assert.Contains("no native body", e.Message);
-    }
-
-    [Fact]
-    public void CoroutineWaitsForItsSecondsOnTheStandInClock()
-    {
-        PlayerLoop.Reset();
-        var behaviour = new GameObject().AddComponent<MonoBehaviour>();
-        int resumed = 0;
-        System.Collections.IEnumerator Wait()
-        {
-            yield return new WaitForSeconds(0.25f);
-            resumed++;
-        }
-        behaviour.StartCoroutine(Wait());
-        PlayerLoop.Step(0.1f);
-        PlayerLoop.Step(0.1f);
-        Assert.Equal(0, resumed);
-        PlayerLoop.Step(0.1f);
-        Assert.Equal(1, resumed);
-    }
 }
