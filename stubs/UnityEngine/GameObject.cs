@@ -51,33 +51,17 @@ public class GameObject : Object
         return component;
     }
 
-    public T GetComponent<T>() where T : Component
-    {
-        if (Components.TryGetValue(Pointer, out List<Component> list))
-        {
-            foreach (Component component in list)
-            {
-                if (component is T found)
-                    return found;
-            }
-        }
-        return null;
-    }
+    public T GetComponent<T>() where T : Component => (T)FirstComponent(component => component is T);
 
     // The first component whose native class is the type's class.
     public Component GetComponent(Il2CppSystem.Type type)
     {
         IntPtr cls = IL2CPP.il2cpp_class_from_type(type.TypeHandle.value);
-        if (Components.TryGetValue(Pointer, out List<Component> list))
-        {
-            foreach (Component component in list)
-            {
-                if (NativeRuntime.ClassOf(component.Pointer) == cls)
-                    return component;
-            }
-        }
-        return null;
+        return FirstComponent(component => NativeRuntime.ClassOf(component.Pointer) == cls);
     }
+
+    private Component FirstComponent(Predicate<Component> match) =>
+        Components.TryGetValue(Pointer, out List<Component> list) ? list.Find(match) : null;
 
     // Every game object has a transform: the first one asked for is added to it.
     public Transform transform => GetComponent<Transform>() ?? AddComponent<Transform>();
