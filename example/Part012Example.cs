@@ -16,7 +16,7 @@ public static class Part012Example
         {
             *(int*)(self + (int)IL2CPP.il2cpp_field_get_offset(field)) = args.Value<int>(0);
             return IntPtr.Zero;
-        });
+        }, "T");
         NativeRuntime.Define<BBParameter<int>>("get_value", (self, args) => NativeRuntime.Box(*(int*)(self + (int)IL2CPP.il2cpp_field_get_offset(field))));
         NativeRuntime.Define<ActionTask>(100663824, (self, args) => IntPtr.Zero);
         NativeRuntime.Define<ActionTask>(100663813, (self, args) =>

@@ -51,7 +51,7 @@ public class Part006Tests
         var query = new SDK.__c__DisplayClass140_0();
         Assert.Equal("query failed", Assert.Throws<Il2CppException>(() => query._XStoreQueryProductsAsync_b__0(NewBlock())).Message);
 
-        NativeRuntime.Define<SDK.__c__DisplayClass10_0>("<HCWebSocketSendMessageAsync>b__0", (self, args) => throw new InvalidOperationException("socket closed"));
+        NativeRuntime.Define<SDK.__c__DisplayClass10_0>("<HCWebSocketSendMessageAsync>b__0", (self, args) => throw new InvalidOperationException("socket closed"), "Unity.XGamingRuntime.XAsyncBlock");
         var send = new SDK.__c__DisplayClass10_0(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SDK.__c__DisplayClass10_0>.NativeClassPtr));
         Assert.Equal("socket closed", Assert.Throws<Il2CppException>(() => send._HCWebSocketSendMessageAsync_b__0(NewBlock())).Message);
     }

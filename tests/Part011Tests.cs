@@ -156,7 +156,7 @@ public unsafe class Part011Tests
     public void HasMethodAsksTheNativeSideAboutTheNamedMethod()
     {
         IntPtr cls = IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "MyReflection");
-        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(cls, false, "HasMethod", "System.Boolean"), (self, args) =>
+        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(cls, false, "HasMethod", "System.Boolean", "System.Object", "System.String"), (self, args) =>
             NativeRuntime.Box(args[0] != IntPtr.Zero && args.String(1) == "Play"));
         var target = new Il2CppSystem.Object();
         Assert.True(target.HasMethod("Play"));

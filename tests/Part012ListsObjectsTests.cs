@@ -26,7 +26,7 @@ public unsafe class Part012ListsObjectsTests
             else
                 *(IntPtr*)(self + offset) = args[0];
             return IntPtr.Zero;
-        });
+        }, "T");
         NativeRuntime.Define<BBParameter<T>>("get_value", (self, args) =>
             typeof(T).IsValueType ? IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, self + offset) : *(IntPtr*)(self + offset));
         return new BBParameter<T> { value = value };

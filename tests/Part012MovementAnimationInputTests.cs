@@ -30,7 +30,7 @@ public unsafe class Part012MovementAnimationInputTests
             else
                 *(IntPtr*)slot = args[0];
             return IntPtr.Zero;
-        });
+        }, "T");
         NativeRuntime.Define<BBParameter<T>>("get_value", (self, args) =>
         {
             IntPtr slot = self + (int)IL2CPP.il2cpp_field_get_offset(field);

@@ -26,7 +26,7 @@ public unsafe class Part012ReflectionFlowTests
         {
             *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(field)) = args[0];
             return IntPtr.Zero;
-        });
+        }, "T");
         NativeRuntime.Define<BBParameter<string>>("get_value", (self, args) => *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(field)));
     }
 
@@ -70,7 +70,7 @@ public unsafe class Part012ReflectionFlowTests
             target = args[0];
             value = *(int*)IL2CPP.il2cpp_object_unbox(new Il2CppReferenceArray<Il2CppSystem.Object>(args[1])[0].Pointer);
             return IntPtr.Zero;
-        });
+        }, "System.Object", "System.Object[]");
         var task = new SetProperty_Multiplatform { method = Native<SerializedMethodInfo>(), parameter = Native<BBObjectParameter>() };
 
         task.OnExecute();
@@ -93,16 +93,16 @@ public unsafe class Part012ReflectionFlowTests
         {
             *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(field)) = args[0];
             return IntPtr.Zero;
-        });
+        }, "System.Reflection.MethodInfo");
         NativeRuntime.Define<SerializedMethodInfo>("Get", (self, args) => *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(field)));
         NativeRuntime.Define<Il2CppSystem.Reflection.MethodInfo>("get_Name", (self, args) => IL2CPP.ManagedStringToIl2Cpp(self == setter ? "SetUpdateMode" : null));
-        NativeRuntime.Define<StringUtils>("SplitCamelCase", (self, args) => IL2CPP.ManagedStringToIl2Cpp(Regex.Replace(args.String(0), "(?<=[a-z])([A-Z])", " $1")));
+        NativeRuntime.Define<StringUtils>("SplitCamelCase", (self, args) => IL2CPP.ManagedStringToIl2Cpp(Regex.Replace(args.String(0), "(?<=[a-z])([A-Z])", " $1")), "System.String");
         string name = null;
         NativeRuntime.Define<Task>("set_name", (self, args) =>
         {
             name = args.String(0);
             return IntPtr.Zero;
-        });
+        }, "System.String");
         var old = Native<SerializedMethodInfo>();
         *(IntPtr*)(old.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)) = setter;
         var task = new SetProperty_Multiplatform { method = old };
@@ -131,7 +131,7 @@ public unsafe class Part012ReflectionFlowTests
         {
             listeners.Add((args[0], args[1]));
             return IntPtr.Zero;
-        });
+        }, "UnityEngine.Component", "System.Action<System.String,ParadoxNotion.IEventData>");
         var yielded = new List<bool>();
         NativeRuntime.Define<ConditionTask>(100663851, (self, args) =>
         {
@@ -189,7 +189,7 @@ public unsafe class Part012ReflectionFlowTests
                 blackboards[i] = list[i].Pointer;
             saved.Add((blackboards, args.String(1)));
             return IntPtr.Zero;
-        });
+        }, "System.Collections.Generic.List<NodeCanvas.Framework.Blackboard>", "System.String");
         SaveBlackboard task = NewSaveBlackboard("slot2", agent);
 
         task.OnExecute();
@@ -205,7 +205,7 @@ public unsafe class Part012ReflectionFlowTests
     [Fact]
     public void SaveBlackboardThatFailsDoesNotEnd()
     {
-        NativeRuntime.Define<Blackboard>("Save", (self, args) => throw new InvalidOperationException("disk full"));
+        NativeRuntime.Define<Blackboard>("Save", (self, args) => throw new InvalidOperationException("disk full"), "System.Collections.Generic.List<NodeCanvas.Framework.Blackboard>", "System.String");
         SaveBlackboard task = NewSaveBlackboard("slot3", Native<Blackboard>());
 
         var error = Assert.ThrowsAny<Exception>(() => task.OnExecute());

@@ -23,7 +23,7 @@ public unsafe class Part012Tests
         {
             *(T*)(self + (int)IL2CPP.il2cpp_field_get_offset(field)) = args.Value<T>(0);
             return IntPtr.Zero;
-        });
+        }, "T");
         NativeRuntime.Define<BBParameter<T>>("get_value", (self, args) => NativeRuntime.Box(*(T*)(self + (int)IL2CPP.il2cpp_field_get_offset(field))));
     }
 

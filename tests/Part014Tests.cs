@@ -56,7 +56,7 @@ public unsafe class Part014Tests
         Assert.Equal(new byte[] { 20, 30, 40 }, (byte[])buffer.ToArrayFromPos());
     }
 
-    // 014-b
+    // 014-b: each Unwrap overload runs the native body of its own argument types.
     [Fact]
     public void HashtableEntryUnwrapsToTheValueOfItsWrappedType()
     {
@@ -69,12 +69,11 @@ public unsafe class Part014Tests
         });
         NativeRuntime.Define<Hashtable>(100663366, (self, args) => entries.TryGetValue((self, args[0]), out IntPtr value) ? value : IntPtr.Zero);
         IntPtr utility = IL2CPP.GetIl2CppClass("Photon3Unity3D.dll", "ExitGames.Client.Photon.StructWrapping", "StructWrapperUtility");
-        IntPtr unwrapInt = NativeRuntime.GenericMethod(NativeRuntime.MethodByName(utility, "Unwrap"), Il2CppClassPointerStore<int>.NativeClassPtr);
-        NativeRuntime.Define(unwrapInt, (self, args) =>
-        {
-            var wrapper = new StructWrapper(entries[(args[0], args[1])]);
-            return NativeRuntime.Box(wrapper.wrappedType == WrappedType.Int32 ? *(int*)(wrapper.Pointer + WrappedValueOffset) : 0);
-        });
+        int Int32Of(StructWrapper wrapper) => wrapper.wrappedType == WrappedType.Int32 ? *(int*)(wrapper.Pointer + WrappedValueOffset) : 0;
+        IntPtr Overload(params string[] argTypes) =>
+            NativeRuntime.GenericMethod(NativeRuntime.MethodByName(utility, "Unwrap", argTypes), Il2CppClassPointerStore<int>.NativeClassPtr);
+        NativeRuntime.Define(Overload("ExitGames.Client.Photon.Hashtable", "System.Object"), (self, args) => NativeRuntime.Box(Int32Of(new StructWrapper(entries[(args[0], args[1])]))));
+        NativeRuntime.Define(Overload("System.Object"), (self, args) => NativeRuntime.Box(Int32Of(new StructWrapper(args[0]))));
 
         var table = new Hashtable();
         var intKey = new Il2CppSystem.Object();
@@ -85,6 +84,7 @@ public unsafe class Part014Tests
         Assert.Equal(WrappedType.Int64, table[longKey].Cast<StructWrapper>().wrappedType);
         Assert.Equal(42, table.Unwrap<int>(intKey));
         Assert.Equal(0, table.Unwrap<int>(longKey));
+        Assert.Equal(77, Wrap(WrappedType.Int32, 77).Unwrap<int>());
     }
 
     // 014-c

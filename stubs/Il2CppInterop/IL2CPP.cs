@@ -19,7 +19,7 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => NativeRuntime.MethodByToken(clazz, token);
 
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
-        NativeRuntime.MethodByName(clazz, methodName);
+        NativeRuntime.MethodByName(clazz, methodName, argTypes);
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {

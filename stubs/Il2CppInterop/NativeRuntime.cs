@@ -249,7 +249,9 @@ public static unsafe class NativeRuntime
 
     public static IntPtr MethodByToken(IntPtr cls, int token) => Method(cls, "token:" + token);
 
-    public static IntPtr MethodByName(IntPtr cls, string name) => Method(cls, "name:" + name);
+    // A method looked up by name is one overload: its name and its argument types.
+    public static IntPtr MethodByName(IntPtr cls, string name, params string[] argTypes) =>
+        Method(cls, "name:" + name + "(" + string.Join(",", argTypes) + ")");
 
     public static IntPtr GenericMethod(IntPtr method, params IntPtr[] arguments)
     {
@@ -363,9 +365,9 @@ public static unsafe class NativeRuntime
         return method;
     }
 
-    public static IntPtr Define<T>(string name, NativeMethodBody body)
+    public static IntPtr Define<T>(string name, NativeMethodBody body, params string[] argTypes)
     {
-        IntPtr method = MethodByName(Il2CppClassPointerStore<T>.NativeClassPtr, name);
+        IntPtr method = MethodByName(Il2CppClassPointerStore<T>.NativeClassPtr, name, argTypes);
         Define(method, body);
         return method;
     }
