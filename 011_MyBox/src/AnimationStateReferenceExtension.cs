@@ -7,25 +7,15 @@ namespace MyBox;
 
 public static class AnimationStateReferenceExtension
 {
-
     /// <summary>
-
     /// Looks up the native class and, by name, the methods and fields the members below use.
-
     /// </summary>
-
     static AnimationStateReferenceExtension()
-
     {
-
         System.IntPtr nativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox", "AnimationStateReferenceExtension");
-
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
-
         NativeMethodInfoPtr_Play_Public_Static_Void_AnimationStateReference_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Play", "System.Void", "MyBox.AnimationStateReference");
-
         NativeMethodInfoPtr_Play_Public_Static_Void_Animator_AnimationStateReference_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Play", "System.Void", "UnityEngine.Animator", "MyBox.AnimationStateReference");
-
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Static_Void_Animator_AnimationStateReference_0;

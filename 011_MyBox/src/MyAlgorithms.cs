@@ -91,13 +91,9 @@ namespace MyBox
 
         private sealed class MethodInfoStoreGeneric_Is_Public_Static_Boolean_Object_0<T>
         {
-
             static MethodInfoStoreGeneric_Is_Public_Static_Boolean_Object_0()
-
             {
-
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Is_Public_Static_Boolean_Object_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-
             }
 
             internal static nint Pointer;
@@ -105,13 +101,9 @@ namespace MyBox
 
         private sealed class MethodInfoStoreGeneric_As_Public_Static_T_Object_0<T>
         {
-
             static MethodInfoStoreGeneric_As_Public_Static_T_Object_0()
-
             {
-
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_As_Public_Static_T_Object_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-
             }
 
             internal static nint Pointer;

@@ -28,6 +28,7 @@ namespace MyBox
             NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetOrAddComponent", "T", "UnityEngine.GameObject");
             NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_Component_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "HasComponent", "System.Boolean", "UnityEngine.Component");
             NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "HasComponent", "System.Boolean", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_Method_Internal_Static_Void_Transform_byref___c__DisplayClass13_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "<GetChildsWhere>g__RecursiveCheck|13_0", "System.Void", "UnityEngine.Transform", "MyBox.MyExtensions.<>c__DisplayClass13_0&");
             NativeMethodInfoPtr_OneHitPerInstanceList_Public_Static_List_1_Collider2D_Il2CppReferenceArray_1_Collider2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OneHitPerInstanceList", "System.Collections.Generic.List<UnityEngine.Collider2D>", "UnityEngine.Collider2D[]");
             NativeMethodInfoPtr_OneHitPerInstance_Public_Static_Il2CppReferenceArray_1_Collider2D_Il2CppReferenceArray_1_Collider2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OneHitPerInstance", "UnityEngine.Collider2D[]", "UnityEngine.Collider2D[]");
             NativeMethodInfoPtr_OneHitPerInstance_Public_Static_Il2CppStructArray_1_RaycastHit2D_Il2CppStructArray_1_RaycastHit2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "OneHitPerInstance", "UnityEngine.RaycastHit2D[]", "UnityEngine.RaycastHit2D[]");
@@ -984,13 +985,9 @@ namespace MyBox
         
         private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
         {
-        
             static MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0()
-        
             {
-        
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-        
             }
 
             internal static System.IntPtr Pointer;
@@ -998,13 +995,9 @@ namespace MyBox
         
         private sealed class MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_GameObject_0<T>
         {
-        
             static MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_GameObject_0()
-        
             {
-        
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_GameObject_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-        
             }
 
             internal static System.IntPtr Pointer;
@@ -1012,13 +1005,9 @@ namespace MyBox
         
         private sealed class MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_Component_0<T>
         {
-        
             static MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_Component_0()
-        
             {
-        
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasComponent_Public_Static_Boolean_Component_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-        
             }
 
             internal static System.IntPtr Pointer;
@@ -1026,13 +1015,9 @@ namespace MyBox
         
         private sealed class MethodInfoStoreGeneric_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0<T>
         {
-        
             static MethodInfoStoreGeneric_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0()
-        
             {
-        
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindObjectsOfInterface_Public_Static_Il2CppArrayBase_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-        
             }
 
             internal static System.IntPtr Pointer;
@@ -1040,13 +1025,9 @@ namespace MyBox
         
         private sealed class MethodInfoStoreGeneric_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0<T>
         {
-        
             static MethodInfoStoreGeneric_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0()
-        
             {
-        
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindObjectsOfInterfaceAsComponents_Public_Static_Il2CppReferenceArray_1_ComponentOfInterface_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-        
             }
 
             internal static System.IntPtr Pointer;
@@ -1054,13 +1035,9 @@ namespace MyBox
         
         private sealed class MethodInfoStoreGeneric_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0<T>
         {
-        
             static MethodInfoStoreGeneric_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0()
-        
             {
-        
                 Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_OnePerInstance_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0, System.IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-        
             }
 
             internal static System.IntPtr Pointer;
