@@ -18,16 +18,6 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps an existing native object from its pointer; no colour is created here.
         /// </summary>
-        public unsafe static implicit operator SerializableColor(Color value)
-        {
-            IntPtr exception = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)(&value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableColor_Color_0, IntPtr.Zero, (void**)ptr, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableColor>(intPtr);
-        }
-
         public SerializableColor(IntPtr pointer) : base(pointer)
         {
         }
@@ -111,6 +101,15 @@ namespace ElriVex.CommonScripts
             // The Color is copied out of its box, so the returned value stays fixed even if this
             // object's channels change later.
             return *(Color*)(IL2CPP.il2cpp_object_unbox(result));
+        }
+
+        public static unsafe implicit operator SerializableColor(Color value)
+        {
+            IntPtr argument = (IntPtr)(&value);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableColor.NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableColor_Color_0, IntPtr.Zero, (void**)&argument, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SerializableColor>(result);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_r;

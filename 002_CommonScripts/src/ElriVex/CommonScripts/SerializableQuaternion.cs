@@ -18,16 +18,6 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps a native object that already exists; the pointer is kept, nothing is allocated.
         /// </summary>
-        public unsafe static implicit operator SerializableQuaternion(Quaternion value)
-        {
-            IntPtr exception = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)(&value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableQuaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableQuaternion>(intPtr);
-        }
-
         public SerializableQuaternion(IntPtr pointer) : base(pointer)
         {
         }
@@ -112,6 +102,15 @@ namespace ElriVex.CommonScripts
             // The Quaternion comes back boxed and is copied out here, so the result does not track
             // later edits to this object.
             return *(Quaternion*)(IL2CPP.il2cpp_object_unbox(result));
+        }
+
+        public static unsafe implicit operator SerializableQuaternion(Quaternion value)
+        {
+            IntPtr argument = (IntPtr)(&value);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableQuaternion.NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableQuaternion_Quaternion_0, IntPtr.Zero, (void**)&argument, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SerializableQuaternion>(result);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_x;

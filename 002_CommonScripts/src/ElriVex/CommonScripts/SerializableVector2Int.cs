@@ -18,16 +18,6 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps an existing native object by its pointer; nothing is allocated here.
         /// </summary>
-        public unsafe static implicit operator SerializableVector2Int(Vector2Int value)
-        {
-            IntPtr exception = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)(&value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector2Int_Vector2Int_0, IntPtr.Zero, (void**)ptr, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableVector2Int>(intPtr);
-        }
-
         public SerializableVector2Int(IntPtr pointer) : base(pointer)
         {
         }
@@ -82,6 +72,15 @@ namespace ElriVex.CommonScripts
             // The struct comes back boxed. Dereferencing copies it, so the returned value is
             // detached from this object.
             return *(Vector2Int*)(IL2CPP.il2cpp_object_unbox(result));
+        }
+
+        public static unsafe implicit operator SerializableVector2Int(Vector2Int value)
+        {
+            IntPtr argument = (IntPtr)(&value);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableVector2Int.NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector2Int_Vector2Int_0, IntPtr.Zero, (void**)&argument, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SerializableVector2Int>(result);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_x;

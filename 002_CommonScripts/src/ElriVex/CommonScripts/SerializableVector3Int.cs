@@ -18,16 +18,6 @@ namespace ElriVex.CommonScripts
         /// <summary>
         /// Wraps an existing native object by its pointer; no new object is created.
         /// </summary>
-        public unsafe static implicit operator SerializableVector3Int(Vector3Int value)
-        {
-            IntPtr exception = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)(&value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector3Int_Vector3Int_0, IntPtr.Zero, (void**)ptr, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableVector3Int>(intPtr);
-        }
-
         public SerializableVector3Int(IntPtr pointer) : base(pointer)
         {
         }
@@ -98,6 +88,15 @@ namespace ElriVex.CommonScripts
             // The result is boxed, and the dereference copies the struct out, so later edits to
             // this object do not change the returned value.
             return *(Vector3Int*)(IL2CPP.il2cpp_object_unbox(result));
+        }
+
+        public static unsafe implicit operator SerializableVector3Int(Vector3Int value)
+        {
+            IntPtr argument = (IntPtr)(&value);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializableVector3Int.NativeMethodInfoPtr_op_Implicit_Public_Static_SerializableVector3Int_Vector3Int_0, IntPtr.Zero, (void**)&argument, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SerializableVector3Int>(result);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_x;
