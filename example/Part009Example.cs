@@ -7,7 +7,7 @@ public static class Part009Example
     public static void Run()
     {
         NativeRuntime.Define<SR>(100663297, (self, args) =>
-            IL2CPP.ManagedStringToIl2Cpp(string.Format(args.String(0), "p1")));
-        System.Console.WriteLine("009 SR.Format: " + SR.Format("Value {0} is out of range", new Il2CppSystem.Object()));
+            IL2CPP.ManagedStringToIl2Cpp(string.Format(args.String(0), args.String(1))));
+        System.Console.WriteLine("009 SR.Format: " + SR.Format("Value {0} is out of range", new Il2CppSystem.String(IL2CPP.ManagedStringToIl2Cpp("42"))));
     }
 }
