@@ -146,12 +146,13 @@ public unsafe class Part012ListsObjectsTests
         Assert.Equal(Status.Failure, task.status);
     }
 
-    // FindWithName saves the game object of that name, or null when there is none; GetComponent
-    // saves the agent's component of the type asked for.
+    // FindWithName saves the active game object of that name, or null when there is none;
+    // GetComponent saves the agent's component of the type asked for.
     [Fact]
     public void FindWithNameAndGetComponentSaveWhatTheSceneHolds()
     {
         DefineActionTask();
+        At("findme-player", 0, 0, 0).SetActive(false);
         GameObject player = At("findme-player", 0, 0, 0);
         Collider collider = player.AddComponent<Collider>();
         var find = new FindWithName { gameObjectName = Param("findme-player"), saveAs = Param<GameObject>(null) };
@@ -167,6 +168,25 @@ public unsafe class Part012ListsObjectsTests
         Assert.Equal(player.Pointer, find.saveAs.value.Pointer);
         Assert.Null(none.saveAs.value);
         Assert.Equal(collider.Pointer, get.saveAs.value.Pointer);
+    }
+
+    // 012-f: FindObjectsOfType saves the components of its type and their game objects; a new game
+    // object is active, and one set inactive is left out.
+    [Fact]
+    public void FindObjectsOfTypeLeavesOutInactiveObjects()
+    {
+        DefineActionTask();
+        GameObject active = new GameObject(), inactive = new GameObject();
+        Collider2D found = active.AddComponent<Collider2D>();
+        inactive.AddComponent<Collider2D>();
+        inactive.SetActive(false);
+        var task = new FindObjectsOfType<Collider2D> { saveGameObjects = Param<List<GameObject>>(null), saveComponents = Param<List<Collider2D>>(null) };
+
+        task.OnExecute();
+
+        Assert.Equal(1, task.saveComponents.value.Count);
+        Assert.Equal(found.Pointer, task.saveComponents.value[0].Pointer);
+        Assert.Equal(active.Pointer, task.saveGameObjects.value[0].Pointer);
     }
 
     private static CheckDistanceToGameObjectAny2D NewCheckDistance(Transform agent, float distance, params GameObject[] targets)

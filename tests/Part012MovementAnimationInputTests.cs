@@ -53,10 +53,11 @@ public unsafe class Part012MovementAnimationInputTests
         });
     }
 
-    // 012-g: MoveToGameObject hands its speed and keep distance to the agent it moves, and ends
-    // with failure when the agent is not on a navmesh (the stand-in agent never is).
+    // 012-g: MoveToGameObject hands its speed, keep distance and target position to the agent; it
+    // runs while the host's agent has a path, sends the target's new position when it moves,
+    // succeeds once the agent has no path, and fails off the navmesh.
     [Fact]
-    public void MoveToGameObjectSetsUpTheAgentAndFailsOffTheNavMesh()
+    public void MoveToGameObjectRunsUntilTheAgentHasNoPath()
     {
         DefineParameter<float>();
         DefineParameter<GameObject>();
@@ -64,14 +65,33 @@ public unsafe class Part012MovementAnimationInputTests
         NavMeshAgent agent = Native<NavMeshAgent>();
         NativeRuntime.Define<ActionTask<NavMeshAgent>>(100663805, (self, args) => IntPtr.Zero);
         NativeRuntime.Define<ActionTask<NavMeshAgent>>(100663804, (self, args) => agent.Pointer);
+        // The host's agent stands at the origin and has a path while its destination lies beyond
+        // its stopping distance.
+        Vector3 destination = default;
+        bool onNavMesh = true;
+        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NavMeshAgent>.NativeClassPtr, false, "SetDestination", "System.Boolean", "UnityEngine.Vector3"), (self, args) =>
+        {
+            destination = args.Value<Vector3>(0);
+            return NativeRuntime.Box(true);
+        });
+        NativeRuntime.Define<NavMeshAgent>("get_isOnNavMesh", (self, args) => NativeRuntime.Box(onNavMesh));
+        NativeRuntime.Define<NavMeshAgent>("get_hasPath", (self, args) => NativeRuntime.Box(destination.magnitude > new NavMeshAgent(self).stoppingDistance));
+        NativeRuntime.Define<NavMeshAgent>("get_pathPending", (self, args) => NativeRuntime.Box(false));
         var target = new GameObject();
         target.transform.position = new Vector3(3f, 0f, 4f);
         var task = new MoveToGameObject { target = target, keepDistance = 2.5f };
 
         task.OnExecute();
+        task.status = Status.Running;
+        task.OnUpdate();
         Assert.Equal(4f, agent.speed);
-        Assert.Equal(2.5f, agent.stoppingDistance);
+        Assert.Equal(Status.Running, task.status);
 
+        target.transform.position = new Vector3(1f, 0f, 2f);
+        task.OnUpdate();
+        Assert.Equal(Status.Success, task.status);
+
+        onNavMesh = false;
         task.OnUpdate();
         Assert.Equal(Status.Failure, task.status);
     }
@@ -115,15 +135,17 @@ public unsafe class Part012MovementAnimationInputTests
         return new MecanimCheckBool { parameter = "Grounded", value = value };
     }
 
-    // 012-i: MecanimCheckBool holds when the animator's bool equals the value it checks for; the
-    // stand-in animator has no controller, so every bool of it is false.
+    // 012-i: MecanimCheckBool holds when the host's animator bool of its parameter equals the value
+    // it checks for.
     [Fact]
     public void MecanimCheckBoolComparesTheAnimatorBool()
     {
         Animator animator = Native<Animator>();
+        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "GetBool", "System.Boolean", "System.String"),
+            (self, args) => NativeRuntime.Box(args.String(0) == "Grounded"));
 
-        Assert.True(NewMecanimCheckBool(animator, false).OnCheck());
-        Assert.False(NewMecanimCheckBool(animator, true).OnCheck());
+        Assert.True(NewMecanimCheckBool(animator, true).OnCheck());
+        Assert.False(NewMecanimCheckBool(animator, false).OnCheck());
     }
 
     // Without an animator the check fails, even for a value the animator would match.

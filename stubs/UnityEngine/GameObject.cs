@@ -30,6 +30,7 @@ public class GameObject : Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {
         Known.Add(Pointer);
+        SetActive(true);
     }
 
     // Makes the component (a plain script by its own constructor, a proxy over a new native
@@ -66,14 +67,14 @@ public class GameObject : Object
     // Every game object has a transform: the first one asked for is added to it.
     public Transform transform => GetComponent<Transform>() ?? AddComponent<Transform>();
 
-    // Finds the first game object of that name among those made with new GameObject() or given a
-    // component.
+    // Finds the first active game object of that name among those made with new GameObject() or
+    // given a component.
     public static GameObject Find(string name)
     {
         foreach (IntPtr pointer in Known)
         {
             var gameObject = new GameObject(pointer);
-            if (gameObject.name == name)
+            if (gameObject.name == name && gameObject.activeSelf)
                 return gameObject;
         }
         return null;
@@ -86,7 +87,7 @@ public class GameObject : Object
         {
             foreach (Component component in list)
             {
-                if (component is T t)
+                if (component is T t && component.gameObject.activeSelf)
                     found.Add(t);
             }
         }

@@ -21,7 +21,8 @@ public class Object : Il2CppSystem.Object
         set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Name)) = IL2CPP.ManagedStringToIl2Cpp(value);
     }
 
-    // Only components added through the stand-in's GameObject.AddComponent are found.
+    // Only components added through the stand-in's GameObject.AddComponent, on active game objects,
+    // are found.
     public static T[] FindObjectsOfType<T>() where T : Object => GameObject.ComponentsOf<T>().ToArray();
 
     public Object(IntPtr pointer)
