@@ -122,6 +122,21 @@ public class Part004Tests
         typewriter.StopAllCoroutines();
     }
 
+    // 004-f: the damage text hands back the very module set on it, which runs its own warnings.
+    [Fact]
+    public void DamageTextHandsBackTheModuleSetOnIt()
+    {
+        NativeRuntime.Define<PlayParticles>(100663882, (self, args) => IL2CPP.ManagedStringToIl2Cpp("no prefab in " + new Il2CppReferenceArray<VariableHolder>(args[0])[0].variableName));
+        var holder = New<VariableHolder>();
+        holder.variableName = "Sparks";
+        var damageText = New<DamageText>();
+        damageText.module = New<PlayParticles>();
+        Assert.Equal("no prefab in Sparks", damageText.module.VariableWarnings(new[] { holder }));
+        var addPhysics = new AddPhysics();
+        damageText.module = addPhysics;
+        Assert.Same(addPhysics, damageText.module);
+    }
+
     // 004-g: the list sample moves on to the next list on the native side.
     [Fact]
     public void ListSampleMovesToTheNextList()

@@ -1,14 +1,25 @@
 // Stand-in for the interop library's per-type store of native class pointers. Reading it first
 // runs the wrapper's static constructor, which sets the pointer; primitive and other plain value
-// types get the native class of their own name.
+// types get the native class of their own name. The pool learns which type wraps which class.
 using System;
 using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime;
 
 public static class Il2CppClassPointerStore<T>
 {
-    public static IntPtr NativeClassPtr;
+    private static IntPtr nativeClassPtr;
+
+    public static IntPtr NativeClassPtr
+    {
+        get => nativeClassPtr;
+        set
+        {
+            nativeClassPtr = value;
+            Il2CppObjectPool.Wraps(typeof(T), value);
+        }
+    }
 
     static Il2CppClassPointerStore()
     {

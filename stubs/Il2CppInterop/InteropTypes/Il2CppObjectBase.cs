@@ -1,4 +1,5 @@
-// Stand-in for the interop library's base of every wrapper: it keeps the native object pointer.
+// Stand-in for the interop library's base of every wrapper: it keeps the native object pointer
+// and hands an object of a class written in managed code to the pool.
 using System;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -11,6 +12,7 @@ public class Il2CppObjectBase
     public Il2CppObjectBase(IntPtr pointer)
     {
         Pointer = pointer;
+        Il2CppObjectPool.Made(this);
     }
 
     internal void SetPointer(IntPtr pointer) => Pointer = pointer;
