@@ -58,10 +58,20 @@ public unsafe class Part011Tests
         Assert.Equal(new Vector3(-40, -5, 0), rect.localPosition);
     }
 
-    // 011-c: a coroutine group counts what it started until it stops them all.
+    // 011-c: a coroutine group runs what it started on its owner and counts it until it stops them all.
     [Fact]
     public void CoroutineGroupCountsItsCoroutinesUntilStopped()
     {
+        int ticks = 0;
+        System.Collections.IEnumerator Ticking()
+        {
+            while (true)
+            {
+                ticks++;
+                yield return null;
+            }
+        }
+        PlayerLoop.Reset();
         NativeRuntime.Define<CoroutineGroup>(100663803, (self, args) =>
         {
             var group = new CoroutineGroup(self);
@@ -71,15 +81,18 @@ public unsafe class Part011Tests
         });
         NativeRuntime.Define<CoroutineGroup>(100663804, (self, args) =>
         {
-            Coroutine started = New(p => new Coroutine(p));
-            new CoroutineGroup(self)._activeCoroutines.Add(started);
+            var group = new CoroutineGroup(self);
+            Coroutine started = group._owner.StartCoroutine(Ticking());
+            group._activeCoroutines.Add(started);
             return started.Pointer;
         });
         NativeRuntime.Define<CoroutineGroup>(100663801, (self, args) => NativeRuntime.Box(new CoroutineGroup(self)._activeCoroutines.Count));
         NativeRuntime.Define<CoroutineGroup>(100663802, (self, args) => NativeRuntime.Box(new CoroutineGroup(self)._activeCoroutines.Count > 0));
         NativeRuntime.Define<CoroutineGroup>(100663805, (self, args) =>
         {
-            var active = new CoroutineGroup(self)._activeCoroutines;
+            var group = new CoroutineGroup(self);
+            group._owner.StopAllCoroutines();
+            var active = group._activeCoroutines;
             while (active.Count > 0)
                 active.Remove(active[0]);
             return IntPtr.Zero;
@@ -92,7 +105,11 @@ public unsafe class Part011Tests
         Assert.Equal(owner.Pointer, group._owner.Pointer);
         Assert.Equal(2, group.ActiveCoroutinesAmount);
         Assert.True(group.AnyProcessing);
+        PlayerLoop.Step(0.1f);
+        Assert.Equal(4, ticks);
         group.StopAll();
+        PlayerLoop.Step(0.1f);
+        Assert.Equal(4, ticks);
         Assert.Equal(0, group.ActiveCoroutinesAmount);
         Assert.False(group.AnyProcessing);
     }

@@ -92,7 +92,7 @@ public static class PlayerLoop
     {
         foreach (Routine routine in Routines)
         {
-            if (routine.Owner == owner)
+            if (routine.Owner.Pointer == owner.Pointer)
                 routine.Done = true;
         }
     }
