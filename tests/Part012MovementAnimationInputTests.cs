@@ -69,11 +69,11 @@ public unsafe class Part012MovementAnimationInputTests
         // its stopping distance.
         Vector3 destination = default;
         bool onNavMesh = true;
-        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NavMeshAgent>.NativeClassPtr, false, "SetDestination", "System.Boolean", "UnityEngine.Vector3"), (self, args) =>
+        NativeRuntime.Define<NavMeshAgent>("SetDestination", (self, args) =>
         {
             destination = args.Value<Vector3>(0);
             return NativeRuntime.Box(true);
-        });
+        }, "UnityEngine.Vector3");
         NativeRuntime.Define<NavMeshAgent>("get_isOnNavMesh", (self, args) => NativeRuntime.Box(onNavMesh));
         NativeRuntime.Define<NavMeshAgent>("get_hasPath", (self, args) => NativeRuntime.Box(destination.magnitude > new NavMeshAgent(self).stoppingDistance));
         NativeRuntime.Define<NavMeshAgent>("get_pathPending", (self, args) => NativeRuntime.Box(false));
@@ -141,8 +141,7 @@ public unsafe class Part012MovementAnimationInputTests
     public void MecanimCheckBoolComparesTheAnimatorBool()
     {
         Animator animator = Native<Animator>();
-        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "GetBool", "System.Boolean", "System.String"),
-            (self, args) => NativeRuntime.Box(args.String(0) == "Grounded"));
+        NativeRuntime.Define<Animator>("GetBool", (self, args) => NativeRuntime.Box(args.String(0) == "Grounded"), "System.String");
 
         Assert.True(NewMecanimCheckBool(animator, true).OnCheck());
         Assert.False(NewMecanimCheckBool(animator, false).OnCheck());
