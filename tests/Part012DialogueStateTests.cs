@@ -107,19 +107,21 @@ public unsafe class Part012DialogueStateTests
         Assert.Null(request.actor);
     }
 
-    // A connection keeps its source node in the native object: another wrapper of the same
-    // connection executes with that node's status; one without a source node fails.
+    // A connection runs the node it leads to with the agent and blackboard it is given and keeps
+    // that result as its status in the native object, where another wrapper of it reads it; one
+    // without a target node fails.
     [Fact]
-    public void DialogueConnectionExecutesWithItsSourceNodeStatus()
+    public void DialogueConnectionExecutesItsTargetNode()
     {
         NativeRuntime.Define<DTConnection>(100664661, (self, args) => IntPtr.Zero);
-        NativeRuntime.Define<Node>("get_status", (self, args) => NativeRuntime.Box(Status.Optional));
+        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DTActionNode>.NativeClassPtr, false, "OnExecute", "NodeCanvas.Framework.Status", "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard"),
+            (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure));
         var connection = new DTConnection();
-        connection.SetSourceNode(Native<DTActionNode>());
+        connection.SetTargetNode(Native<DTActionNode>());
 
-        Connection wrapped = Il2CppObjectPool.Get<DTConnection>(connection.Pointer);
-        Assert.Equal(connection.sourceNode.Pointer, wrapped.sourceNode.Pointer);
-        Assert.Equal(Status.Optional, wrapped.Execute(null, null));
+        Assert.Equal(Status.Success, connection.Execute(Native<UnityEngine.Component>(), Native<IBlackboard>()));
+        Assert.Equal(Status.Success, Il2CppObjectPool.Get<Connection>(connection.Pointer).status);
+        Assert.Equal(Status.Failure, connection.Execute(null, null));
         Assert.Throws<NullReferenceException>(() => new DTConnection().Execute(null, null));
     }
 
@@ -175,13 +177,11 @@ public unsafe class Part012DialogueStateTests
         var transition = Native<FSMConnection>();
         transition.SetSourceNode(state);
         NativeRuntime.Define<EmptyState>(100664427, (self, args) => new Il2CppReferenceArray<FSMConnection>(new[] { transition }).Pointer);
-        NativeRuntime.Define<Node>("get_status", (self, args) => NativeRuntime.Box(Status.Running));
 
         Il2CppReferenceArray<FSMConnection> transitions = state.Cast<IState>().GetTransitions();
 
         Assert.Single(transitions);
         Assert.Equal(state.Pointer, transitions[0].sourceNode.Pointer);
-        Assert.Equal(Status.Running, transitions[0].Execute(null, null));
     }
 
     // SwitchFSM switches its owner to the FSM its parameter holds, then ends successfully.

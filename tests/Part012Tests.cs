@@ -59,6 +59,25 @@ public unsafe class Part012Tests
         Assert.Equal(Status.Success, filter.OnExecute(null, null));
     }
 
+    // A filter hands back what its child connection's target node returns for the agent and
+    // blackboard it is given.
+    [Fact]
+    public void FilterReturnsItsChildsResult()
+    {
+        NativeRuntime.Define<BTDecorator>(".ctor", (self, args) => IntPtr.Zero);
+        DefineParameter<int>();
+        DefineParameter<float>();
+        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNode>.NativeClassPtr, false, "OnExecute", "NodeCanvas.Framework.Status", "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard"),
+            (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure));
+        var child = Native<BTConnection>();
+        child.SetTargetNode(Native<ActionNode>());
+        NativeRuntime.Define<BTDecorator>("get_decoratedConnection", (self, args) => child.Pointer);
+        var filter = new Filter();
+
+        Assert.Equal(Status.Success, filter.OnExecute(Native<Component>(), Native<IBlackboard>()));
+        Assert.Equal(Status.Failure, filter.OnExecute(Native<Component>(), null));
+    }
+
     private static SetInt NewSetInt(int a, OperationMethod operation, int b)
     {
         NativeRuntime.Define<ActionTask>(100663824, (self, args) => IntPtr.Zero);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using NodeCanvas.Framework;
@@ -36,6 +37,27 @@ public unsafe class Part013Tests
         Assert.Equal(Status.Running, action.Execute(New(p => new Component(p)), null));
         action.EndAction(true);
         Assert.Equal(Status.Success, action.status);
+    }
+
+    // 013-a: the blackboard extensions reach their native bodies: a blackboard with no parent is
+    // its own root, and a variable added by name reads back its value by that name.
+    [Fact]
+    public void BlackboardExtensionsReachTheirNativeBodies()
+    {
+        IntPtr cls = IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "IBlackboardExtensions");
+        IntPtr intClass = Il2CppClassPointerStore<int>.NativeClassPtr;
+        var variables = new Dictionary<string, Variable<int>>();
+        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(cls, false, "GetRoot", "NodeCanvas.Framework.IBlackboard", "NodeCanvas.Framework.IBlackboard"), (self, args) => args[0]);
+        NativeRuntime.Define(NativeRuntime.GenericMethod(IL2CPP.GetIl2CppMethod(cls, true, "AddVariable", "NodeCanvas.Framework.Variable<T>", "NodeCanvas.Framework.IBlackboard", "System.String"), intClass),
+            (self, args) => (variables[args.String(1)] = New(p => new Variable<int>(p))).Pointer);
+        NativeRuntime.Define(NativeRuntime.GenericMethod(IL2CPP.GetIl2CppMethod(cls, true, "GetVariableValue", "T", "NodeCanvas.Framework.IBlackboard", "System.String"), intClass),
+            (self, args) => NativeRuntime.Box(variables[args.String(1)]._value));
+        var blackboard = New(p => new IBlackboard(p));
+
+        Assert.Equal(blackboard.Pointer, blackboard.GetRoot().Pointer);
+        Variable<int> health = blackboard.AddVariable<int>("health");
+        *(int*)(health.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Variable<int>>.NativeClassPtr, "_value"))) = 30;
+        Assert.Equal(30, blackboard.GetVariableValue<int>("health"));
     }
 
     // 013-b: a reflected function calls its FunctionCall delegate, which runs the managed code it

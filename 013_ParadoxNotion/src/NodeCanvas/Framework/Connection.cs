@@ -10,23 +10,22 @@ namespace NodeCanvas.Framework
 	[Serializable]
 	public partial class Connection : IGraphElement
 	{
-		//The endpoints are kept in the native connection, so every wrapper of it sees them
+		//The endpoints, UID, disabled flag and status are kept in the native connection, so every wrapper of it sees them
 		private static readonly IntPtr NativeFieldInfoPtr__sourceNode = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_sourceNode");
 		private static readonly IntPtr NativeFieldInfoPtr__targetNode = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_targetNode");
-		[SerializeField] private string _UID;
+		private static readonly IntPtr NativeFieldInfoPtr__UID = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_UID");
+		private static readonly IntPtr NativeFieldInfoPtr__isDisabled = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_isDisabled");
+		private static readonly IntPtr NativeFieldInfoPtr__status = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "Connection"), "_status");
 
-		[SerializeField] private bool _isDisabled;
-		[SerializeField] private Status _status;
-
-		public string UID { get { return _UID; } }
+		public unsafe string UID { get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr__UID)); } }
 		public Node sourceNode { get => GetNode(NativeFieldInfoPtr__sourceNode); protected set => SetNode(NativeFieldInfoPtr__sourceNode, value); }
 		public Node targetNode { get => GetNode(NativeFieldInfoPtr__targetNode); protected set => SetNode(NativeFieldInfoPtr__targetNode, value); }
 		public override string name { get { return GetType().Name; } }
 		/// <summary>
 		/// Stored negated, so a new connection starts active.
 		/// </summary>
-		public bool isActive { get { return !_isDisabled; } }
-		public Status status { get { return _status; } set { _status = value; } }
+		public unsafe bool isActive { get { return *(byte*)FieldAddress(NativeFieldInfoPtr__isDisabled) == 0; } }
+		public unsafe Status status { get { return *(Status*)FieldAddress(NativeFieldInfoPtr__status); } set { *(Status*)FieldAddress(NativeFieldInfoPtr__status) = value; } }
 		/// <summary>
 		/// A connection with no source node reports no graph.
 		/// </summary>
@@ -46,8 +45,13 @@ namespace NodeCanvas.Framework
 		}
 
 		public Status Execute(Component agent, IBlackboard blackboard) {
-			// The result is the source node's last status; agent and blackboard are not read.
-			return sourceNode.status;
+			// Runs the node this connection leads to; its result becomes the connection's status.
+			status = targetNode.OnExecute(agent, blackboard);
+			return status;
+		}
+
+		private IntPtr FieldAddress(IntPtr field) {
+			return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
 		}
 
 		private unsafe Node GetNode(IntPtr field) {

@@ -71,8 +71,8 @@ namespace NodeCanvas.Framework
         }
 
         /// <summary>
-        /// Generic overload. It looks up the native method pointer through a per-T holder class, so
-        /// each closed T needs its own pointer to have been set before the call.
+        /// Generic overload. It looks up the native method pointer through a per-T holder class,
+        /// which closes the native method over T on first use.
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 991184, XrefRangeEnd = 991190)]
@@ -85,7 +85,6 @@ namespace NodeCanvas.Framework
             args[1] = IL2CPP.ManagedStringToIl2Cpp(varName);
             IntPtr exc;
             // The pointer comes from the generic store for this T, not from a shared static field.
-            // A zero Pointer for an uninstantiated T would make the invoke fail.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IBlackboardExtensions.MethodInfoStoreGeneric_AddVariable_Public_Static_Variable_1_T_IBlackboard_String_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             Variable<T> result;
@@ -364,8 +363,7 @@ namespace NodeCanvas.Framework
         }
 
         /// <summary>
-        /// Native method handles. These fields are read-only and have no initializer in this file,
-        /// so every wrapper depends on them being set before its first call.
+        /// Native method handles, set by the static constructor below.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_GetRoot_Public_Static_IBlackboard_IBlackboard_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetAllParents_Public_Static_IEnumerable_1_IBlackboard_IBlackboard_Boolean_0;
@@ -384,6 +382,29 @@ namespace NodeCanvas.Framework
         private static readonly IntPtr NativeMethodInfoPtr_GetVariables_Public_Static_IEnumerable_1_Variable_IBlackboard_Type_0;
         private static readonly IntPtr NativeMethodInfoPtr_ChangeVariableType_Public_Static_Variable_IBlackboard_Variable_Type_0;
         private static readonly IntPtr NativeMethodInfoPtr_OverwriteFrom_Public_Static_Void_IBlackboard_IBlackboard_Boolean_0;
+
+        /// <summary>
+        /// Finds the native class and, by name, the methods the members above use. The generic
+        /// ones are closed over T by their stores below.
+        /// </summary>
+        static IBlackboardExtensions()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("ParadoxNotion.dll", "NodeCanvas.Framework", "IBlackboardExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_GetRoot_Public_Static_IBlackboard_IBlackboard_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetRoot", "NodeCanvas.Framework.IBlackboard", "NodeCanvas.Framework.IBlackboard");
+            NativeMethodInfoPtr_IsPartOf_Public_Static_Boolean_IBlackboard_IBlackboard_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsPartOf", "System.Boolean", "NodeCanvas.Framework.IBlackboard", "NodeCanvas.Framework.IBlackboard");
+            NativeMethodInfoPtr_AddVariable_Public_Static_Variable_1_T_IBlackboard_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "AddVariable", "NodeCanvas.Framework.Variable<T>", "NodeCanvas.Framework.IBlackboard", "System.String");
+            NativeMethodInfoPtr_AddVariable_Public_Static_Variable_IBlackboard_String_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AddVariable", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "System.String", "System.Object");
+            NativeMethodInfoPtr_AddVariable_Public_Static_Variable_IBlackboard_String_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AddVariable", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "System.String", "System.Type");
+            NativeMethodInfoPtr_RemoveVariable_Public_Static_Variable_IBlackboard_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RemoveVariable", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "System.String");
+            NativeMethodInfoPtr_GetVariableValue_Public_Static_T_IBlackboard_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetVariableValue", "T", "NodeCanvas.Framework.IBlackboard", "System.String");
+            NativeMethodInfoPtr_SetVariableValue_Public_Static_Variable_IBlackboard_String_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetVariableValue", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "System.String", "System.Object");
+            NativeMethodInfoPtr_GetVariable_Public_Static_Variable_1_T_IBlackboard_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "GetVariable", "NodeCanvas.Framework.Variable<T>", "NodeCanvas.Framework.IBlackboard", "System.String");
+            NativeMethodInfoPtr_GetVariable_Public_Static_Variable_IBlackboard_String_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetVariable", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "System.String", "System.Type");
+            NativeMethodInfoPtr_GetVariableByID_Public_Static_Variable_IBlackboard_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetVariableByID", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "System.String");
+            NativeMethodInfoPtr_GetVariables_Public_Static_IEnumerable_1_Variable_IBlackboard_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetVariables", "System.Collections.Generic.IEnumerable<NodeCanvas.Framework.Variable>", "NodeCanvas.Framework.IBlackboard", "System.Type");
+            NativeMethodInfoPtr_ChangeVariableType_Public_Static_Variable_IBlackboard_Variable_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ChangeVariableType", "NodeCanvas.Framework.Variable", "NodeCanvas.Framework.IBlackboard", "NodeCanvas.Framework.Variable", "System.Type");
+        }
 
 
         /// <summary>
@@ -1064,8 +1085,9 @@ namespace NodeCanvas.Framework
 
 
         /// <summary>
-        /// Per-T holder for a generic native method pointer. Each closed generic type gets its own
-        /// static Pointer, which stays zero until it is assigned.
+        /// Per-T holders for generic native method pointers. Each closed generic type gets its own
+        /// static Pointer, closed over T when first read. This first one has no member that reads
+        /// it, so it is left without an initializer.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AddVariable_Public_Static_Variable_1_T_IBlackboard_String_T_0<T>
         {
@@ -1074,17 +1096,26 @@ namespace NodeCanvas.Framework
 
         private sealed class MethodInfoStoreGeneric_AddVariable_Public_Static_Variable_1_T_IBlackboard_String_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IBlackboardExtensions.NativeMethodInfoPtr_AddVariable_Public_Static_Variable_1_T_IBlackboard_String_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetVariableValue_Public_Static_T_IBlackboard_String_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IBlackboardExtensions.NativeMethodInfoPtr_GetVariableValue_Public_Static_T_IBlackboard_String_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetVariable_Public_Static_Variable_1_T_IBlackboard_String_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IBlackboardExtensions.NativeMethodInfoPtr_GetVariable_Public_Static_Variable_1_T_IBlackboard_String_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
     }
 }
