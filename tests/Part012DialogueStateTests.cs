@@ -114,8 +114,8 @@ public unsafe class Part012DialogueStateTests
     public void DialogueConnectionExecutesItsTargetNode()
     {
         NativeRuntime.Define<DTConnection>(100664661, (self, args) => IntPtr.Zero);
-        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DTActionNode>.NativeClassPtr, false, "OnExecute", "NodeCanvas.Framework.Status", "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard"),
-            (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure));
+        NativeRuntime.Define<DTActionNode>("OnExecute", (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure),
+            "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard");
         var connection = new DTConnection();
         connection.SetTargetNode(Native<DTActionNode>());
 

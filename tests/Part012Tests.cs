@@ -67,8 +67,8 @@ public unsafe class Part012Tests
         NativeRuntime.Define<BTDecorator>(".ctor", (self, args) => IntPtr.Zero);
         DefineParameter<int>();
         DefineParameter<float>();
-        NativeRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNode>.NativeClassPtr, false, "OnExecute", "NodeCanvas.Framework.Status", "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard"),
-            (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure));
+        NativeRuntime.Define<ActionNode>("OnExecute", (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure),
+            "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard");
         var child = Native<BTConnection>();
         child.SetTargetNode(Native<ActionNode>());
         NativeRuntime.Define<BTDecorator>("get_decoratedConnection", (self, args) => child.Pointer);
