@@ -55,13 +55,12 @@ namespace NodeCanvas.Framework
 		}
 
 		private unsafe Node GetNode(IntPtr field) {
-			IntPtr node = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
+			IntPtr node = *(IntPtr*)FieldAddress(field);
 			return node == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Node>(node);
 		}
 
 		private void SetNode(IntPtr field, Node value) {
-			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(field), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 
 		virtual public void OnDestroy() { }
