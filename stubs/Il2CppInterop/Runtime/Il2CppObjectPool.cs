@@ -54,9 +54,10 @@ public static class Il2CppObjectPool
                 return managed;
             if (type.IsAbstract)
             {
+                IntPtr cls = NativeRuntime.ClassOf(ptr);
                 foreach (KeyValuePair<Type, IntPtr> own in ClassOfWrapper)
                 {
-                    if (own.Value == NativeRuntime.ClassOf(ptr) && !own.Key.IsAbstract && typeof(T).IsAssignableFrom(own.Key))
+                    if (own.Value == cls && !own.Key.IsAbstract && typeof(T).IsAssignableFrom(own.Key))
                         type = own.Key;
                 }
             }
