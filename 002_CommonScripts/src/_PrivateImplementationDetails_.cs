@@ -53,7 +53,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     // Nested Structures
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 331)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=331")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -66,7 +66,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 409)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=409")]
     public struct ValueTypeNPrivateSealed1
     {
