@@ -98,7 +98,8 @@ public class Part004Tests
         Assert.Equal(pressed.Pointer, new Interactable().state.Pointer);
     }
 
-    // 004-f: the typewriter's coroutine, run by the player loop, types letter by letter.
+    // 004-f: the typewriter's coroutine, run by the player loop, types letter by letter, from the
+    // first letter each time it starts.
     [Fact]
     public void TypewriterTypesLetterByLetterFrameByFrame()
     {
@@ -119,6 +120,12 @@ public class Part004Tests
         }
         Assert.True(text.typewriterEffect && text.updateTextAfterEveryLetter && text.TypewriterByCharacter);
         Assert.Equal(new[] { 1, 2, 3, 2 }, seen);
+        typewriter.StopAllCoroutines();
+
+        // Typing again starts from the first letter.
+        typewriter.StartTyping();
+        PlayerLoop.Step(0.1f);
+        Assert.Equal(1, text.typeLetterNumber);
         typewriter.StopAllCoroutines();
     }
 

@@ -46,7 +46,7 @@ namespace CyvaRel.Text.Example
         }
 
         /// <summary>
-        /// currentLetter is never reset, so each enable continues from the previous count.
+        /// currentLetter is reset at each start, so each enable types the text from the beginning.
         /// </summary>
         private void OnEnable()
         {
@@ -75,6 +75,7 @@ namespace CyvaRel.Text.Example
             // before Start on the first enable.
             yield return new WaitForEndOfFrame();
 
+            currentLetter = 0;
             ++currentLetter;
 
             modular3DText.typeLetterNumber = currentLetter;
