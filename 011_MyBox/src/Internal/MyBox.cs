@@ -24,6 +24,7 @@ namespace MyBox.Internal
             // later lookups fail with it.
             Il2CppClassPointerStore<MyLogger>.NativeClassPtr = IL2CPP.GetIl2CppClass("MyBox.dll", "MyBox.Internal", "MyLogger");
             IntPtr classPtr = Il2CppClassPointerStore<MyLogger>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_LogFile = IL2CPP.GetIl2CppField(classPtr, "LogFile");
             NativeFieldInfoPtr_TimeFormat = IL2CPP.GetIl2CppField(classPtr, "TimeFormat");
             NativeFieldInfoPtr_Disabled = IL2CPP.GetIl2CppField(classPtr, "Disabled");
