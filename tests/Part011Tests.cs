@@ -226,7 +226,8 @@ public unsafe class Part011Tests
         Assert.Equal("a,b", seen);
     }
 
-    // Crop keeps the block it was asked for and hands back the original when the block falls outside.
+    // Crop keeps the block it was asked for, also one that reaches the texture's edge, and hands
+    // back the original when the block falls outside.
     [Fact]
     public void CropCutsTheBlockOrKeepsTheOriginalWhenOutOfBounds()
     {
@@ -238,7 +239,8 @@ public unsafe class Part011Tests
         Texture2D cropped = original.Crop(2, 2, 1, 1, 1f);
         Assert.Equal(2, cropped.width);
         Assert.Equal(new[] { 5f, 6f, 9f, 10f }, Array.ConvertAll((Color[])cropped.GetPixels(0, 0, 2, 2), c => c.r));
-        Assert.Same(original, original.Crop(3, 2, 1, 1, 1f));
+        Assert.Equal(new[] { 5f, 6f, 7f }, Array.ConvertAll((Color[])original.Crop(3, 1, 1, 2, 1f).GetPixels(0, 0, 3, 1), c => c.r));
+        Assert.Same(original, original.Crop(4, 2, 1, 1, 1f));
         Assert.Same(original, original.Crop(2, 2, -1, 0, 1f));
     }
 }

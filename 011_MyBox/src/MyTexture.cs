@@ -28,7 +28,10 @@ namespace MyBox
             RenderTexture.active = renderTexture;
             Texture2D resampled = new Texture2D(renderTexture.width, renderTexture.height);
             resampled.ReadPixels(new Rect(0, 0, renderTexture.width, renderTexture.height), 0, 0);
+            resampled.Apply();
             RenderTexture.active = previous;
+            renderTexture.Release();
+            UnityEngine.Object.Destroy(renderTexture);
             return resampled;
         }
 
@@ -43,12 +46,13 @@ namespace MyBox
             if (original == null) return original;
             if (width <= 0 || height <= 0) return original;
             if (posX < 0 || posY < 0) return original;
-            if (posX + width >= original.width || posY + height >= original.height) return original;
+            if (posX + width > original.width || posY + height > original.height) return original;
             // posY counts from the top edge, but texture rows count from the bottom. With height
             // 100, posY 10 and a crop height 20, reading starts at row 70.
             var pixels2D = original.GetPixels(posX, original.height - posY - height, width, height);
             Texture2D cropped = new Texture2D(width, height);
             cropped.SetPixels(pixels2D);
+            cropped.Apply();
             return cropped;
         }
 

@@ -25,6 +25,11 @@ public class Object : Il2CppSystem.Object
     // are found.
     public static T[] FindObjectsOfType<T>() where T : Object => GameObject.ComponentsOf<T>().ToArray();
 
+    // The stand-in frees no native object: it lives as long as the runtime stand-in.
+    public static void Destroy(Object obj)
+    {
+    }
+
     public Object(IntPtr pointer)
         : base(pointer)
     {

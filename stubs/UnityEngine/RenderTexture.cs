@@ -39,6 +39,13 @@ public class RenderTexture : Texture
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_active, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
+    /// <summary>
+    /// Freeing the texture's GPU memory needs a renderer; nothing is held to free.
+    /// </summary>
+    public void Release()
+    {
+    }
+
     public unsafe int antiAliasing
     {
         get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiAliasing));
