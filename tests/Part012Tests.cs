@@ -5,6 +5,7 @@ using NodeCanvas.BehaviourTrees;
 using NodeCanvas.Framework;
 using NodeCanvas.Tasks.Actions;
 using ParadoxNotion;
+using ParadoxNotion.Services;
 using UnityEngine;
 using Xunit;
 
@@ -76,6 +77,29 @@ public unsafe class Part012Tests
 
         Assert.Equal(Status.Success, filter.OnExecute(Native<Component>(), Native<IBlackboard>()));
         Assert.Equal(Status.Failure, filter.OnExecute(Native<Component>(), null));
+    }
+
+    // In cool-down mode a filter lets a running child finish before its cool-down starts, so the
+    // child runs again on the next tick.
+    [Fact]
+    public void FilterCoolDownStartsOnceTheChildFinishes()
+    {
+        NativeRuntime.Define<BTDecorator>(".ctor", (self, args) => IntPtr.Zero);
+        DefineParameter<int>();
+        DefineParameter<float>();
+        var manager = Native<MonoManager>();
+        NativeRuntime.Define<MonoManager>(100664901, (self, args) => manager.Pointer);
+        int runs = 0;
+        NativeRuntime.Define<ActionNode>("OnExecute", (self, args) => NativeRuntime.Box(++runs == 1 ? Status.Running : Status.Success),
+            "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard");
+        var child = Native<BTConnection>();
+        child.SetTargetNode(Native<ActionNode>());
+        NativeRuntime.Define<BTDecorator>("get_decoratedConnection", (self, args) => child.Pointer);
+        var filter = new Filter { filterMode = Filter.FilterMode.CoolDown };
+
+        Assert.Equal(Status.Running, filter.OnExecute(null, null));
+        Assert.Equal(Status.Success, filter.OnExecute(null, null));
+        Assert.Equal(2, runs);
     }
 
     private static SetInt NewSetInt(int a, OperationMethod operation, int b)

@@ -72,7 +72,7 @@ namespace NodeCanvas.BehaviourTrees
 
                     // Results the policy does not count pass through without adding to
                     // executedCount.
-                    if ( ( policy == Policy.SuccessOnly && statusCount != Status.Success ) || ( policy == Policy.FailureOnly && statusCount != Status.Failure ) )
+                    if ( statusCount == Status.Running || ( policy == Policy.SuccessOnly && statusCount != Status.Success ) || ( policy == Policy.FailureOnly && statusCount != Status.Failure ) )
                     {
                         return statusCount;
                     }
@@ -92,7 +92,7 @@ namespace NodeCanvas.BehaviourTrees
 
                     var statusCoolDown = decoratedConnection.Execute(agent, blackboard);
 
-                    if ( ( policy == Policy.SuccessOnly && statusCoolDown != Status.Success ) || ( policy == Policy.FailureOnly && statusCoolDown != Status.Failure ) )
+                    if ( statusCoolDown == Status.Running || ( policy == Policy.SuccessOnly && statusCoolDown != Status.Success ) || ( policy == Policy.FailureOnly && statusCoolDown != Status.Failure ) )
                     {
                         return statusCoolDown;
                     }
