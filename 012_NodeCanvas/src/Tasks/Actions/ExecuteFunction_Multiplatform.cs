@@ -67,7 +67,7 @@ namespace NodeCanvas.Tasks.Actions
 				}
 				object res = null;
                 bool runImmediate = true;
-                if (method.type == typeof(MonoBehaviour) || method.type == typeof(Behaviour))
+                if (typeof(MonoBehaviour).IsAssignableFrom(method.type) || typeof(Behaviour).IsAssignableFrom(method.type))
                 {
                     if (agent != null)
                     {
