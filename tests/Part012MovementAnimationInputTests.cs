@@ -55,7 +55,8 @@ public unsafe class Part012MovementAnimationInputTests
 
     // 012-g: MoveToGameObject hands its speed, keep distance and target position to the agent; it
     // runs while the host's agent has a path, sends the target's new position when it moves,
-    // succeeds once the agent has no path, and fails off the navmesh.
+    // succeeds once the agent has no path, and fails off the navmesh or where the destination is
+    // refused.
     [Fact]
     public void MoveToGameObjectRunsUntilTheAgentHasNoPath()
     {
@@ -68,11 +69,13 @@ public unsafe class Part012MovementAnimationInputTests
         // The host's agent stands at the origin and has a path while its destination lies beyond
         // its stopping distance.
         Vector3 destination = default;
-        bool onNavMesh = true;
+        bool onNavMesh = true, reachable = true;
+        NativeRuntime.Define<ActionTask>(100663807, (self, args) => NativeRuntime.Box(new ActionTask(self).status == Status.Running));
         NativeRuntime.Define<NavMeshAgent>("SetDestination", (self, args) =>
         {
-            destination = args.Value<Vector3>(0);
-            return NativeRuntime.Box(true);
+            if (reachable)
+                destination = args.Value<Vector3>(0);
+            return NativeRuntime.Box(reachable);
         }, "UnityEngine.Vector3");
         NativeRuntime.Define<NavMeshAgent>("get_isOnNavMesh", (self, args) => NativeRuntime.Box(onNavMesh));
         NativeRuntime.Define<NavMeshAgent>("get_hasPath", (self, args) => NativeRuntime.Box(destination.magnitude > new NavMeshAgent(self).stoppingDistance));
@@ -93,6 +96,13 @@ public unsafe class Part012MovementAnimationInputTests
 
         onNavMesh = false;
         task.OnUpdate();
+        Assert.Equal(Status.Failure, task.status);
+
+        // A destination that the host refuses fails the action.
+        onNavMesh = true;
+        reachable = false;
+        task.status = Status.Running;
+        task.OnExecute();
         Assert.Equal(Status.Failure, task.status);
     }
 

@@ -33,7 +33,7 @@ namespace NodeCanvas.Tasks.Actions
 
 		public override void OnUpdate() {
 			// Checked first, so an agent off the walkable area fails instead of requesting paths.
-			if ( !agent.isOnNavMesh ) {
+			if ( !agent.isOnNavMesh || target.value == null ) {
 				EndAction(false);
 				return;
 			}
@@ -41,6 +41,9 @@ namespace NodeCanvas.Tasks.Actions
 			//repeat for dynamic destination (say by a bb variable)
 			if ( lastRequest != target.value.transform.position ) {
 				TrySetDestination();
+				if ( !isRunning ) {
+					return;
+				}
 			}
 
 			// A path can still be computing for a few frames after SetDestination, with hasPath
@@ -53,7 +56,10 @@ namespace NodeCanvas.Tasks.Actions
 
 		void TrySetDestination() {
 			//call SetDestination always. It is optimized to early return if not really changed.
-			agent.SetDestination(target.value.transform.position);
+			if ( target.value == null || !agent.SetDestination(target.value.transform.position) ) {
+				EndAction(false);
+				return;
+			}
 			lastRequest = target.value.transform.position;
 		}
 
@@ -66,7 +72,7 @@ namespace NodeCanvas.Tasks.Actions
 		}
 
 		public override void OnDrawGizmosSelected() {
-			if ( Application.isPlaying && target != null ) {
+			if ( Application.isPlaying && target != null && target.value != null ) {
 				Gizmos.DrawLine(agent.transform.position, target.value.transform.position);
 			}
 		}
