@@ -115,7 +115,7 @@ public unsafe class Part012Tests
     }
 
     // 012-d: SetInt writes the result of its operation back into its first blackboard value and
-    // ends successfully.
+    // ends successfully; its default operation sets the first value to the second.
     [Fact]
     public void SetIntStoresTheResultAndEnds()
     {
@@ -126,6 +126,10 @@ public unsafe class Part012Tests
         Assert.Equal(4, task.valueA.value);
         Assert.Equal(3, task.valueB.value);
         Assert.Equal(Status.Success, task.status);
+
+        SetInt set = new SetInt { valueA = 7, valueB = 3 };
+        set.OnExecute();
+        Assert.Equal(3, set.valueA.value);
     }
 
     // Integer division truncates toward zero, and a zero divisor throws before anything is stored.

@@ -22,6 +22,8 @@ namespace NodeCanvas.Tasks.Actions
 		{
 			switch (Operation)
 			{
+				case OperationMethod.Set:
+					valueA.value = valueB.value; break;
 				case OperationMethod.Add:
 					valueA.value = valueA.value + valueB.value; break;
 				case OperationMethod.Subtract:
@@ -33,8 +35,7 @@ namespace NodeCanvas.Tasks.Actions
 				case OperationMethod.Divide:
 					valueA.value = valueA.value / valueB.value; break;
 			}
-			// Finishes in the same frame, even when Operation matches no case and nothing is
-			// written.
+			// Finishes in the same frame.
 			EndAction();
 		}
 	}
