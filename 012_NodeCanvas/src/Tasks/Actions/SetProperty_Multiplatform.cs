@@ -15,14 +15,14 @@ namespace NodeCanvas.Tasks.Actions
 		/// <summary>
 		/// The declaring type of the setter decides which component of the agent is used.
 		/// </summary>
-		public override Il2CppSystem.Type agentType => targetMethod.DeclaringType;
-		public override string info => string.Format("Set {0}.{1} = {2}", agentType.Name, targetMethod.Name, parameter);
+		public override Il2CppSystem.Type agentType => targetMethod != null ? targetMethod.DeclaringType : null;
+		public override string info => targetMethod == null ? "No Property Selected" : string.Format("Set {0}.{1} = {2}", agentType.Name, targetMethod.Name, parameter);
 
 		public virtual ParadoxNotion.Serialization.ISerializedReflectedInfo NodeCanvas_Framework_IReflectedWrapper_GetSerializedInfo() => 
 			method?.Cast<ParadoxNotion.Serialization.ISerializedReflectedInfo>();
 
 		public override void OnValidate(ITaskSystem ownerSystem){
-			if (method != null){
+			if (method != null && method.Get() != null){
 				// Rebuilding the wrapper from the resolved method also refreshes the node name.
 				SetMethod(method.Get());
 			}
