@@ -203,13 +203,13 @@ public unsafe class Part012ListsObjectsTests
     }
 
     // The check compares distances in the XY plane only: every target within range is collected
-    // and the nearest one saved.
+    // and the nearest one saved; an empty slot in the list is skipped.
     [Fact]
     public void CheckDistanceAny2DCollectsTargetsInRangeAndSavesTheNearest()
     {
         Transform agent = At("agent", 0, 0, 5).transform;
         GameObject far = At("far", 3, 4, -2), near = At("near", 1, 0, 9), outside = At("outside", 9, 0, 0);
-        var check = NewCheckDistance(agent, 6f, far, near, outside);
+        var check = NewCheckDistance(agent, 6f, far, null, near, outside);
         check.allResults = Param(new List<GameObject>());
         check.closerResult = Param<GameObject>(null);
 

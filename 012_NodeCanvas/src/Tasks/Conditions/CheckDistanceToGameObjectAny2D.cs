@@ -44,6 +44,8 @@ namespace NodeCanvas.Tasks.Conditions
             var closestDistance = Mathf.Infinity;
             foreach (var go in targetObjects.value)
             {
+                if (go == null)
+                    continue;
                 var d = getDistance(go);
 
                 if (OperationTools.Compare(d, distance.value, checkType, floatingPoint))
