@@ -121,10 +121,10 @@ using Enumerator = Il2CppSystem.Collections.IEnumerator;
 		
 		/// <summary>
 		/// The size in the runtime type name is the byte length of the data block. The struct has
-		/// no managed fields, so it only serves as a handle to that type.
+		/// no managed fields and is declared that size, so a read of the block fits in it.
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6")]
-		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 6)]
 		public struct ValueTypeNPrivateSealed0
 		{
 			/// <summary>
@@ -137,7 +137,7 @@ using Enumerator = Il2CppSystem.Collections.IEnumerator;
 		}
 		
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12688")]
-		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 12688)]
 		public struct ValueTypeNPrivateSealed1
 		{
 			static ValueTypeNPrivateSealed1() {
@@ -146,7 +146,7 @@ using Enumerator = Il2CppSystem.Collections.IEnumerator;
 		}
 		
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=21027")]
-		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 21027)]
 		public struct ValueTypeNPrivateSealed2
 		{
 			static ValueTypeNPrivateSealed2() {

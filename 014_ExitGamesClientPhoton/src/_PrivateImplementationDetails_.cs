@@ -48,10 +48,10 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Explicit layout with no declared fields; the size comes only from the native type named
-	/// below, so reading into it depends on the native size being honoured.
+	/// Explicit layout with no declared fields, declared the size of the native block named
+	/// below, so reading into it copies the whole block.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 5)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=5")]
 	public struct ValueTypeNInternalSealed0
 	{
@@ -66,7 +66,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 9)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=9")]
 	public struct ValueTypeNInternalSealed1
 	{
@@ -77,7 +77,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 64)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=64")]
 	public struct ValueTypeNInternalSealed2
 	{
@@ -88,7 +88,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 65)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=65")]
 	public struct ValueTypeNInternalSealed3
 	{
@@ -99,7 +99,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 97)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=97")]
 	public struct ValueTypeNInternalSealed4
 	{
@@ -110,7 +110,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 120)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=120")]
 	public struct ValueTypeNInternalSealed5
 	{
@@ -121,7 +121,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 128)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=128")]
 	public struct ValueTypeNInternalSealed6
 	{
@@ -132,7 +132,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 192)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=192")]
 	public struct ValueTypeNInternalSealed7
 	{
@@ -143,7 +143,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit, Size = 1212)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1212")]
 	public struct ValueTypeNInternalSealed8
 	{
