@@ -66,7 +66,7 @@ public class GetCharacterObject : Il2CppSystem.Object
     public unsafe GetCharacterObject()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCharacterObject>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(GetCharacterObject.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(GetCharacterObject.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

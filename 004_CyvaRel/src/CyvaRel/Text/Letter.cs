@@ -59,7 +59,7 @@ public class Letter : MonoBehaviour
     public unsafe Letter()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Letter>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(Letter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(Letter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -30,7 +30,7 @@ public class RuntimeFontImporter : MonoBehaviour
         // One slot per native argument; the invoke call reads arguments from this pointer array.
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fontBytes);
-        nint num = IL2CPP.il2cpp_runtime_invoke(RuntimeFontImporter.NativeMethodInfoPtr_CreateFontFromTTFFile_Public_Font_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(RuntimeFontImporter.NativeMethodInfoPtr_CreateFontFromTTFFile_Public_Font_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         // Exceptions thrown by native code surface here as managed exceptions before the result is
         // read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public class RuntimeFontImporter : MonoBehaviour
     public unsafe RuntimeFontImporter()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeFontImporter>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(RuntimeFontImporter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(RuntimeFontImporter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
