@@ -105,7 +105,7 @@ using Enumerator = Il2CppSystem.Collections.IEnumerator;
 			// argument slot holds a pointer to it.
 			void** __args = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(s) };
 			// A static method takes no instance, so IntPtr.Zero is passed as the target.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)__args, out var __exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, __args, out var __exception);
 			// A runtime exception is raised here as a managed exception before the result is
 			// unboxed. This keeps the code from reading a failed call's result.
 			Il2CppException.RaiseExceptionIfNecessary(__exception);

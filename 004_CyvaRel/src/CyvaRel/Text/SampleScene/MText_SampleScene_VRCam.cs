@@ -16,7 +16,7 @@ public class MText_SampleScene_VRCam : UnityEngine.MonoBehaviour
 		System.IntPtr* args = null;
 		// Awake takes no arguments, so a null argument array is passed; a native exception comes
 		// back through the out parameter instead of unwinding into managed code.
-		System.IntPtr result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Rethrows any native exception as a managed one; without this call a failure inside the
 		// native method would pass silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -31,7 +31,7 @@ public class MText_SampleScene_VRCam : UnityEngine.MonoBehaviour
 		System.IntPtr* args = null;
 		// Update is invoked on the native instance; the per-frame smoothing state it reads lives
 		// in the native fields exposed below.
-		System.IntPtr result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -42,7 +42,7 @@ public class MText_SampleScene_VRCam : UnityEngine.MonoBehaviour
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception;
 		System.IntPtr* args = null;
-		System.IntPtr result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -59,7 +59,7 @@ public class MText_SampleScene_VRCam : UnityEngine.MonoBehaviour
 		System.IntPtr* args = null;
 		// The native constructor must run after allocation; skipping it leaves the native fields
 		// at their zeroed allocation state.
-		System.IntPtr result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MText_SampleScene_VRCam.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
