@@ -16,7 +16,7 @@ namespace CyvaRel.Layout
 				// The field holds a raw native object pointer. Zero becomes null rather than a
 				// wrapper.
 				IntPtr value = *(IntPtr*)(void*)intPtr;
-				bool flag = value == (IntPtr)0;
+				bool flag = value == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<global::UnityEngine.GameObject> result;
 				if (flag)
 				{
@@ -45,7 +45,7 @@ namespace CyvaRel.Layout
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::CyvaRel.Layout.Line.NativeFieldInfoPtr_meshLayouts));
 				IntPtr value = *(IntPtr*)(void*)intPtr;
-				bool flag = value == (IntPtr)0;
+				bool flag = value == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<global::CyvaRel.Layout.MeshLayout> result;
 				if (flag)
 				{

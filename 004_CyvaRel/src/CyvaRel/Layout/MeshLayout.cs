@@ -74,7 +74,7 @@ namespace CyvaRel.Layout
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // An empty slot gives null rather than a wrapper around a zero pointer. Otherwise
                 // the pool returns a managed wrapper for the native mesh.
-                return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Mesh>(intPtr2) : null;
+                return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Mesh>(intPtr2) : null;
             }
             set
             {

@@ -31,11 +31,11 @@ namespace CyvaRel.Text
 			*args = (void*)((mesh != null) ? IL2CPP.Il2CppObjectBaseToPtr(mesh) : IntPtr.Zero);
 			IntPtr exception;
 			// Static method, so the instance argument is zero.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodPtr, (IntPtr)0, args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IntPtr.Zero, args, out exception);
 			// Native exceptions surface here as managed exceptions, before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result becomes null; any other pointer is wrapped as a managed Mesh.
-			return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Mesh>(result);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Mesh>(result);
 		}
 
         /// <summary>
