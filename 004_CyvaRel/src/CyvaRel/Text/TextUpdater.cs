@@ -32,10 +32,9 @@ public class TextUpdater : MonoBehaviour
 			// Turns any native exception captured in exc into a managed throw before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr;
 			// A zero pointer from native code maps to null; otherwise the managed wrapper comes
 			// from the shared object pool.
-			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Modular3DText>(ptr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Modular3DText>(intPtr) : null;
 		}
 	}
 

@@ -160,10 +160,9 @@ namespace CyvaRel.Text.Example
             nint num;
             nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountdownRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            nint pointer = num2;
             // The returned enumerator is the native coroutine object; a zero pointer becomes null
             // instead of a wrapper around nothing.
-            return (num2 == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(pointer);
+            return (num2 == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(num2);
         }
 
         [CallerCount(0)]

@@ -184,7 +184,6 @@ namespace CyvaRel.Text.Example
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DamageText.NativeMethodInfoPtr_ApplyModules_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
             // A zero return means no enumerator, so null is returned instead of a wrapper around a
             // null pointer.
@@ -194,7 +193,7 @@ namespace CyvaRel.Text.Example
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
             }
             return result;
         }
@@ -338,7 +337,6 @@ namespace CyvaRel.Text.Example
                     // in the getter still runs.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DamageText._ApplyModules_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     // Before the first MoveNext, or after the iterator ends, the native value may
                     // be zero. That case is returned as null.
@@ -348,7 +346,7 @@ namespace CyvaRel.Text.Example
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -376,7 +374,6 @@ namespace CyvaRel.Text.Example
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DamageText._ApplyModules_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -384,7 +381,7 @@ namespace CyvaRel.Text.Example
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }

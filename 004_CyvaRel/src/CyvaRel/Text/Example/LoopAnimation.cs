@@ -68,10 +68,9 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
       // A native exception comes back through the out pointer and is rethrown here as a managed
       // exception. It must be checked before the result is used.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-      nint intPtr2 = ptr2;
       // A zero result maps to null. Otherwise the pool returns the managed wrapper for that native
       // pointer.
-      return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CyvaRel.Text.Modular3DText>(intPtr2) : null;
+      return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CyvaRel.Text.Modular3DText>(ptr2) : null;
     }
   }
 
@@ -106,8 +105,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     nint* intPtr = null;
     nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_LetterAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    nint intPtr2 = ptr2;
-    Il2CppSystem.Collections.IEnumerator @null = ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+    Il2CppSystem.Collections.IEnumerator @null = ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
     return @null;
   }
 
@@ -120,8 +118,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     nint* intPtr = null;
     nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_WordAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    nint intPtr2 = ptr2;
-    Il2CppSystem.Collections.IEnumerator @null = ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+    Il2CppSystem.Collections.IEnumerator @null = ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
     return @null;
   }
 
@@ -338,8 +335,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
         nint* intPtr = null;
         nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        nint intPtr2 = ptr2;
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
       }
     }
 
@@ -365,8 +361,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
         nint* intPtr = null;
         nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        nint intPtr2 = ptr2;
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
       }
     }
 
@@ -511,8 +506,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
         nint* intPtr = null;
         nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        nint intPtr2 = ptr2;
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
       }
     }
 
@@ -538,8 +532,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
         nint* intPtr = null;
         nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        nint intPtr2 = ptr2;
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
       }
     }
 
