@@ -192,8 +192,7 @@ public class VariableHolder : Il2CppSystem.Object
             // a managed wrapper.
             if (!(pointer == IntPtr.Zero))
             {
-                AnimationCurve animationCurve2 = Il2CppObjectPool.Get<AnimationCurve>(pointer);
-                result = animationCurve2;
+                result = Il2CppObjectPool.Get<AnimationCurve>(pointer);
             }
             else
             {
@@ -219,8 +218,7 @@ public class VariableHolder : Il2CppSystem.Object
             GameObject result;
             if (!(pointer == IntPtr.Zero))
             {
-                GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
-                result = gameObject;
+                result = Il2CppObjectPool.Get<GameObject>(pointer);
             }
             else
             {
@@ -244,8 +242,7 @@ public class VariableHolder : Il2CppSystem.Object
             PhysicsMaterial result;
             if (!(pointer == IntPtr.Zero))
             {
-                PhysicsMaterial physicsMaterial2 = Il2CppObjectPool.Get<PhysicsMaterial>(pointer);
-                result = physicsMaterial2;
+                result = Il2CppObjectPool.Get<PhysicsMaterial>(pointer);
             }
             else
             {

@@ -105,8 +105,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     nint* intPtr = null;
     nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_LetterAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    Il2CppSystem.Collections.IEnumerator @null = ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
-    return @null;
+    return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783696, XrefRangeEnd = 783701, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -118,8 +117,7 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     nint* intPtr = null;
     nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_WordAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    Il2CppSystem.Collections.IEnumerator @null = ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
-    return @null;
+    return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 783717, RefRangeEnd = 783719, XrefRangeStart = 783701, XrefRangeEnd = 783717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

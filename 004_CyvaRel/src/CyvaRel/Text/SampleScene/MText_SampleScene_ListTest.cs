@@ -122,8 +122,7 @@ public class MText_SampleScene_ListTest : UnityEngine.MonoBehaviour
         {
             // Vector3 is a blittable struct stored inline in the native object, so the value is
             // copied straight into the field bytes with no write barrier.
-            byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPos);
-            *(UnityEngine.Vector3*)intPtr = value;
+            *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPos)) = value;
         }
     }
 
