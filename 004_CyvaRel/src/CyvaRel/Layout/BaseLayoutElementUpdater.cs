@@ -42,27 +42,27 @@ namespace CyvaRel.Layout
         public unsafe override string VariableWarnings(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CyvaRel.Modules.VariableHolder> variableHolders) {
             // Throws if this wrapper holds no native object, before any arguments are prepared.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ret;
+            nint exception;
             void* *_args = stackalloc void*[1];
             _args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(variableHolders);
             // The method is resolved on the native object's own class, so an override in a native
             // subclass runs instead of this class's version.
-            var ret0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_VariableWarnings_Public_Virtual_String_Il2CppReferenceArray_1_VariableHolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _args, out ret);
-            // A native exception comes back through ret rather than being thrown, so it is checked
-            // before ret0 is converted to a managed string.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
-            return IL2CPP.Il2CppStringToManaged(ret0);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_VariableWarnings_Public_Virtual_String_Il2CppReferenceArray_1_VariableHolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _args, out exception);
+            // A native exception comes back through exception rather than being thrown, so it is
+            // checked before result is converted to a managed string.
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19295, RefRangeEnd = 19296, XrefRangeStart = 19295, XrefRangeEnd = 19296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe BaseLayoutElementUpdater() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseLayoutElementUpdater>.NativeClassPtr)) {
-            nint ret;
+            nint exception;
             void* *_args = null;
             // The chained constructor has already allocated the object, and this runs the native
             // parameterless constructor on it, so _args stays null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _args, out ret);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _args, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
