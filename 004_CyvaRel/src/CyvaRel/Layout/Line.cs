@@ -80,11 +80,11 @@ namespace CyvaRel.Layout
 		public unsafe Line() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::CyvaRel.Layout.Line>.NativeClassPtr))
 		{
 			// il2cpp_object_new has already allocated the native object, so this only runs the
-			// native parameterless constructor on it. Any exception it throws lands in ptr and is
-			// raised on the managed side.
-			IntPtr ptr = IntPtr.Zero;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Layout.Line.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			// native parameterless constructor on it. Any exception it throws lands in exception and
+			// is raised on the managed side.
+			IntPtr exception = IntPtr.Zero;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Layout.Line.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -68,13 +68,13 @@ public class CharacterCleanUp : Il2CppSystem.Object
 	public unsafe CharacterCleanUp(Modular3DText myText)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterCleanUp>.NativeClassPtr))
 	{
-		nint num = default(nint);
+		nint exception = default(nint);
 		// The native call takes its arguments as an array of pointers, with one slot for the
 		// single parameter. A null myText is passed as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(myText);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Modular3DText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Modular3DText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     [CallerCount(0)]
@@ -84,13 +84,13 @@ public class CharacterCleanUp : Il2CppSystem.Object
 		// Throws a managed exception if this wrapper has no native object, before any argument is
 		// built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		// A null obj is passed as a zero pointer. How that is handled is up to the native method.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyObject_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyObject_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// A native exception is rethrown as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     [CallerCount(0)]
@@ -98,11 +98,11 @@ public class CharacterCleanUp : Il2CppSystem.Object
 	public unsafe void RunTimeDestroy(GameObject obj)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunTimeDestroy_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunTimeDestroy_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     /// <summary>
@@ -113,11 +113,11 @@ public class CharacterCleanUp : Il2CppSystem.Object
 	public unsafe void DestroyObjectRuntime(GameObject obj)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyObjectRuntime_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyObjectRuntime_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     [CallerCount(0)]
@@ -125,11 +125,11 @@ public class CharacterCleanUp : Il2CppSystem.Object
 	public unsafe float GetDestroyDelay()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDestroyDelay_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+		nint exception = default(nint);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDestroyDelay_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Checked before unboxing, so a failed call raises its own exception instead of unboxing a
 		// missing result.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the float boxed, so it is unboxed to read the value.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -142,11 +142,11 @@ public class CharacterCleanUp : Il2CppSystem.Object
 	public unsafe void RunTimeDestroyObjectOnDisabledText(GameObject obj)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunTimeDestroyObjectOnDisabledText_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunTimeDestroyObjectOnDisabledText_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
