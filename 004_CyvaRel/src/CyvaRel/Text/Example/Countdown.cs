@@ -145,11 +145,11 @@ namespace CyvaRel.Text.Example
             // Fails early with a managed exception if this wrapper has no native object, before
             // the native call is attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num;
+            nint exception;
             // The native exception comes back through the out parameter rather than as a thrown
             // managed exception; the next line rethrows it on the managed side.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -157,12 +157,12 @@ namespace CyvaRel.Text.Example
         public unsafe IEnumerator CountdownRoutine()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountdownRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountdownRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned enumerator is the native coroutine object; a zero pointer becomes null
             // instead of a wrapper around nothing.
-            return (num2 == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(num2);
+            return (result == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(result);
         }
 
         [CallerCount(0)]
@@ -170,9 +170,9 @@ namespace CyvaRel.Text.Example
         public unsafe Countdown()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Countdown>.NativeClassPtr))
         {
-            nint num;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -207,9 +207,9 @@ namespace CyvaRel.Text.Example
             public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                nint exception;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -217,12 +217,12 @@ namespace CyvaRel.Text.Example
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                nint exception;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed bool; unboxing gives a pointer to one byte, and
                 // any nonzero byte means there is another step.
-                return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num2) != 0;
+                return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
             }
 
             public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -232,10 +232,10 @@ namespace CyvaRel.Text.Example
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num;
-                    nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                    Il2CppException.RaiseExceptionIfNecessary(num);
-                    return (num2 == 0) ? null : Il2CppObjectPool.Get<Object>(num2);
+                    nint exception;
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return (result == 0) ? null : Il2CppObjectPool.Get<Object>(result);
                 }
             }
 
@@ -244,9 +244,9 @@ namespace CyvaRel.Text.Example
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                nint exception;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe Object System_Collections_IEnumerator_Current
@@ -256,10 +256,10 @@ namespace CyvaRel.Text.Example
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num;
-                    nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                    Il2CppException.RaiseExceptionIfNecessary(num);
-                    return (num2 == 0) ? null : Il2CppObjectPool.Get<Object>(num2);
+                    nint exception;
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return (result == 0) ? null : Il2CppObjectPool.Get<Object>(result);
                 }
             }
 
