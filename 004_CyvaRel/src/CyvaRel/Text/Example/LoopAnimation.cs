@@ -61,16 +61,16 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
       // This call throws if the wrapper no longer has a native object. It runs before the invoke
       // so the failure is managed and not a native crash.
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
+      nint exception;
+      nint* args = null;
       // The getter takes no arguments, so a null argument array is passed.
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_get_Modular3DText_Private_get_Modular3DText_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_get_Modular3DText_Private_get_Modular3DText_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
       // A native exception comes back through the out pointer and is rethrown here as a managed
       // exception. It must be checked before the result is used.
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // A zero result maps to null. Otherwise the pool returns the managed wrapper for that native
       // pointer.
-      return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CyvaRel.Text.Modular3DText>(ptr2) : null;
+      return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CyvaRel.Text.Modular3DText>(result) : null;
     }
   }
 
@@ -79,10 +79,10 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
   public unsafe void OnEnable()
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint ptr;
-    nint* intPtr = null;
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    nint exception;
+    nint* args = null;
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 783690, RefRangeEnd = 783691, XrefRangeStart = 783649, XrefRangeEnd = 783690, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -90,10 +90,10 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
   public unsafe void UpdateTargetList()
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint ptr;
-    nint* intPtr = null;
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_UpdateTargetList_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    nint exception;
+    nint* args = null;
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_UpdateTargetList_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783691, XrefRangeEnd = 783696, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -101,11 +101,11 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
   public unsafe Il2CppSystem.Collections.IEnumerator LetterAnimationRoutine()
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint ptr;
-    nint* intPtr = null;
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_LetterAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
+    nint exception;
+    nint* args = null;
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_LetterAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783696, XrefRangeEnd = 783701, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -113,11 +113,11 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
   public unsafe Il2CppSystem.Collections.IEnumerator WordAnimationRoutine()
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint ptr;
-    nint* intPtr = null;
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_WordAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
+    nint exception;
+    nint* args = null;
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_WordAnimationRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 783717, RefRangeEnd = 783719, XrefRangeStart = 783701, XrefRangeEnd = 783717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -125,13 +125,13 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
   public unsafe void Focus(UnityEngine.GameObject target)
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint ptr;
+    nint exception;
     // The GameObject is passed as a one-slot native argument array. Il2CppObjectBaseToPtr, unlike
     // the NotNull form used for this, accepts null, so a null target reaches the native method as
     // a zero pointer.
-    nint* intPtr = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target) };
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_Focus_Private_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    nint* args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target) };
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_Focus_Private_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 783735, RefRangeEnd = 783737, XrefRangeStart = 783719, XrefRangeEnd = 783735, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -139,24 +139,24 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
   public unsafe void UnFocus(UnityEngine.GameObject target)
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint ptr;
+    nint exception;
     // The same one-slot argument layout as Focus is used here. A null target is passed through as
     // a zero pointer, not rejected on the managed side.
-    nint* intPtr = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target) };
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_UnFocus_Private_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    nint* args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target) };
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr_UnFocus_Private_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783737, XrefRangeEnd = 783752, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   [Il2CppInterop.Common.Attributes.CallerCount(0)]
   public unsafe LoopAnimation() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::CyvaRel.Text.Example.LoopAnimation>.NativeClassPtr))
   {
-    nint ptr;
-    nint* intPtr = null;
+    nint exception;
+    nint* args = null;
     // The constructor runs only after the base constructor has bound this wrapper to the new
     // pointer, because it needs that pointer to invoke on.
-    nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopAnimation.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -302,10 +302,10 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public unsafe void System_IDisposable_Dispose()
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      nint exception;
+      nint* args = null;
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783583, XrefRangeEnd = 783598, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -313,13 +313,13 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public unsafe bool MoveNext()
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      nint exception;
+      nint* args = null;
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native call returns a boxed bool, which is unboxed here. If the native side raised an
       // exception, the line above throws first, so a failed call never reaches the unbox.
-      return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+      return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     public unsafe Il2CppSystem.Object GenericCurrent
@@ -329,11 +329,11 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
       get
       {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr;
-        nint* intPtr = null;
-        nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
+        nint exception;
+        nint* args = null;
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;
       }
     }
 
@@ -342,10 +342,10 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public unsafe void System_Collections_IEnumerator_Reset()
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      nint exception;
+      nint* args = null;
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe Il2CppSystem.Object Current
@@ -355,11 +355,11 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
       get
       {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr;
-        nint* intPtr = null;
-        nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
+        nint exception;
+        nint* args = null;
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._LetterAnimationRoutine_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;
       }
     }
 
@@ -473,10 +473,10 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public unsafe void System_IDisposable_Dispose()
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      nint exception;
+      nint* args = null;
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783603, XrefRangeEnd = 783630, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -484,13 +484,13 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public unsafe bool MoveNext()
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      nint exception;
+      nint* args = null;
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native call returns a boxed bool, which is unboxed here. The exception check above
       // must stay before this line so a failed call is never unboxed.
-      return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+      return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     public unsafe Il2CppSystem.Object GenericCurrent
@@ -500,11 +500,11 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
       get
       {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr;
-        nint* intPtr = null;
-        nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
+        nint exception;
+        nint* args = null;
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;
       }
     }
 
@@ -513,10 +513,10 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public unsafe void System_Collections_IEnumerator_Reset()
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint ptr;
-      nint* intPtr = null;
-      nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+      nint exception;
+      nint* args = null;
+      nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe Il2CppSystem.Object Current
@@ -526,11 +526,11 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
       get
       {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr;
-        nint* intPtr = null;
-        nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-        return ptr2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2) : null;
+        nint exception;
+        nint* args = null;
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::CyvaRel.Text.Example.LoopAnimation._WordAnimationRoutine_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;
       }
     }
 
