@@ -43,10 +43,10 @@ public class Letter : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier; a plain pointer store could let the
             // collector miss the new reference. Assigning null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(Letter.NativeFieldInfoPtr_model), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(Letter.NativeFieldInfoPtr_model), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
