@@ -87,10 +87,10 @@ namespace ES3Types
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr pointer = IntPtr.Zero;
                 // Static fields have no instance address, so the value is copied out into a local.
-                IL2CPP.il2cpp_field_static_get_value(ES3Type_ES3Prefab.NativeFieldInfoPtr_Instance, (void*)(&zero));
-                bool flag = zero == IntPtr.Zero;
+                IL2CPP.il2cpp_field_static_get_value(ES3Type_ES3Prefab.NativeFieldInfoPtr_Instance, (void*)(&pointer));
+                bool flag = pointer == IntPtr.Zero;
                 ES3Type result;
                 if (flag)
                 {
@@ -98,7 +98,7 @@ namespace ES3Types
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<ES3Type>(zero);
+                    result = Il2CppObjectPool.Get<ES3Type>(pointer);
                 }
                 return result;
             }
