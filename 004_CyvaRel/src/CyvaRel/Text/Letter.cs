@@ -43,10 +43,10 @@ public class Letter : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier; a plain pointer store could let the
             // collector miss the new reference. Assigning null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(Letter.NativeFieldInfoPtr_model), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(Letter.NativeFieldInfoPtr_model), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -59,7 +59,7 @@ public class Letter : MonoBehaviour
     public unsafe Letter()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Letter>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(Letter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(Letter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
