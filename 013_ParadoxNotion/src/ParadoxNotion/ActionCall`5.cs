@@ -86,9 +86,9 @@ public sealed class ActionCall<T1, T2, T3, T4, T5> : Il2CppSystem.MulticastDeleg
 
 	public static ActionCall<T1, T2, T3, T4, T5> operator -(ActionCall<T1, T2, T3, T4, T5> a, ActionCall<T1, T2, T3, T4, T5> b)
 	{
-		Il2CppSystem.Delegate cppSystem = Il2CppSystem.Delegate.Remove(a, b);
+		Il2CppSystem.Delegate del = Il2CppSystem.Delegate.Remove(a, b);
 		// Remove yields null when nothing is left, so the null check keeps Cast from running on an
 		// empty result.
-		return ((object)cppSystem == null) ? null : cppSystem.Cast<ActionCall<T1, T2, T3, T4, T5>>();
+		return ((object)del == null) ? null : del.Cast<ActionCall<T1, T2, T3, T4, T5>>();
 	}
 }

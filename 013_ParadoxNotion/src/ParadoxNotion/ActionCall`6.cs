@@ -83,9 +83,9 @@ public sealed class ActionCall<T1, T2, T3, T4, T5, T6> : Il2CppSystem.MulticastD
 
 	public static ActionCall<T1, T2, T3, T4, T5, T6> operator -(ActionCall<T1, T2, T3, T4, T5, T6> a, ActionCall<T1, T2, T3, T4, T5, T6> b)
 	{
-		Il2CppSystem.Delegate cppSystem = Il2CppSystem.Delegate.Remove(a, b);
+		Il2CppSystem.Delegate del = Il2CppSystem.Delegate.Remove(a, b);
 		// A null return means every target was removed; Cast is only called when something
 		// remains.
-		return ((object)cppSystem == null) ? null : cppSystem.Cast<ActionCall<T1, T2, T3, T4, T5, T6>>();
+		return ((object)del == null) ? null : del.Cast<ActionCall<T1, T2, T3, T4, T5, T6>>();
 	}
 }

@@ -82,9 +82,9 @@ public sealed class ActionCall<T1, T2, T3, T4, T5, T6, T7> : Il2CppSystem.Multic
 
 	public static ActionCall<T1, T2, T3, T4, T5, T6, T7> operator -(ActionCall<T1, T2, T3, T4, T5, T6, T7> a, ActionCall<T1, T2, T3, T4, T5, T6, T7> b)
 	{
-		Il2CppSystem.Delegate cppSystem = Il2CppSystem.Delegate.Remove(a, b);
+		Il2CppSystem.Delegate del = Il2CppSystem.Delegate.Remove(a, b);
 		// When removal empties the list the result is null, which is returned unchanged rather
 		// than cast.
-		return ((object)cppSystem == null) ? null : cppSystem.Cast<ActionCall<T1, T2, T3, T4, T5, T6, T7>>();
+		return ((object)del == null) ? null : del.Cast<ActionCall<T1, T2, T3, T4, T5, T6, T7>>();
 	}
 }

@@ -82,9 +82,9 @@ public sealed class ActionCall<T1, T2, T3, T4, T5, T6, T7, T8> : Il2CppSystem.Mu
 
 	public static ActionCall<T1, T2, T3, T4, T5, T6, T7, T8> operator -(ActionCall<T1, T2, T3, T4, T5, T6, T7, T8> a, ActionCall<T1, T2, T3, T4, T5, T6, T7, T8> b)
 	{
-		Il2CppSystem.Delegate cppSystem = Il2CppSystem.Delegate.Remove(a, b);
+		Il2CppSystem.Delegate del = Il2CppSystem.Delegate.Remove(a, b);
 		// A fully emptied invocation list comes back as null, so Cast is skipped and null is
 		// returned.
-		return ((object)cppSystem == null) ? null : cppSystem.Cast<ActionCall<T1, T2, T3, T4, T5, T6, T7, T8>>();
+		return ((object)del == null) ? null : del.Cast<ActionCall<T1, T2, T3, T4, T5, T6, T7, T8>>();
 	}
 }
