@@ -299,10 +299,10 @@ public class Variable<T> : Variable
 
             set
             {
-                var v0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The stored MethodInfo reference must pass through the write barrier, like every
                 // other reference field store here.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(v0, (IntPtr)((byte*)v0 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMethod)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMethod)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -316,8 +316,8 @@ public class Variable<T> : Variable
 
             set
             {
-                var v0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(v0, (IntPtr)((byte*)v0 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -331,8 +331,8 @@ public class Variable<T> : Variable
 
             set
             {
-                var v0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(v0, (IntPtr)((byte*)v0 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setMethod)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setMethod)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
