@@ -111,9 +111,8 @@ public class WeakReferenceList<T> : Il2CppSystem.Object where T : class
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 995739, XrefRangeEnd = 995761, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe implicit operator WeakReferenceList<T>(Il2CppSystem.Collections.Generic.List<T> value)
     {
-        var __val0 = value;
         var __args = stackalloc void*[1];
-        __args[0] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__val0);
+        __args[0] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         System.IntPtr __exception;
         // Static native method, so the instance pointer is zero.
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_WeakReferenceList_1_T_List_1_T_0, System.IntPtr.Zero, __args, out __exception);

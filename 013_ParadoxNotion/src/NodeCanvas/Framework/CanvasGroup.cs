@@ -19,11 +19,10 @@ namespace NodeCanvas.Framework
 		[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 2820, XrefRangeStart = 1, XrefRangeEnd = 2820, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe CanvasGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr))
 		{
-			var nativeMethodInfoPtr__ctor_Public_Void_0 = CanvasGroup.NativeMethodInfoPtr__ctor_Public_Void_0;
 			IntPtr exception;
 			// Runs the native parameterless constructor on the object allocated by the chained
 			// constructor; a native exception is rethrown as a managed one on the next line.
-			IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
