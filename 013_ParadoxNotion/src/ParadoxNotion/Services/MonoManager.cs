@@ -66,7 +66,7 @@ public class MonoManager : MonoBehaviour
 		// The native call takes an array of argument pointers. One slot holds the delegate, and a
 		// null delegate is passed as a zero pointer.
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdate_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		// If the native method threw, this rethrows it on the managed side. Without it, failures
 		// inside the native event accessor would be silently lost.
@@ -79,7 +79,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdate_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -111,7 +111,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onLateUpdate_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -122,7 +122,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onLateUpdate_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -147,7 +147,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onFixedUpdate_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -158,7 +158,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onFixedUpdate_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -183,7 +183,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onApplicationQuit_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -194,7 +194,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onApplicationQuit_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -223,7 +223,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onApplicationPause_Public_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -234,7 +234,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onApplicationPause_Public_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -263,7 +263,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onGUI_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -274,7 +274,7 @@ public class MonoManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onGUI_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
