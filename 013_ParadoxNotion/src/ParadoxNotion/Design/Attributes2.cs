@@ -95,17 +95,17 @@ public class CategoryAttribute : Il2CppSystem.Attribute
     [CachedScanResults(RefRangeStart = 385718, RefRangeEnd = 385740, XrefRangeStart = 385718, XrefRangeEnd = 385740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe CategoryAttribute(String category) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CategoryAttribute>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// This is the argument array for the invoke. Only the first slot is filled, and it carries
 		// the category string.
 		void** ptr = stackalloc void*[1 * 8];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(category);
 		// This runs the native constructor on the object that the this(...) chain has just
-		// allocated. A native exception comes back through zero instead of being thrown.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+		// allocated. A native exception comes back through exception instead of being thrown.
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// This must follow the invoke, so that a failing native constructor surfaces as a managed
 		// exception instead of leaving a half-built object unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     public CategoryAttribute(IntPtr pointer) : base(pointer) { }
@@ -143,11 +143,11 @@ public class DescriptionAttribute : Il2CppSystem.Attribute
     [CachedScanResults(RefRangeStart = 385718, RefRangeEnd = 385740, XrefRangeStart = 385718, XrefRangeEnd = 385740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DescriptionAttribute(String description) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DescriptionAttribute>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1 * 8];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(description);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     public DescriptionAttribute(IntPtr pointer) : base(pointer) { }
@@ -188,11 +188,11 @@ public class ColorAttribute : Il2CppSystem.Attribute
     [CachedScanResults(RefRangeStart = 385718, RefRangeEnd = 385740, XrefRangeStart = 385718, XrefRangeEnd = 385740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ColorAttribute(String hexColor) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColorAttribute>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1 * 8];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(hexColor);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
     public ColorAttribute(IntPtr pointer) : base(pointer) { }

@@ -112,13 +112,13 @@ namespace NodeCanvas.Framework.Internal
 		public override unsafe Il2CppReferenceArray<BBParameter> GetVariables()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr exception;
 			// Resolves the virtual override on the live object, so a native subclass's version
 			// runs, not just this class's method.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReflectedAction<T1, T2>.NativeMethodInfoPtr_GetVariables_Public_Virtual_Il2CppReferenceArray_1_BBParameter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReflectedAction<T1, T2>.NativeMethodInfoPtr_GetVariables_Public_Virtual_Il2CppReferenceArray_1_BBParameter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows any exception raised inside the native call as a managed exception before
 			// the result is used.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			var intPtr2 = intPtr;
 			Il2CppReferenceArray<BBParameter> result;
 			// A null native array comes back as null, not as an empty array.
@@ -139,13 +139,13 @@ namespace NodeCanvas.Framework.Internal
 		public override unsafe void Init(Il2CppSystem.Object instance)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr exception;
 			// Holds the single argument pointer; a null instance is passed as a zero pointer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(instance);
 			// Binds the action to the given target object inside the native runtime.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReflectedAction<T1, T2>.NativeMethodInfoPtr_Init_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReflectedAction<T1, T2>.NativeMethodInfoPtr_Init_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -153,20 +153,20 @@ namespace NodeCanvas.Framework.Internal
 		public override unsafe void Call()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr exception;
 			// Runs the bound action natively; this takes effect only after the call field and the
 			// parameter slots are set.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReflectedAction<T1, T2>.NativeMethodInfoPtr_Call_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReflectedAction<T1, T2>.NativeMethodInfoPtr_Call_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 991934, XrefRangeEnd = 991941, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ReflectedAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectedAction<T1, T2>>.NativeClassPtr))
 		{
-			IntPtr zero;
-			IL2CPP.il2cpp_runtime_invoke(ReflectedAction<T1, T2>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(ReflectedAction<T1, T2>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

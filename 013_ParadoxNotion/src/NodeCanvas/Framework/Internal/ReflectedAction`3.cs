@@ -155,16 +155,16 @@ namespace NodeCanvas.Framework.Internal
 		public override unsafe Il2CppReferenceArray<BBParameter> GetVariables()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr exception;
 			// Dispatches through the object's virtual method table, so a native override is the
 			// one that runs.
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(
 				IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 					ReflectedAction<T1, T2, T3>.NativeMethodInfoPtr_GetVariables_Public_Virtual_Il2CppReferenceArray_1_BBParameter_0),
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception surfaces here as a managed throw, before the return value is
 			// examined.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			var intPtr2 = intPtr;
 			Il2CppReferenceArray<BBParameter> result;
 			// A null native result maps to null, so callers must handle both null and an empty
@@ -187,7 +187,7 @@ namespace NodeCanvas.Framework.Internal
 		public override unsafe void Init(Il2CppSystem.Object instance)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr exception;
 			// One argument slot for the target instance; a null instance becomes a zero pointer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(instance);
@@ -195,8 +195,8 @@ namespace NodeCanvas.Framework.Internal
 			var intPtr = IL2CPP.il2cpp_runtime_invoke(
 				IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 					ReflectedAction<T1, T2, T3>.NativeMethodInfoPtr_Init_Public_Virtual_Void_Object_0),
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -205,14 +205,14 @@ namespace NodeCanvas.Framework.Internal
 		public override unsafe void Call()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero;
+			IntPtr exception;
 			// Executes the bound action in the native runtime; the call field and the three
 			// parameter slots should already be set.
 			var intPtr = IL2CPP.il2cpp_runtime_invoke(
 				IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 					ReflectedAction<T1, T2, T3>.NativeMethodInfoPtr_Call_Public_Virtual_Void_0),
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -221,10 +221,10 @@ namespace NodeCanvas.Framework.Internal
 		public unsafe ReflectedAction() : this(
 			IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectedAction<T1, T2, T3>>.NativeClassPtr))
 		{
-			IntPtr zero;
+			IntPtr exception;
 			IL2CPP.il2cpp_runtime_invoke(ReflectedAction<T1, T2, T3>.NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
