@@ -79,16 +79,16 @@ namespace ElriVex.CommonScripts
         public unsafe static implicit operator UnityEngine.Matrix4x4(SerializableMatrix4x4 matrix)
         {
             // Receives the native exception object. It stays zero when the call returns normally.
-            nint ptr = 0;
+            nint exception = 0;
             // The argument list is an array of pointers with one slot, holding the native object
             // behind the single parameter.
-            nint* intPtr2 = stackalloc nint[1];
-            *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(matrix);
+            nint* ptr = stackalloc nint[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(matrix);
             // The operator is static, so the instance argument is zero.
-            nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Matrix4x4_SerializableMatrix4x4_0, IntPtr.Zero, (void**)intPtr2, out ptr);
+            nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Matrix4x4_SerializableMatrix4x4_0, IntPtr.Zero, (void**)ptr, out exception);
             // This check must come before the unbox. If the call threw, the return value is not a
             // usable boxed matrix.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the value-type result boxed. Unboxing yields a pointer to
             // its sixteen floats (64 bytes), which are copied out into the managed Matrix4x4.
             return *(UnityEngine.Matrix4x4*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
