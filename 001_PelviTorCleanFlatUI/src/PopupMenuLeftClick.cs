@@ -31,7 +31,7 @@ namespace PelviTor.CleanFlatUI
             {
                 // The field offset is looked up at runtime, so the native object's layout is never
                 // hard-coded here.
-                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popupMenu));
+                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popupMenu));
                 IntPtr objectPtr = *(IntPtr*) ptr;
                 // A zero native reference is returned as C# null instead of a wrapper around
                 // address zero.
@@ -44,10 +44,10 @@ namespace PelviTor.CleanFlatUI
             
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the native collector sees the new
                 // reference; a plain pointer write would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popupMenu)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popupMenu)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     
@@ -74,7 +74,7 @@ namespace PelviTor.CleanFlatUI
             IntPtr exception;
             // The base call has already allocated the native object; this runs the native
             // constructor on it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows any native exception as a managed one, so failures are never silently
             // dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ namespace PelviTor.CleanFlatUI
         public unsafe void Start()
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     
@@ -95,10 +95,10 @@ namespace PelviTor.CleanFlatUI
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1096351, XrefRangeEnd = 1096373, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void OnPointerClick(PointerEventData eventData)
         {
-            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One argument slot, holding the native pointer of eventData.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) eventData);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, thisPtr, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -50,12 +50,12 @@ namespace PelviTor.CleanFlatUI
         // The field offset is looked up from the native field handle on each access instead of
         // being fixed here, so the read follows the layout the runtime reports.
         // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it.
-        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_currentValue));
+        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_currentValue));
         return *(float*) fieldPtr;
       }
       set
       {
-        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_currentValue)) = value;
+        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_currentValue)) = value;
       }
     }
 
@@ -63,12 +63,12 @@ namespace PelviTor.CleanFlatUI
     {
       get
       {
-        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_maxValue));
+        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_maxValue));
         return *(float*) fieldPtr;
       }
       set
       {
-        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_maxValue)) = value;
+        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_maxValue)) = value;
       }
     }
 
@@ -80,12 +80,12 @@ namespace PelviTor.CleanFlatUI
     {
       get
       {
-        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_hasText));
+        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_hasText));
         return *(bool*) fieldPtr;
       }
       set
       {
-        *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_hasText)) = value;
+        *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_hasText)) = value;
       }
     }
 
@@ -93,19 +93,19 @@ namespace PelviTor.CleanFlatUI
     {
       get
       {
-        IntPtr valuePtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_text));
+        IntPtr valuePtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_text));
         // A zero pointer in the native field means no Text is assigned, so null is returned
         // instead of asking the object pool to wrap an empty pointer.
         return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Text>(valuePtr);
       }
       set
       {
-        IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The write goes through il2cpp_gc_wbarrier_set_field rather than a plain pointer store so
         // the native garbage collector sees the new reference; a raw store of an object pointer
         // here could let the collector free or move the Text while the bar still points at it.
         // Passing null stores a zero pointer, which the getter then reports as null.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_text)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_text)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -113,17 +113,17 @@ namespace PelviTor.CleanFlatUI
     {
       get
       {
-        IntPtr valuePtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_foreground));
+        IntPtr valuePtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_foreground));
         // A zero field means no Image is assigned; only a nonzero pointer is wrapped through the
         // object pool.
         return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Image>(valuePtr);
       }
       set
       {
-        IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Object reference fields need the write barrier, just as for text; the value fields above
         // can be written directly because they hold no pointers.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_foreground)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_foreground)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -134,12 +134,12 @@ namespace PelviTor.CleanFlatUI
     {
       get
       {
-        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_bDelayedUpdate));
+        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_bDelayedUpdate));
         return *(bool*) fieldPtr;
       }
       set
       {
-        *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_bDelayedUpdate)) = value;
+        *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ProgressBar.NativeFieldInfoPtr_bDelayedUpdate)) = value;
       }
     }
 
@@ -154,9 +154,9 @@ namespace PelviTor.CleanFlatUI
       {
         // The first call only checks that a native object exists; its result is discarded and the
         // pointer is fetched again for the invoke.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_get_CurrentValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_get_CurrentValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         // A native exception comes back through exc instead of unwinding into managed code;
         // without this check a failed call would continue and unbox a meaningless result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -171,9 +171,9 @@ namespace PelviTor.CleanFlatUI
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_get_MaxValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_get_MaxValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*) IL2CPP.il2cpp_object_unbox(num);
       }
@@ -184,9 +184,9 @@ namespace PelviTor.CleanFlatUI
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_get_HasText_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_get_HasText_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is read as one signed byte, and any nonzero byte counts as true,
         // so a value such as 2 still reads as true.
@@ -198,9 +198,9 @@ namespace PelviTor.CleanFlatUI
     [CallerCount(3)]
     public unsafe void OnValueChanged()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_OnValueChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_OnValueChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -208,9 +208,9 @@ namespace PelviTor.CleanFlatUI
     [CallerCount(0)]
     public unsafe void Start()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -218,9 +218,9 @@ namespace PelviTor.CleanFlatUI
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1096492, XrefRangeEnd = 1096493, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Update()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -228,9 +228,9 @@ namespace PelviTor.CleanFlatUI
     [CallerCount(0)]
     public unsafe void UpdateGUI()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_UpdateGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_UpdateGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -238,9 +238,9 @@ namespace PelviTor.CleanFlatUI
     [CallerCount(0)]
     public unsafe void UpdateForeground()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_UpdateForeground_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_UpdateForeground_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -248,9 +248,9 @@ namespace PelviTor.CleanFlatUI
     [CallerCount(4)]
     public unsafe void UpdateText()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_UpdateText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr_UpdateText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -259,7 +259,7 @@ namespace PelviTor.CleanFlatUI
     public unsafe ProgressBar() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProgressBar>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ProgressBar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -44,7 +44,7 @@ public class TooltipDetermine : MonoBehaviour
         {
             // Reads the raw reference stored at the field's offset inside the native object. The
             // runtime supplies the offset, so the read does not depend on a fixed layout.
-            var value = *(IntPtr*)(void*)((IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)));
+            var value = *(IntPtr*)(void*)((IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)));
             // An empty native reference maps to null, not to a wrapper around address zero.
             if (value == IntPtr.Zero)
             {
@@ -55,7 +55,7 @@ public class TooltipDetermine : MonoBehaviour
         }
         set
         {
-            var pointer = ((Il2CppObjectBase)this).Pointer;
+            var pointer = this.Pointer;
             // The store goes through the GC write barrier so the collector registers the new
             // reference. A plain pointer write could leave the referenced object unrooted.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)), IL2CPP.Il2CppObjectBaseToPtr(value));

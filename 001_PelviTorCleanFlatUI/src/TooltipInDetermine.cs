@@ -51,7 +51,7 @@ public class TooltipInDetermine : MonoBehaviour
         {
             // Reads the raw reference at the field's runtime-reported offset. Zero maps to null
             // below, not to a wrapper around address zero.
-            var value = *(IntPtr*)(void*)((IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)));
+            var value = *(IntPtr*)(void*)((IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)));
             if (value == IntPtr.Zero)
             {
                 return null;
@@ -61,7 +61,7 @@ public class TooltipInDetermine : MonoBehaviour
         }
         set
         {
-            var pointer = ((Il2CppObjectBase)this).Pointer;
+            var pointer = this.Pointer;
             // Writes through the GC write barrier so the collector registers the new reference. A
             // raw store could let the target be collected while the field still points at it.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -74,7 +74,7 @@ public class TooltipInDetermine : MonoBehaviour
         {
             // Same raw read as tooltip, but for cachedRect. The three properties differ only in
             // field handle and wrapper type.
-            var value = *(IntPtr*)(void*)((IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedRect)));
+            var value = *(IntPtr*)(void*)((IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedRect)));
             if (value == IntPtr.Zero)
             {
                 return null;
@@ -84,7 +84,7 @@ public class TooltipInDetermine : MonoBehaviour
         }
         set
         {
-            var pointer = ((Il2CppObjectBase)this).Pointer;
+            var pointer = this.Pointer;
             // Same barriered write. Pairing this with another field's handle would overwrite the
             // wrong slot.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -97,7 +97,7 @@ public class TooltipInDetermine : MonoBehaviour
         {
             // A zero native field yields null, so callers must check for null before using the
             // camera.
-            var value = *(IntPtr*)(void*)((IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedEnterEventCamera)));
+            var value = *(IntPtr*)(void*)((IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedEnterEventCamera)));
             if (value == IntPtr.Zero)
             {
                 return null;
@@ -107,7 +107,7 @@ public class TooltipInDetermine : MonoBehaviour
         }
         set
         {
-            var pointer = ((Il2CppObjectBase)this).Pointer;
+            var pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedEnterEventCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
