@@ -50,7 +50,7 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 			// above runs managed code and the proxy must still point at a live native object when
 			// this.Pointer is read.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(GetDownloadSizeOperation.NativeMethodInfoPtr_Init_Public_Void_IEnumerable_1_IResourceLocation_ResourceManager_0, this.Pointer, (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(GetDownloadSizeOperation.NativeMethodInfoPtr_Init_Public_Void_IEnumerable_1_IResourceLocation_ResourceManager_0, this.Pointer, ptr, out intPtr);
 			// Any exception thrown inside the native method comes back through the out pointer
 			// rather than unwinding, so it must be rethrown here or it would be silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
