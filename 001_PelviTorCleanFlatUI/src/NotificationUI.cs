@@ -106,11 +106,11 @@ public class NotificationUI : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
-		// The native method runs with no arguments. Any native exception comes back in result and
-		// is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		// The native method runs with no arguments. Any native exception comes back in exception
+		// and is rethrown on the next line.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -118,9 +118,9 @@ public class NotificationUI : MonoBehaviour
 	public unsafe void OnButtonClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -128,9 +128,9 @@ public class NotificationUI : MonoBehaviour
 	public unsafe void NotificationCancel()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotificationCancel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotificationCancel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(281)]
@@ -138,8 +138,8 @@ public class NotificationUI : MonoBehaviour
 	public unsafe NotificationUI()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotificationUI>.NativeClassPtr))
 	{
-		nint result;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
