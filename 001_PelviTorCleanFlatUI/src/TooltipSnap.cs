@@ -79,19 +79,20 @@ public class TooltipSnap : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1100452, XrefRangeEnd = 1100460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        nint x;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out x);
-        // Must follow every invoke, or a native exception stored in x would be silently lost.
-        Il2CppException.RaiseExceptionIfNecessary(x);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        // Must follow every invoke, or a native exception stored in exception would be silently
+        // lost.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1100460, XrefRangeEnd = 1100472, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update()
     {
-        nint x;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out x);
-        Il2CppException.RaiseExceptionIfNecessary(x);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(2)]
@@ -100,9 +101,9 @@ public class TooltipSnap : MonoBehaviour
     {
         // Runs the native positioning logic for the tooltip; it takes no arguments and returns
         // nothing.
-        nint x;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out x);
-        Il2CppException.RaiseExceptionIfNecessary(x);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -113,11 +114,11 @@ public class TooltipSnap : MonoBehaviour
         // the object pointer itself.
         nint* num = stackalloc nint[1];
         *num = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        nint x;
-        // Runs the native method. Any native exception comes back through x instead of being
-        // thrown here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out x);
-        Il2CppException.RaiseExceptionIfNecessary(x);
+        nint exception;
+        // Runs the native method. Any native exception comes back through exception instead of
+        // being thrown here.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -126,9 +127,9 @@ public class TooltipSnap : MonoBehaviour
     {
         nint* num = stackalloc nint[1];
         *num = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        nint x;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out x);
-        Il2CppException.RaiseExceptionIfNecessary(x);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -140,9 +141,9 @@ public class TooltipSnap : MonoBehaviour
     public unsafe TooltipSnap()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TooltipSnap>.NativeClassPtr))
     {
-        nint x;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out x);
-        Il2CppException.RaiseExceptionIfNecessary(x);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     // Fields
