@@ -55,13 +55,13 @@ public class ModalWindowListUI : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
+        IntPtr exception;
         // The method takes no arguments, so the argument array is null; any managed exception
-        // thrown natively comes back through obj.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
+        // thrown natively comes back through exception.
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // Rethrows a native exception as a managed one; without this call a failure inside the
         // native method would pass silently.
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -69,11 +69,11 @@ public class ModalWindowListUI : MonoBehaviour
     public unsafe void OnButtonClick()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
+        IntPtr exception;
         // Invoked through the runtime even though the native method is private, so calling it
         // directly skips the button's own click wiring.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(281)]
@@ -81,9 +81,9 @@ public class ModalWindowListUI : MonoBehaviour
     public unsafe ModalWindowListUI()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModalWindowListUI>.NativeClassPtr))
     {
-        IntPtr obj;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe Button button
