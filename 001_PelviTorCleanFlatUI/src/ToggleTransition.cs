@@ -33,11 +33,11 @@ namespace PelviTor.CleanFlatUI
         public unsafe void Start()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
-            // Any exception raised inside the native method comes back through ptr, and the next
-            // line turns it into a managed exception.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr exception = default(IntPtr);
+            // Any exception raised inside the native method comes back through exception, and
+            // the next line turns it into a managed exception.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -45,9 +45,9 @@ namespace PelviTor.CleanFlatUI
         public unsafe void UpdateGUI()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr exception = default(IntPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(281)]
@@ -55,9 +55,9 @@ namespace PelviTor.CleanFlatUI
         public unsafe ToggleTransition()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleTransition>.NativeClassPtr))
         {
-            IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr exception = default(IntPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
