@@ -118,8 +118,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 				{
 					// The pool returns a wrapper for the native array; the bytes themselves stay
 					// in native memory.
-					Il2CppStructArray<byte> il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
-					result = il2CppStructArray;
+					result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
 				}
 				return result;
 			}
@@ -145,8 +144,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 				}
 				else
 				{
-					Il2CppStructArray<byte> il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
-					result = il2CppStructArray;
+					result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
 				}
 				return result;
 			}
