@@ -33,13 +33,11 @@ public class NotificationUI : MonoBehaviour
 			// wrapper through the object pool.
 			if (num2 == 0)
 			{
-				Button button = null;
-				result = button;
+				result = null;
 			}
 			else
 			{
-				Button button = Il2CppObjectPool.Get<Button>(num2);
-				result = button;
+				result = Il2CppObjectPool.Get<Button>(num2);
 			}
 			return result;
 		}
@@ -61,13 +59,11 @@ public class NotificationUI : MonoBehaviour
 			Notification result;
 			if (num2 == 0)
 			{
-				Notification notification = null;
-				result = notification;
+				result = null;
 			}
 			else
 			{
-				Notification notification = Il2CppObjectPool.Get<Notification>(num2);
-				result = notification;
+				result = Il2CppObjectPool.Get<Notification>(num2);
 			}
 			return result;
 		}
