@@ -143,8 +143,7 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IntPtr exceptionPtr;
             // A getter takes no arguments, so the argument array passed to the runtime is null.
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value;
-            IntPtr value2 = (value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr));
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             // A native exception is carried out through exceptionPtr and rethrown here as a
             // managed exception, so the result below is never read after a failure.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -178,8 +177,7 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value;
-            IntPtr value2 = (value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr));
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return IL2CPP.Il2CppStringToManaged(value2);
         }
@@ -350,8 +348,7 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value;
-            IntPtr value2 = (value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnConfirm_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr));
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnConfirm_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return (value2 != (IntPtr)0) ? Il2CppObjectPool.Get<ModalWindowEvent>(value2) : null;
         }
@@ -381,8 +378,7 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value;
-            IntPtr value2 = (value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr));
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return (value2 != (IntPtr)0) ? Il2CppObjectPool.Get<ModalWindowEvent>(value2) : null;
         }
