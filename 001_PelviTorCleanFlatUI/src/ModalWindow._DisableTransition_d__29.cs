@@ -78,9 +78,9 @@ public partial class ModalWindow
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr;
                 IntPtr* intPtr = (IntPtr*)(void*)null;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return (value2 != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(value2) : null;
+                return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(result) : null;
             }
         }
 
@@ -93,9 +93,9 @@ public partial class ModalWindow
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr;
                 IntPtr* intPtr = (IntPtr*)(void*)null;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return (value2 != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(value2) : null;
+                return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(result) : null;
             }
         }
 

@@ -143,11 +143,11 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IntPtr exceptionPtr;
             // A getter takes no arguments, so the argument array passed to the runtime is null.
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             // A native exception is carried out through exceptionPtr and rethrown here as a
             // managed exception, so the result below is never read after a failure.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            return IL2CPP.Il2CppStringToManaged(value2);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1091380, XrefRangeEnd = 1091384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -177,9 +177,9 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            return IL2CPP.Il2CppStringToManaged(value2);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1091390, XrefRangeEnd = 1091394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -348,9 +348,9 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnConfirm_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnConfirm_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            return (value2 != (IntPtr)0) ? Il2CppObjectPool.Get<ModalWindowEvent>(value2) : null;
+            return (result != (IntPtr)0) ? Il2CppObjectPool.Get<ModalWindowEvent>(result) : null;
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -378,9 +378,9 @@ public unsafe partial class ModalWindow : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_ModalWindowEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            return (value2 != (IntPtr)0) ? Il2CppObjectPool.Get<ModalWindowEvent>(value2) : null;
+            return (result != (IntPtr)0) ? Il2CppObjectPool.Get<ModalWindowEvent>(result) : null;
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
