@@ -77,8 +77,8 @@ public partial class ModalWindow
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr;
-                IntPtr* intPtr = (IntPtr*)(void*)null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+                IntPtr* args = (IntPtr*)(void*)null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(result) : null;
             }
@@ -92,8 +92,8 @@ public partial class ModalWindow
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr;
-                IntPtr* intPtr = (IntPtr*)(void*)null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
+                IntPtr* args = (IntPtr*)(void*)null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(result) : null;
             }
