@@ -49,10 +49,10 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// The native object is allocated in the chained constructor, and the native
 			// constructor runs here. Both steps are needed, because allocation alone leaves the
 			// native fields unset.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			// Turns a native exception into a managed one. Without this call, a failed native
 			// constructor would return silently with a half-built object.
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -182,8 +182,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// Checks that the wrapper is live before the invoke below.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Ends the native iterator, for example when a coroutine is stopped early.
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1095104, XrefRangeEnd = 1095110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -192,8 +192,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Advances the native iterator by one step. It returns false once the sequence has
 			// finished.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime boxes value-type results. Unboxing yields a pointer to the raw bool,
 			// which is then copied out.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -209,8 +209,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-				Il2CppException.RaiseExceptionIfNecessary(___exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				// A zero result means the iterator yielded null. Coroutine runners treat that as
 				// "wait one frame".
@@ -226,8 +226,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
@@ -237,8 +237,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			{
 				// Same value as the generic Current, exposed through the non-generic interface.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-				Il2CppException.RaiseExceptionIfNecessary(___exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				if (num6 == 0)
 				{
@@ -364,8 +364,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Disposes the native iterator.
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1095115, XrefRangeEnd = 1095118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -373,8 +373,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Runs one step of the transition. False means the transition has ended.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the unboxed bool result.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -385,8 +385,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-				Il2CppException.RaiseExceptionIfNecessary(___exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				// Null here means a bare yield, so a coroutine runner waits one frame.
 				if (num6 == 0)
@@ -402,8 +402,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Forwards to the native Reset.
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
@@ -412,8 +412,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-				Il2CppException.RaiseExceptionIfNecessary(___exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				if (num6 == 0)
 				{
@@ -672,8 +672,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitPosition_Private_get_Vector3_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitPosition_Private_get_Vector3_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Vector3 comes back boxed. The three floats are copied out of the unboxed storage.
 			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -690,8 +690,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowTime_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowTime_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
@@ -705,8 +705,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurOrigin_Public_get_Origin_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurOrigin_Public_get_Origin_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read back as the enum's underlying int.
 			return *(Origin*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -723,8 +723,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetX_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetX_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
@@ -738,8 +738,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetY_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetY_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
@@ -754,8 +754,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native pointer comes back as null instead of an empty string.
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -768,8 +768,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// carries the single string argument.
 			nint* value2 = stackalloc nint[1];
 			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptionValue_Public_set_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptionValue_Public_set_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -784,8 +784,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
@@ -796,8 +796,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// One-slot argument buffer for the native setter.
 			nint* value2 = stackalloc nint[1];
 			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TitleValue_Public_set_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TitleValue_Public_set_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -811,8 +811,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconValue_Public_get_Sprite_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconValue_Public_get_Sprite_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
 			{
@@ -829,8 +829,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconValue_Public_set_Void_Sprite_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconValue_Public_set_Void_Sprite_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -845,8 +845,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnFirst_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnFirst_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
 			{
@@ -863,8 +863,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnFirst_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnFirst_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -877,8 +877,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnSecond_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnSecond_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
 			{
@@ -894,8 +894,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSecond_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSecond_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -908,8 +908,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnThird_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnThird_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
 			{
@@ -925,8 +925,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnThird_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnThird_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -940,8 +940,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
 			{
@@ -957,8 +957,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnCancel_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var ___exception);
-			Il2CppException.RaiseExceptionIfNecessary(___exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnCancel_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -971,8 +971,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void ShowNotification()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNotification_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNotification_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -983,8 +983,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void HideNotification()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideNotification_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideNotification_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -996,8 +996,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void UpdatePosition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1008,8 +1008,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void InitAnimation()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAnimation_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAnimation_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1021,8 +1021,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator UpdateTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransition_Private_IEnumerator_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransition_Private_IEnumerator_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint num = result;
 		// A zero pointer from the native call becomes null. It does not produce an empty iterator.
 		if (result == 0)
@@ -1041,8 +1041,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator DisableTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransition_Private_IEnumerator_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransition_Private_IEnumerator_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint num = result;
 		if (result == 0)
 		{
@@ -1059,8 +1059,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void InitButtons()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitButtons_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitButtons_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1071,8 +1071,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void StopUpdateTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopUpdateTransition_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopUpdateTransition_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1083,8 +1083,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnCloseClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCloseClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCloseClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1096,8 +1096,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnFirstClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFirstClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFirstClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -1105,8 +1105,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnSecondClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSecondClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSecondClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -1114,8 +1114,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnThirdClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnThirdClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnThirdClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1126,8 +1126,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1138,8 +1138,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void UpdateHeight()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHeight_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHeight_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1151,8 +1151,8 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe NotificationContentFitterWithButton()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotificationContentFitterWithButton>.NativeClassPtr))
 	{
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
-		Il2CppException.RaiseExceptionIfNecessary(___exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
