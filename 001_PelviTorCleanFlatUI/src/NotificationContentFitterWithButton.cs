@@ -49,7 +49,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// The native object is allocated in the chained constructor, and the native
 			// constructor runs here. Both steps are needed, because allocation alone leaves the
 			// native fields unset.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			// Turns a native exception into a managed one. Without this call, a failed native
 			// constructor would return silently with a half-built object.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -119,11 +119,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			{
 				// It is a plain int, so it is read straight from memory at the field offset, with
 				// no boxing and no GC involvement.
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 		public unsafe Il2CppSystem.Object __2__current
@@ -132,7 +132,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			{
 				// A zero pointer means the slot holds no object, and it is returned as null
 				// instead of being wrapped.
-				nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				if (result == 0)
 				{
 					return null;
@@ -160,7 +160,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			get
 			{
-				nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				if (result == 0)
 				{
 					return null;
@@ -182,7 +182,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// Checks that the wrapper is live before the invoke below.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Ends the native iterator, for example when a coroutine is stopped early.
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
@@ -192,7 +192,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Advances the native iterator by one step. It returns false once the sequence has
 			// finished.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime boxes value-type results. Unboxing yields a pointer to the raw bool,
 			// which is then copied out.
@@ -209,7 +209,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				// A zero result means the iterator yielded null. Coroutine runners treat that as
@@ -226,7 +226,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -237,7 +237,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			{
 				// Same value as the generic Current, exposed through the non-generic interface.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				if (num6 == 0)
@@ -307,11 +307,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			get
 			{
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 		/// <summary>
@@ -321,7 +321,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			get
 			{
-				nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				if (result == 0)
 				{
 					return null;
@@ -344,7 +344,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			get
 			{
-				nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				if (result == 0)
 				{
 					return null;
@@ -364,7 +364,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Disposes the native iterator.
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
@@ -373,7 +373,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Runs one step of the transition. False means the transition has ended.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the unboxed bool result.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -385,7 +385,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				// Null here means a bare yield, so a coroutine runner waits one frame.
@@ -402,7 +402,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Forwards to the native Reset.
-			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -412,7 +412,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+				nint num6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint result = num6;
 				if (num6 == 0)
@@ -672,7 +672,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitPosition_Private_get_Vector3_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitPosition_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Vector3 comes back boxed. The three floats are copied out of the unboxed storage.
 			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -690,7 +690,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowTime_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -705,7 +705,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurOrigin_Public_get_Origin_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurOrigin_Public_get_Origin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read back as the enum's underlying int.
 			return *(Origin*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -723,7 +723,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetX_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetX_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -738,7 +738,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetY_Public_get_Single_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OffsetY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -754,7 +754,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native pointer comes back as null instead of an empty string.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -768,7 +768,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// carries the single string argument.
 			nint* value2 = stackalloc nint[1];
 			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptionValue_Public_set_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptionValue_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -784,7 +784,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -796,7 +796,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			// One-slot argument buffer for the native setter.
 			nint* value2 = stackalloc nint[1];
 			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TitleValue_Public_set_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TitleValue_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -811,7 +811,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconValue_Public_get_Sprite_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconValue_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
@@ -829,7 +829,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconValue_Public_set_Void_Sprite_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconValue_Public_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -845,7 +845,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnFirst_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnFirst_Public_get_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
@@ -863,7 +863,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnFirst_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnFirst_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -877,7 +877,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnSecond_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnSecond_Public_get_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
@@ -894,7 +894,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSecond_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSecond_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -908,7 +908,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnThird_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnThird_Public_get_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
@@ -925,7 +925,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnThird_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnThird_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -940,7 +940,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnCancel_Public_get_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = result;
 			if (result == 0)
@@ -957,7 +957,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* value2 = stackalloc nint[1];
 			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnCancel_Public_set_Void_NotificationEvent_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnCancel_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -971,7 +971,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void ShowNotification()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNotification_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -983,7 +983,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void HideNotification()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideNotification_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -996,7 +996,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void UpdatePosition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1008,7 +1008,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void InitAnimation()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAnimation_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAnimation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1021,7 +1021,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator UpdateTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransition_Private_IEnumerator_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransition_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint num = result;
 		// A zero pointer from the native call becomes null. It does not produce an empty iterator.
@@ -1041,7 +1041,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator DisableTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransition_Private_IEnumerator_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTransition_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint num = result;
 		if (result == 0)
@@ -1059,7 +1059,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void InitButtons()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitButtons_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1071,7 +1071,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void StopUpdateTransition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopUpdateTransition_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopUpdateTransition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1083,7 +1083,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnCloseClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCloseClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCloseClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1096,7 +1096,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnFirstClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFirstClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFirstClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1105,7 +1105,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnSecondClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSecondClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSecondClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1114,7 +1114,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void OnThirdClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnThirdClick_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnThirdClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1126,7 +1126,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1138,7 +1138,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe void UpdateHeight()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHeight_Private_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHeight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1151,7 +1151,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	public unsafe NotificationContentFitterWithButton()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotificationContentFitterWithButton>.NativeClassPtr))
 	{
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1173,7 +1173,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		get
 		{
 			// The object address plus the field offset gives the slot that holds the reference.
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icon));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icon));
 			if (result == 0)
 			{
 				return null;
@@ -1194,7 +1194,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
 			if (result == 0)
 			{
 				return null;
@@ -1213,7 +1213,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
 			if (result == 0)
 			{
 				return null;
@@ -1232,7 +1232,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
 			if (result == 0)
 			{
 				return null;
@@ -1255,11 +1255,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showTime));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showTime)) = value;
 		}
 	}
 
@@ -1267,11 +1267,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX)) = value;
 		}
 	}
 
@@ -1279,11 +1279,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY)) = value;
 		}
 	}
 
@@ -1294,11 +1294,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(Origin*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_origin));
+			return *(Origin*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_origin));
 		}
 		set
 		{
-			*(Origin*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_origin)) = value;
+			*(Origin*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_origin)) = value;
 		}
 	}
 
@@ -1306,7 +1306,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonClose));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonClose));
 			if (result == 0)
 			{
 				return null;
@@ -1325,7 +1325,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonFirst));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonFirst));
 			if (result == 0)
 			{
 				return null;
@@ -1344,7 +1344,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonSecond));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonSecond));
 			if (result == 0)
 			{
 				return null;
@@ -1363,7 +1363,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonThird));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonThird));
 			if (result == 0)
 			{
 				return null;
@@ -1385,7 +1385,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonBar));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonBar));
 			if (result == 0)
 			{
 				return null;
@@ -1404,7 +1404,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onFirst));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onFirst));
 			if (result == 0)
 			{
 				return null;
@@ -1423,7 +1423,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSecond));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSecond));
 			if (result == 0)
 			{
 				return null;
@@ -1442,7 +1442,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onThird));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onThird));
 			if (result == 0)
 			{
 				return null;
@@ -1461,7 +1461,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onCancel));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onCancel));
 			if (result == 0)
 			{
 				return null;
@@ -1483,11 +1483,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableTime));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableTime)) = value;
 		}
 	}
 
@@ -1499,7 +1499,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempCanvasList));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempCanvasList));
 			if (result == 0)
 			{
 				return null;
@@ -1521,7 +1521,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transitionCoroutine));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transitionCoroutine));
 			if (result == 0)
 			{
 				return null;
@@ -1544,7 +1544,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			nint result = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diableCoroutine));
+			nint result = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diableCoroutine));
 			if (result == 0)
 			{
 				return null;
@@ -1563,11 +1563,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing)) = value;
 		}
 	}
 
@@ -1578,11 +1578,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bDelayedUpdate));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bDelayedUpdate));
 		}
 		set
 		{
-			*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bDelayedUpdate)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bDelayedUpdate)) = value;
 		}
 	}
 
@@ -1590,11 +1590,11 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elapsedTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elapsedTime));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elapsedTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elapsedTime)) = value;
 		}
 	}
 
@@ -1607,7 +1607,7 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			// The address of the field inside the native object. A Nullable is a value type, so it
 			// lives inline and not behind a pointer.
-			nint fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_initAnchoredPosition);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_initAnchoredPosition);
 			// Boxes the field's value into a native Nullable object and wraps it. An unset field
 			// yields a Nullable with no value, not null.
 			return new Il2CppSystem.Nullable<Vector3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector3>>.NativeClassPtr, fieldAddress));
