@@ -766,9 +766,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native invoke takes an array of argument pointers. This one-slot stack buffer
 			// carries the single string argument.
-			nint* value2 = stackalloc nint[1];
-			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptionValue_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptionValue_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -794,9 +794,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One-slot argument buffer for the native setter.
-			nint* value2 = stackalloc nint[1];
-			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TitleValue_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TitleValue_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -827,9 +827,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null sprite is passed as a zero pointer, so the native setter receives null.
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint* value2 = stackalloc nint[1];
-			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconValue_Public_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = result;
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconValue_Public_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -861,9 +861,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Passing null stores null on the native side. No callback object is created here.
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint* value2 = stackalloc nint[1];
-			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnFirst_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = result;
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnFirst_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -892,9 +892,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint* value2 = stackalloc nint[1];
-			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSecond_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = result;
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSecond_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -923,9 +923,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint* value2 = stackalloc nint[1];
-			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnThird_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = result;
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnThird_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -955,9 +955,9 @@ public class NotificationContentFitterWithButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint* value2 = stackalloc nint[1];
-			*value2 = result;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnCancel_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out var exception);
+			nint* args = stackalloc nint[1];
+			*args = result;
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnCancel_Public_set_Void_NotificationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
