@@ -33,13 +33,11 @@ public class NotificationUI : MonoBehaviour
 			// wrapper through the object pool.
 			if (num2 == 0)
 			{
-				Button button = null;
-				result = button;
+				result = null;
 			}
 			else
 			{
-				Button button = Il2CppObjectPool.Get<Button>(num2);
-				result = button;
+				result = Il2CppObjectPool.Get<Button>(num2);
 			}
 			return result;
 		}
@@ -61,13 +59,11 @@ public class NotificationUI : MonoBehaviour
 			Notification result;
 			if (num2 == 0)
 			{
-				Notification notification = null;
-				result = notification;
+				result = null;
 			}
 			else
 			{
-				Notification notification = Il2CppObjectPool.Get<Notification>(num2);
-				result = notification;
+				result = Il2CppObjectPool.Get<Notification>(num2);
 			}
 			return result;
 		}
@@ -106,11 +102,11 @@ public class NotificationUI : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
-		// The native method runs with no arguments. Any native exception comes back in result and
-		// is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		// The native method runs with no arguments. Any native exception comes back in exception
+		// and is rethrown on the next line.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -118,9 +114,9 @@ public class NotificationUI : MonoBehaviour
 	public unsafe void OnButtonClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -128,9 +124,9 @@ public class NotificationUI : MonoBehaviour
 	public unsafe void NotificationCancel()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotificationCancel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotificationCancel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(281)]
@@ -138,8 +134,8 @@ public class NotificationUI : MonoBehaviour
 	public unsafe NotificationUI()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotificationUI>.NativeClassPtr))
 	{
-		nint result;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
