@@ -30,8 +30,7 @@ public partial class SDK : Il2CppSystem.Object
 				{
 					// The pool returns a managed wrapper for the existing native delegate, so the
 					// handler keeps its native identity.
-					XGameSaveReadBlobDataCompleted wrapper = Il2CppObjectPool.Get<XGameSaveReadBlobDataCompleted>(valuePtr);
-					result = wrapper;
+					result = Il2CppObjectPool.Get<XGameSaveReadBlobDataCompleted>(valuePtr);
 				}
 				return result;
 			}
@@ -125,8 +124,7 @@ public partial class SDK : Il2CppSystem.Object
 				}
 				else
 				{
-					XGameSaveSubmitUpdateCompleted wrapper = Il2CppObjectPool.Get<XGameSaveSubmitUpdateCompleted>(valuePtr);
-					result = wrapper;
+					result = Il2CppObjectPool.Get<XGameSaveSubmitUpdateCompleted>(valuePtr);
 				}
 				return result;
 			}
@@ -206,8 +204,7 @@ public partial class SDK : Il2CppSystem.Object
 				}
 				else
 				{
-					XGameSaveFilesGetFolderWithUiCompleted wrapper = Il2CppObjectPool.Get<XGameSaveFilesGetFolderWithUiCompleted>(valuePtr);
-					result = wrapper;
+					result = Il2CppObjectPool.Get<XGameSaveFilesGetFolderWithUiCompleted>(valuePtr);
 				}
 				return result;
 			}
@@ -284,8 +281,7 @@ public partial class SDK : Il2CppSystem.Object
 				}
 				else
 				{
-					XGameUiShowAchievementsCompleted wrapper = Il2CppObjectPool.Get<XGameUiShowAchievementsCompleted>(valuePtr);
-					result = wrapper;
+					result = Il2CppObjectPool.Get<XGameUiShowAchievementsCompleted>(valuePtr);
 				}
 				return result;
 			}
@@ -362,8 +358,7 @@ public partial class SDK : Il2CppSystem.Object
 				}
 				else
 				{
-					XGameUiShowErrorDialogCompleted wrapper = Il2CppObjectPool.Get<XGameUiShowErrorDialogCompleted>(valuePtr);
-					result = wrapper;
+					result = Il2CppObjectPool.Get<XGameUiShowErrorDialogCompleted>(valuePtr);
 				}
 				return result;
 			}
