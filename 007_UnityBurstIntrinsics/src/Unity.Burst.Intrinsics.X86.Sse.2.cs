@@ -20,9 +20,9 @@ public abstract partial class X86 : Object
         {
             // il2cpp_runtime_invoke takes an array of argument pointers. One stack slot holds the
             // single pointer argument and is freed on return.
-            IntPtr* ptrLocal = stackalloc IntPtr[1];
-            *ptrLocal = (IntPtr)ptr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)ptrLocal, out var intPtr2);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)ptr;
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var intPtr2);
             // This must run before unboxing: when a native exception occurred, the result is not a
             // usable box.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -43,9 +43,9 @@ public abstract partial class X86 : Object
         [CallerCount(0)]
         public unsafe static v128 loadu_si16(void* mem_addr)
         {
-            IntPtr* ptrLocal = stackalloc IntPtr[1];
-            *ptrLocal = (IntPtr)mem_addr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)ptrLocal, out var intPtr2);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)mem_addr;
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -53,9 +53,9 @@ public abstract partial class X86 : Object
         [CallerCount(0)]
         public unsafe static v128 loadu_si64(void* mem_addr)
         {
-            IntPtr* ptrLocal = stackalloc IntPtr[1];
-            *ptrLocal = (IntPtr)mem_addr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)ptrLocal, out var intPtr2);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)mem_addr;
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
