@@ -22,10 +22,10 @@ public abstract partial class X86 : Object
             // single pointer argument and is freed on return.
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)ptr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var intPtr2);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var exc);
             // This must run before unboxing: when a native exception occurred, the result is not a
             // usable box.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The v128 result comes back boxed and is copied out by value.
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -35,8 +35,8 @@ public abstract partial class X86 : Object
         public unsafe static v128 setzero_ps()
         {
             // This takes no arguments, so null is passed instead of an argument array.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, (IntPtr)0, null, out var intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, (IntPtr)0, null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -45,8 +45,8 @@ public abstract partial class X86 : Object
         {
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)mem_addr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -55,8 +55,8 @@ public abstract partial class X86 : Object
         {
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)mem_addr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
