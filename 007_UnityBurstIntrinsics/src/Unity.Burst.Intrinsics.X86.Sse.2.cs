@@ -22,7 +22,7 @@ public abstract partial class X86 : Object
             // single pointer argument and is freed on return.
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)ptr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out var exc);
             // This must run before unboxing: when a native exception occurred, the result is not a
             // usable box.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,7 +35,7 @@ public abstract partial class X86 : Object
         public unsafe static v128 setzero_ps()
         {
             // This takes no arguments, so null is passed instead of an argument array.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, (IntPtr)0, null, out var exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -45,7 +45,7 @@ public abstract partial class X86 : Object
         {
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)mem_addr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -55,7 +55,7 @@ public abstract partial class X86 : Object
         {
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)mem_addr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, (IntPtr)0, (void**)args, out var exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(v128*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
