@@ -21,17 +21,17 @@ public abstract class SR : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1215991, XrefRangeEnd = 1215996, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static string Format(string resourceFormat, Il2CppSystem.Object p1)
     {
-        var intPtr = (IntPtr)0;
-        var intPtr2 = stackalloc IntPtr[2];
-        *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
-        intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(p1);
-        // A null instance pointer makes this a static call; native exceptions land in intPtr
+        var exc = (IntPtr)0;
+        var args = stackalloc IntPtr[2];
+        *args = IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(p1);
+        // A null instance pointer makes this a static call; native exceptions land in exc
         // instead of unwinding.
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, (IntPtr)0, (void**)intPtr2, out intPtr);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, (IntPtr)0, (void**)args, out exc);
         // Must run before converting the result, since a failed call leaves the return pointer
         // unusable.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return IL2CPP.Il2CppStringToManaged(intPtr3);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
     public SR(IntPtr pointer)
         : base(pointer)
