@@ -21,13 +21,13 @@ public abstract class SR : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1215991, XrefRangeEnd = 1215996, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static string Format(string resourceFormat, Il2CppSystem.Object p1)
     {
-        var exc = (IntPtr)0;
+        var exc = IntPtr.Zero;
         var args = stackalloc IntPtr[2];
         *args = IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(p1);
         // A null instance pointer makes this a static call; native exceptions land in exc
         // instead of unwinding.
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, (IntPtr)0, (void**)args, out exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**)args, out exc);
         // Must run before converting the result, since a failed call leaves the return pointer
         // unusable.
         Il2CppException.RaiseExceptionIfNecessary(exc);
