@@ -229,9 +229,8 @@ public class LeanRoll : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe LeanRoll() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LeanRoll>.NativeClassPtr))
 	{
-		IntPtr intPtr = LeanRoll.NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
