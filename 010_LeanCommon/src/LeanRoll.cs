@@ -255,7 +255,7 @@ public class LeanRoll : MonoBehaviour
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset is fetched on every access. The value is a 4-byte float at that
 				// address in the native object.
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle));
 			}
 		}
 		set
@@ -263,7 +263,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle)) = value;
 			}
 		}
 	}
@@ -303,7 +303,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin));
 			}
 		}
 		set
@@ -311,7 +311,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin)) = value;
 			}
 		}
 	}
@@ -326,7 +326,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax));
 			}
 		}
 		set
@@ -334,7 +334,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax)) = value;
 			}
 		}
 	}
@@ -350,7 +350,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping));
 			}
 		}
 		set
@@ -358,7 +358,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping)) = value;
 			}
 		}
 	}
@@ -376,7 +376,7 @@ public class LeanRoll : MonoBehaviour
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Read from native memory at the offset reported for "currentAngle", as a 4-byte
 				// float.
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle));
 			}
 		}
 		set
@@ -384,7 +384,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle)) = value;
 			}
 		}
 	}
