@@ -202,10 +202,10 @@ public class LeanRoll : MonoBehaviour
 	{
 		// The method is looked up on the object's actual native class, so an override in a native
 		// subclass runs instead of this base entry.
-		IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0);
+		IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0);
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -218,10 +218,10 @@ public class LeanRoll : MonoBehaviour
 	{
 		// Same virtual lookup as Start, so a native subclass's per-frame step is the one that
 		// runs.
-		IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0);
+		IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0);
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
