@@ -55,8 +55,7 @@ namespace Lean.Common
                 // An exception thrown inside the native call comes back through exc and is
                 // rethrown here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr = ptr;
-                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<LeanSelectable>(intPtr) : null;
+                return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<LeanSelectable>(ptr) : null;
             }
         }
 
