@@ -51,11 +51,11 @@ namespace Lean.Common
                 IntPtr exc = default;
                 // Unlike the lowercase selectable field accessor, this runs the native getter, so
                 // any logic in that getter applies.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Selectable_Public_get_LeanSelectable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Selectable_Public_get_LeanSelectable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // An exception thrown inside the native call comes back through exc and is
                 // rethrown here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<LeanSelectable>(ptr) : null;
+                return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<LeanSelectable>(result) : null;
             }
         }
 
