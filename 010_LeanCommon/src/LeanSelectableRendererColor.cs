@@ -47,14 +47,14 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
             {
                 // Color is a value type stored inline in the native object, so it is read directly
                 // at the field offset with no boxing or runtime call.
-                return *(Color*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultColor));
+                return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultColor));
             }
         }
         set
         {
             unsafe
             {
-                *(Color*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultColor)) = value;
+                *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultColor)) = value;
             }
         }
     }
@@ -65,14 +65,14 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
         {
             unsafe
             {
-                return *(Color*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedColor));
+                return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedColor));
             }
         }
         set
         {
             unsafe
             {
-                *(Color*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedColor)) = value;
+                *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedColor)) = value;
             }
         }
     }
@@ -81,7 +81,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
     {
         get
         {
-            nint value = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedRenderer));
+            nint value = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedRenderer));
             Renderer result = null;
             // A zero pointer in the native field means no renderer is cached, so the getter
             // returns null instead of asking the object pool for a wrapper.
@@ -104,7 +104,7 @@ public class LeanSelectableRendererColor : LeanSelectableBehaviour
     {
         get
         {
-            nint value = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_properties));
+            nint value = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_properties));
             MaterialPropertyBlock result = null;
             // A zero native pointer maps to null; only a non-zero pointer is wrapped through the
             // object pool.
