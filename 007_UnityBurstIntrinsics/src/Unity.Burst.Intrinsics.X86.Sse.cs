@@ -51,11 +51,11 @@ namespace Unity.Burst.Intrinsics
                 IntPtr obj = default(IntPtr);
                 // The runtime expects an array holding one pointer per argument. A single stack
                 // slot covers the one argument, and it lives only until this method returns.
-                IntPtr* ptr2 = stackalloc IntPtr[1];
-                *ptr2 = (IntPtr)ptr;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)ptr;
                 // The pointer itself is stored as the argument value. The native method therefore
                 // receives the caller's address, not a copy of the data it points to.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr2, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out obj);
                 // This raises a native exception before the result is unboxed, for the same reason
                 // as in the getter above.
                 Il2CppException.RaiseExceptionIfNecessary(obj);
