@@ -27,13 +27,13 @@ namespace Unity.Burst.Intrinsics
                 {
                     // This receives any exception the native call raised. If the call succeeds, it
                     // stays zero.
-                    IntPtr obj = default(IntPtr);
+                    IntPtr exc = default(IntPtr);
                     // The first argument is zero because the method is static and has no instance.
                     // The argument array is null because the getter takes no parameters.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out obj);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                     // This must run before the result is read. If the native call threw, it raises
                     // that exception in managed code, so a null result pointer is never unboxed.
-                    Il2CppException.RaiseExceptionIfNecessary(obj);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The runtime returns value-type results boxed. Unboxing gives a pointer to
                     // the bool stored inside the box, which is then read directly.
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -48,17 +48,17 @@ namespace Unity.Burst.Intrinsics
             [CallerCount(11), CachedScanResults(RefRangeStart = 374706, RefRangeEnd = 374717, XrefRangeStart = 374706, XrefRangeEnd = 374717, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static v128 load_ps(void* ptr)
             {
-                IntPtr obj = default(IntPtr);
+                IntPtr exc = default(IntPtr);
                 // The runtime expects an array holding one pointer per argument. A single stack
                 // slot covers the one argument, and it lives only until this method returns.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = (IntPtr)ptr;
                 // The pointer itself is stored as the argument value. The native method therefore
                 // receives the caller's address, not a copy of the data it points to.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exc);
                 // This raises a native exception before the result is unboxed, for the same reason
                 // as in the getter above.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed v128 result is copied out by value. The managed return value does not
                 // depend on the box after this line.
                 return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
