@@ -202,10 +202,10 @@ public class LeanRoll : MonoBehaviour
 	{
 		// The method is looked up on the object's actual native class, so an override in a native
 		// subclass runs instead of this base entry.
-		IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0);
+		IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0);
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -218,10 +218,10 @@ public class LeanRoll : MonoBehaviour
 	{
 		// Same virtual lookup as Start, so a native subclass's per-frame step is the one that
 		// runs.
-		IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0);
+		IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LeanRoll.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0);
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -229,9 +229,8 @@ public class LeanRoll : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe LeanRoll() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LeanRoll>.NativeClassPtr))
 	{
-		IntPtr intPtr = LeanRoll.NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr exception = default;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LeanRoll.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -256,7 +255,7 @@ public class LeanRoll : MonoBehaviour
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset is fetched on every access. The value is a 4-byte float at that
 				// address in the native object.
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle));
 			}
 		}
 		set
@@ -264,7 +263,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_angle)) = value;
 			}
 		}
 	}
@@ -304,7 +303,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin));
 			}
 		}
 		set
@@ -312,7 +311,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMin)) = value;
 			}
 		}
 	}
@@ -327,7 +326,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax));
 			}
 		}
 		set
@@ -335,7 +334,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_clampMax)) = value;
 			}
 		}
 	}
@@ -351,7 +350,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping));
 			}
 		}
 		set
@@ -359,7 +358,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_damping)) = value;
 			}
 		}
 	}
@@ -377,7 +376,7 @@ public class LeanRoll : MonoBehaviour
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Read from native memory at the offset reported for "currentAngle", as a 4-byte
 				// float.
-				return *(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle)));
+				return *(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle));
 			}
 		}
 		set
@@ -385,7 +384,7 @@ public class LeanRoll : MonoBehaviour
 			unsafe
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)((long*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle))) = value;
+				*(float*)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LeanRoll.NativeFieldInfoPtr_currentAngle)) = value;
 			}
 		}
 	}
