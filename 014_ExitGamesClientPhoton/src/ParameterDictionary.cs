@@ -59,17 +59,17 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
   {
     get 
     {
-      var objectPointer_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var fieldPointer_1 = (IntPtr)((byte*)objectPointer_1 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wrapperPools));
-      var pointer_1 = *(IntPtr*)fieldPointer_1;
+      var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var fieldPointer = (IntPtr)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wrapperPools));
+      var pointer = *(IntPtr*)fieldPointer;
       // Same null rule as the dictionary getter: a zero pointer gives null, never an empty pool.
-      return pointer_1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<StructWrapperPools>(pointer_1);
+      return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<StructWrapperPools>(pointer);
     }
     set 
     {
-      var thisPtr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Same write-barrier rule as the dictionary setter applies to this field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr_1, (IntPtr)((byte*)thisPtr_1 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wrapperPools)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wrapperPools)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -77,16 +77,16 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
   [CachedScanResults(RefRangeStart = 515801, RefRangeEnd = 515803, XrefRangeStart = 515801, XrefRangeEnd = 515803, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public static implicit operator NonAllocDictionary<byte, Il2CppSystem.Object>(ParameterDictionary value)
   {
-    var __exception_1 = default(IntPtr);
+    var __exception = default(IntPtr);
     void** __args = stackalloc void*[1];
     *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
     // Static native method, so the instance slot is zero and the table travels only as the single
     // argument.
-    var __result0_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_NonAllocDictionary_2_Byte_Object_ParameterDictionary_0, IntPtr.Zero, (void**)__args, out __exception_1);
-    Il2CppException.RaiseExceptionIfNecessary(__exception_1);
-    var __result1_1 = __result0_1;
+    var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_NonAllocDictionary_2_Byte_Object_ParameterDictionary_0, IntPtr.Zero, (void**)__args, out __exception);
+    Il2CppException.RaiseExceptionIfNecessary(__exception);
+    var __result1 = __result0;
     // A zero result becomes null instead of a wrapper around nothing.
-    return __result1_1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<NonAllocDictionary<byte, Il2CppSystem.Object>>(__result1_1);
+    return __result1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<NonAllocDictionary<byte, Il2CppSystem.Object>>(__result1);
   }
 
   [CallerCount(0)]
@@ -96,12 +96,12 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
     // Called only for its null check, which throws before any native call when this wrapper no
     // longer has a native object.
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    var __exception_2 = default(IntPtr);
-    var __result0_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_Byte_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_2);
-    Il2CppException.RaiseExceptionIfNecessary(__exception_2);
-    var __result1_2 = __result0_2;
+    var __exception = default(IntPtr);
+    var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_Byte_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
+    Il2CppException.RaiseExceptionIfNecessary(__exception);
+    var __result1 = __result0;
     // The native enumerator is returned as an interface wrapper; a zero result gives null.
-    return __result1_2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppCollections.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<byte, Il2CppSystem.Object>>>(__result1_2);
+    return __result1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppCollections.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<byte, Il2CppSystem.Object>>>(__result1);
   }
 
   [CallerCount(0)]
@@ -109,12 +109,12 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
   public virtual Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    var __exception_3 = default(IntPtr);
-    var __result0_3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_3);
-    Il2CppException.RaiseExceptionIfNecessary(__exception_3);
-    var __result1_3 = __result0_3;
+    var __exception = default(IntPtr);
+    var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
+    Il2CppException.RaiseExceptionIfNecessary(__exception);
+    var __result1 = __result0;
     // Non-generic counterpart of the enumerator above, with the same null rule.
-    return __result1_3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result1_3);
+    return __result1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result1);
   }
 
   [CallerCount(2)]
@@ -122,12 +122,12 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
   public NonAllocDictionary<byte, Il2CppSystem.Object>.PairIterator GetEnumerator()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    var __exception_4 = default(IntPtr);
-    var __result0_4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_PairIterator_Byte_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_4);
-    Il2CppException.RaiseExceptionIfNecessary(__exception_4);
+    var __exception = default(IntPtr);
+    var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_PairIterator_Byte_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
+    Il2CppException.RaiseExceptionIfNecessary(__exception);
     // The result is wrapped directly, with no zero check, unlike the reference-typed results
     // elsewhere in this class.
-    return new NonAllocDictionary<byte, Il2CppSystem.Object>.PairIterator(__result0_4);
+    return new NonAllocDictionary<byte, Il2CppSystem.Object>.PairIterator(__result0);
   }
 
   public int Count
@@ -137,12 +137,12 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
     get 
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var __exception_5 = default(IntPtr);
-      var __result0_5 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_5);
-      Il2CppException.RaiseExceptionIfNecessary(__exception_5);
+      var __exception = default(IntPtr);
+      var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
+      Il2CppException.RaiseExceptionIfNecessary(__exception);
       // The native call returns the count as a boxed integer; it is unboxed and read as a 32-bit
       // value.
-      return *(int*)IL2CPP.il2cpp_object_unbox(__result0_5);
+      return *(int*)IL2CPP.il2cpp_object_unbox(__result0);
     }
   }
 
@@ -151,10 +151,10 @@ public unsafe class ParameterDictionary : Il2CppSystem.Object
   public void Clear()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    var __exception_6 = default(IntPtr);
-    var __result0_6 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_6);
+    var __exception = default(IntPtr);
+    var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
     // Any native failure while clearing surfaces here as a managed exception.
-    Il2CppException.RaiseExceptionIfNecessary(__exception_6);
+    Il2CppException.RaiseExceptionIfNecessary(__exception);
   }
 
   private static readonly IntPtr NativeFieldInfoPtr_paramDict;
