@@ -113,7 +113,7 @@ namespace ExitGames.Client.Photon
       {
          // Combine returns the base native Delegate type, so the result is cast back to
          // SerializeMethod. Unlike operator -, there is no null check before the cast.
-         return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<SerializeMethod>();
+         return Il2CppSystem.Delegate.Combine(a, b).Cast<SerializeMethod>();
       }
 
       public static SerializeMethod operator -(SerializeMethod a, SerializeMethod b)
@@ -223,7 +223,7 @@ namespace ExitGames.Client.Photon
       {
          // The combined native delegate comes back as the base type and is cast back to
          // SerializeStreamMethod, with no null check first.
-         return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<SerializeStreamMethod>();
+         return Il2CppSystem.Delegate.Combine(a, b).Cast<SerializeStreamMethod>();
       }
 
       public static SerializeStreamMethod operator -(SerializeStreamMethod a, SerializeStreamMethod b)
@@ -328,7 +328,7 @@ namespace ExitGames.Client.Photon
       {
          // The combined native delegate comes back as the base type and is cast back to
          // DeserializeMethod, with no null check first.
-         return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<DeserializeMethod>();
+         return Il2CppSystem.Delegate.Combine(a, b).Cast<DeserializeMethod>();
       }
 
       public static DeserializeMethod operator -(DeserializeMethod a, DeserializeMethod b)
