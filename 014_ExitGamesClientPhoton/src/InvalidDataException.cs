@@ -32,9 +32,9 @@ public class InvalidDataException : Il2CppSystem.Exception
 		nint nativeException;
 		// The native invoke takes an array of argument pointers; this one-slot buffer holds the
 		// converted message string.
-		nint* num = stackalloc nint[1];
-		*num = IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out nativeException);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(message);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nativeException);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(nativeException);
 	}
 
