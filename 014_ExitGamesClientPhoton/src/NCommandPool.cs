@@ -16,14 +16,14 @@ namespace ExitGames.Client.Photon
         {
             // Throws before the native call if this wrapper no longer points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             // One native argument slot for the command; a null command is passed as a null pointer
             // and left to native code.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(nCommand);
-            IL2CPP.il2cpp_runtime_invoke(NCommandPool.NativeMethodInfoPtr_Release_Public_Void_NCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NCommandPool.NativeMethodInfoPtr_Release_Public_Void_NCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception is rethrown here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1048000, XrefRangeEnd = 1048008, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
