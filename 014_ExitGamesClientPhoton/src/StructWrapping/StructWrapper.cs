@@ -159,11 +159,10 @@ public class StructWrapper : Il2CppSystem.Object
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Box_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrObjects, out var exc);
 		// A native exception is rethrown here as a managed exception, before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
 		// A null native result maps to null instead of a wrapper.
 		if (num != 0L)
 		{
-			return Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+			return Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 		}
 		return null;
 	}
