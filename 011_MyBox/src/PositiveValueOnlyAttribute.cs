@@ -38,7 +38,7 @@ public class PositiveValueOnlyAttribute : PropertyAttribute
 	{
 		IntPtr intPtr;
 		IntPtr* excNative = (IntPtr*)(void*)null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(PositiveValueOnlyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)excNative, out intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(PositiveValueOnlyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)excNative, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -45,14 +45,14 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 			// The address is the object pointer plus the field's byte offset, looked up on every
 			// access. The Vector3 is copied out, so changing the returned value leaves the field
 			// as it was.
-			IntPtr value = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_min));
+			IntPtr value = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_min));
 			return *(Vector3*)(void*)value;
 		}
 		// Overwrites the Vector3 in place. Vector3 holds no references, so no GC write barrier is
 		// needed here, unlike reference fields.
 		set
 		{
-			*(Vector3*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_min)) = value;
+			*(Vector3*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_min)) = value;
 		}
 	}
 
@@ -60,12 +60,12 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_max));
+			IntPtr value = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_max));
 			return *(Vector3*)(void*)value;
 		}
 		set
 		{
-			*(Vector3*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_max)) = value;
+			*(Vector3*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr_max)) = value;
 		}
 	}
 
@@ -78,7 +78,7 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			IntPtr* excNative = (IntPtr*)(void*)null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr_get_Valid_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)excNative, out intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr_get_Valid_Public_get_Boolean_0, Pointer, (void**)excNative, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns a boxed bool. Unboxing gives a pointer into the box, which
 			// is then read.
@@ -93,12 +93,12 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr__Valid_k__BackingField));
+			IntPtr value = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr__Valid_k__BackingField));
 			return *(bool*)(void*)value;
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr__Valid_k__BackingField)) = value;
+			*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RangeVectorAttribute.NativeFieldInfoPtr__Valid_k__BackingField)) = value;
 		}
 	}
 
@@ -116,7 +116,7 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(min);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(max);
 		IntPtr* excNative = ptr;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)excNative, out intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Pointer, (void**)excNative, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

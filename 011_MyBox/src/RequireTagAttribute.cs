@@ -29,14 +29,14 @@ public class RequireTagAttribute : Il2CppSystem.Attribute
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(RequireTagAttribute.NativeFieldInfoPtr_Tag));
+			IntPtr intPtr = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(RequireTagAttribute.NativeFieldInfoPtr_Tag));
 			// The field holds a native string pointer, which is copied into a new managed string
 			// on every read.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = Pointer;
 			// Stores through the GC write barrier because the field is a reference the native
 			// collector must track. A plain pointer write would break that tracking.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(RequireTagAttribute.NativeFieldInfoPtr_Tag)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -55,7 +55,7 @@ public class RequireTagAttribute : Il2CppSystem.Attribute
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
 		IntPtr* excNative = ptr;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RequireTagAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)excNative, out intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RequireTagAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, Pointer, (void**)excNative, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

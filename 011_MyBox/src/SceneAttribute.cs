@@ -36,7 +36,7 @@ public class SceneAttribute : PropertyAttribute
 	{
 		IntPtr intPtr;
 		IntPtr* excNative = (IntPtr*)(void*)null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SceneAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)excNative, out intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SceneAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)excNative, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
