@@ -46,7 +46,7 @@ namespace MyBox
       // One slot because the native method takes exactly one argument, the path; a static call has
       // no instance pointer of its own.
       void** ptr = stackalloc void*[1];
-      *ptr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) path);
+      *ptr = (void*) IL2CPP.Il2CppObjectBaseToPtr(path);
       IntPtr exc;
       // The instance argument is IntPtr.Zero because the target is static; the result comes back
       // as a boxed float object.
@@ -127,12 +127,12 @@ namespace MyBox
       public unsafe void System_IDisposable_Dispose()
       {
         // Throws on a wrapper whose native pointer is gone before anything is invoked.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** voidPtr = null;
         // No argument array is needed, so a null argument pointer is passed together with this
         // object as the instance.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -146,10 +146,10 @@ namespace MyBox
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1170594, XrefRangeEnd = 1170606, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe bool MoveNext()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** voidPtr = null;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native bool comes back boxed and has to be unboxed here; reading Current before the
         // first true result gives whatever the native field holds.
@@ -167,10 +167,10 @@ namespace MyBox
         [CallerCount(0)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exc;
           void** voidPtr = null;
-          IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Vector3__get_Current_Private_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+          IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Vector3__get_Current_Private_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return *(Vector3*) IL2CPP.il2cpp_object_unbox(num1);
         }
@@ -186,10 +186,10 @@ namespace MyBox
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1170606, XrefRangeEnd = 1170611, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe void System_Collections_IEnumerator_Reset()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** voidPtr = null;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -205,10 +205,10 @@ namespace MyBox
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1170611, XrefRangeEnd = 1170614, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exc;
           void** voidPtr = null;
-          IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+          IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           IntPtr num2 = num1;
           // The object pool is used instead of a new wrapper to map the native pointer to a
@@ -223,10 +223,10 @@ namespace MyBox
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1170614, XrefRangeEnd = 1170622, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Vector3> System_Collections_Generic_IEnumerable_UnityEngine_Vector3__GetEnumerator()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** voidPtr = null;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_Vector3__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_Vector3__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num1 != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Vector3>>(num2) : (Il2CppSystem.Collections.Generic.IEnumerator<Vector3>) null;
@@ -238,10 +238,10 @@ namespace MyBox
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** voidPtr = null;
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(MyNavMesh._GetPointsOnPath_d__3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num1;
         return num1 != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2) : (Il2CppSystem.Collections.IEnumerator) null;
@@ -260,12 +260,12 @@ namespace MyBox
         {
           // The field offset is looked up on every access instead of being cached, so each read
           // costs a native call.
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___1__state));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___1__state));
           return *(int*) num;
         }
         set
         {
-          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___1__state)) = value;
+          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___1__state)) = value;
         }
       }
 
@@ -273,12 +273,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___2__current));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___2__current));
           return *(Vector3*) num;
         }
         set
         {
-          *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___2__current)) = value;
+          *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___2__current)) = value;
         }
       }
 
@@ -286,12 +286,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___l__initialThreadId));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___l__initialThreadId));
           return *(int*) num;
         }
         set
         {
-          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___l__initialThreadId)) = value;
+          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___l__initialThreadId)) = value;
         }
       }
 
@@ -299,7 +299,7 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_path));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_path));
           IntPtr num1 = *(IntPtr*) num;
           // A zero field value maps to null; otherwise the pooled wrapper for that native path is
           // returned.
@@ -309,8 +309,8 @@ namespace MyBox
         // here, so the collector sees the new reference.
         set
         {
-          IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_path)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_path)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -321,14 +321,14 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__path));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__path));
           IntPtr num1 = *(IntPtr*) num;
           return num1 != IntPtr.Zero ? Il2CppObjectPool.Get<NavMeshPath>(num1) : (NavMeshPath) null;
         }
         set
         {
-          IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__path)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__path)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -336,12 +336,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_distance));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_distance));
           return *(float*) num;
         }
         set
         {
-          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_distance)) = value;
+          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr_distance)) = value;
         }
       }
 
@@ -352,12 +352,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__distance));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__distance));
           return *(float*) num;
         }
         set
         {
-          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__distance)) = value;
+          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr___3__distance)) = value;
         }
       }
 
@@ -365,12 +365,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceTraversedDistance_5__2));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceTraversedDistance_5__2));
           return *(float*) num;
         }
         set
         {
-          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceTraversedDistance_5__2)) = value;
+          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceTraversedDistance_5__2)) = value;
         }
       }
 
@@ -378,12 +378,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__i_5__3));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__i_5__3));
           return *(int*) num;
         }
         set
         {
-          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__i_5__3)) = value;
+          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__i_5__3)) = value;
         }
       }
 
@@ -391,12 +391,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__from_5__4));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__from_5__4));
           return *(Vector3*) num;
         }
         set
         {
-          *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__from_5__4)) = value;
+          *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__from_5__4)) = value;
         }
       }
 
@@ -404,12 +404,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__to_5__5));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__to_5__5));
           return *(Vector3*) num;
         }
         set
         {
-          *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__to_5__5)) = value;
+          *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__to_5__5)) = value;
         }
       }
 
@@ -417,12 +417,12 @@ namespace MyBox
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceLength_5__6));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceLength_5__6));
           return *(float*) num;
         }
         set
         {
-          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceLength_5__6)) = value;
+          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MyNavMesh._GetPointsOnPath_d__3.NativeFieldInfoPtr__pieceLength_5__6)) = value;
         }
       }
     }

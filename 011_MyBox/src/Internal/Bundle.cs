@@ -96,7 +96,7 @@ namespace MyBox.Internal
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier keeps the garbage collector aware of the new reference; a
 				// plain pointer store could leave the assigned table collectable.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundleData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundleData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
