@@ -68,7 +68,7 @@ namespace MyBox
                 get {
                     // The field address is this object's native pointer plus the field offset the
                     // runtime reports, so the layout is read from the runtime and not fixed here.
-                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyExtensions.ComponentOfInterface<T>.NativeFieldInfoPtr_Component)));
+                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyExtensions.ComponentOfInterface<T>.NativeFieldInfoPtr_Component)));
                     System.IntPtr  ptr_2 = *((System.IntPtr*)ptr_1);
                     // A zero pointer in the field maps to null; any other address is wrapped
                     // through the object pool, so repeated reads of one native object can yield
@@ -77,17 +77,17 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    System.IntPtr  ptr_1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    System.IntPtr  ptr_1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The store goes through the GC write barrier rather than a raw pointer write,
                     // so the native collector sees the new reference held by this object.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (System.IntPtr)((byte*)ptr_1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyExtensions.ComponentOfInterface<T>.NativeFieldInfoPtr_Component)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (System.IntPtr)((byte*)ptr_1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyExtensions.ComponentOfInterface<T>.NativeFieldInfoPtr_Component)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
             public unsafe T  Interface
             {
                 get {
-                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyExtensions.ComponentOfInterface<T>.NativeFieldInfoPtr_Interface)));
+                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyExtensions.ComponentOfInterface<T>.NativeFieldInfoPtr_Interface)));
                     // T may be a value or a reference type, so the generic converter reads the
                     // field in place at its address instead of treating the slot as an object
                     // pointer.
@@ -141,7 +141,7 @@ namespace MyBox
                 void* ptr_2 = null;
                 // Runs the native parameterless constructor on the object just allocated; no
                 // arguments are passed, so the argument array is null.
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 // Any native exception reported through the out pointer is rethrown here as a
                 // managed exception before the object is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
@@ -162,7 +162,7 @@ namespace MyBox
                 set {
                     // Writes the native static slot directly; assigning null stores a zero
                     // pointer.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -176,7 +176,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__23_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__23_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -190,7 +190,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__23_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__23_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -204,7 +204,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__24_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__24_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__24_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__24_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -232,7 +232,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__25_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__25_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__25_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c.NativeFieldInfoPtr___9__25_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -255,13 +255,13 @@ namespace MyBox
             public unsafe UnityEngine.RaycastHit2D _OneHitPerInstance_b__23_1(Il2CppSystem.Linq.IGrouping<int, UnityEngine.RaycastHit2D>  g) {
                 // Fails fast with an exception if this wrapper has no native object behind it,
                 // before any argument is marshalled.
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)g);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(g);
                 // Instance call: the native pointer of this object is the target and the single
                 // group is the only argument.
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstance_b__23_1_Internal_RaycastHit2D_IGrouping_2_Int32_RaycastHit2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstance_b__23_1_Internal_RaycastHit2D_IGrouping_2_Int32_RaycastHit2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 // RaycastHit2D is a struct, so the native call returns it boxed and it is copied
                 // out of the box here.
@@ -272,11 +272,11 @@ namespace MyBox
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169976, XrefRangeEnd = 1169979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe int _OneHitPerInstance_b__24_0(UnityEngine.Collider2D  h) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)h);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstance_b__24_0_Internal_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(h);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstance_b__24_0_Internal_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 // The int key comes back boxed and is unboxed here; the call therefore expects a
                 // non-null result.
@@ -287,11 +287,11 @@ namespace MyBox
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169979, XrefRangeEnd = 1169982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe UnityEngine.Collider2D _OneHitPerInstance_b__24_1(Il2CppSystem.Linq.IGrouping<int, UnityEngine.Collider2D>  g) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)g);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstance_b__24_1_Internal_Collider2D_IGrouping_2_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(g);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstance_b__24_1_Internal_Collider2D_IGrouping_2_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 System.IntPtr  ptr_4 = ptr_3;
                 // A zero return maps to null instead of a wrapper.
@@ -302,11 +302,11 @@ namespace MyBox
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe int _OneHitPerInstanceList_b__25_0(UnityEngine.Collider2D  h) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)h);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstanceList_b__25_0_Internal_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(h);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstanceList_b__25_0_Internal_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 int result = *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr_3);
                 return result;
@@ -315,11 +315,11 @@ namespace MyBox
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169982, XrefRangeEnd = 1169985, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe UnityEngine.Collider2D _OneHitPerInstanceList_b__25_1(Il2CppSystem.Linq.IGrouping<int, UnityEngine.Collider2D>  g) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)g);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstanceList_b__25_1_Internal_Collider2D_IGrouping_2_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(g);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c.NativeMethodInfoPtr__OneHitPerInstanceList_b__25_1_Internal_Collider2D_IGrouping_2_Int32_Collider2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 System.IntPtr  ptr_4 = ptr_3;
                 UnityEngine.Collider2D  result = (ptr_4 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Collider2D>(ptr_4));
@@ -348,7 +348,7 @@ namespace MyBox
             public unsafe __c__19() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__19<T>>.NativeClassPtr)) {
                 System.IntPtr  ptr_1;
                 void* ptr_2 = null;
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__19<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__19<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             }
             
@@ -364,7 +364,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__19<T>.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__19<T>.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -378,20 +378,20 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__19<T>.NativeFieldInfoPtr___9__19_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__19<T>.NativeFieldInfoPtr___9__19_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169985, XrefRangeEnd = 1169990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe UnityEngine.Component _FindObjectsOfInterface_b__19_0(UnityEngine.Transform  behaviour) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)behaviour);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
                 // Passes one Transform and gets back a Component, or null when the native result
                 // is zero.
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__19<T>.NativeMethodInfoPtr__FindObjectsOfInterface_b__19_0_Internal_Component_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__19<T>.NativeMethodInfoPtr__FindObjectsOfInterface_b__19_0_Internal_Component_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 System.IntPtr  ptr_4 = ptr_3;
                 UnityEngine.Component  result = (ptr_4 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Component>(ptr_4));
@@ -424,7 +424,7 @@ namespace MyBox
             public unsafe __c__20() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__20<T>>.NativeClassPtr)) {
                 System.IntPtr  ptr_1;
                 void* ptr_2 = null;
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__20<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__20<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             }
             
@@ -440,7 +440,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__20<T>.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__20<T>.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -454,7 +454,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__20<T>.NativeFieldInfoPtr___9__20_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__20<T>.NativeFieldInfoPtr___9__20_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -468,18 +468,18 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__20<T>.NativeFieldInfoPtr___9__20_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__20<T>.NativeFieldInfoPtr___9__20_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169990, XrefRangeEnd = 1169992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _FindObjectsOfInterfaceAsComponents_b__20_0(UnityEngine.Component  c) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__20<T>.NativeMethodInfoPtr__FindObjectsOfInterfaceAsComponents_b__20_0_Internal_Boolean_Component_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__20<T>.NativeMethodInfoPtr__FindObjectsOfInterfaceAsComponents_b__20_0_Internal_Boolean_Component_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 // The filter's bool result arrives boxed and is unboxed here.
                 bool result = *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr_3);
@@ -489,11 +489,11 @@ namespace MyBox
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169992, XrefRangeEnd = 1169995, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe MyBox.MyExtensions.ComponentOfInterface<T>  _FindObjectsOfInterfaceAsComponents_b__20_1(UnityEngine.Component  c) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__20<T>.NativeMethodInfoPtr__FindObjectsOfInterfaceAsComponents_b__20_1_Internal_ComponentOfInterface_1_T_Component_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__20<T>.NativeMethodInfoPtr__FindObjectsOfInterfaceAsComponents_b__20_1_Internal_ComponentOfInterface_1_T_Component_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 // The returned pointer is wrapped as is, without the null check the other calls
                 // make.
@@ -526,7 +526,7 @@ namespace MyBox
             public unsafe __c__22() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__22<T>>.NativeClassPtr)) {
                 System.IntPtr  ptr_1;
                 void* ptr_2 = null;
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__22<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__22<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             }
             
@@ -542,7 +542,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__22<T>.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__22<T>.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -556,7 +556,7 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__22<T>.NativeFieldInfoPtr___9__22_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__22<T>.NativeFieldInfoPtr___9__22_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -570,18 +570,18 @@ namespace MyBox
                     return result;
                 }
                 set {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__22<T>.NativeFieldInfoPtr___9__22_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(MyBox.MyExtensions.__c__22<T>.NativeFieldInfoPtr___9__22_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169995, XrefRangeEnd = 1169996, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe T _OnePerInstance_b__22_1(Il2CppSystem.Linq.IGrouping<int, T>  g) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)g);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__22<T>.NativeMethodInfoPtr__OnePerInstance_b__22_1_Internal_T_IGrouping_2_Int32_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(g);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__22<T>.NativeMethodInfoPtr__OnePerInstance_b__22_1_Internal_T_IGrouping_2_Int32_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 // The selected element is converted through the generic converter because T is
                 // only known at run time.
@@ -609,28 +609,28 @@ namespace MyBox
             public unsafe Il2CppSystem.Predicate<UnityEngine.Transform>  match
             {
                 get {
-                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_match)));
+                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_match)));
                     System.IntPtr  ptr_2 = *((System.IntPtr*)ptr_1);
                     Il2CppSystem.Predicate<UnityEngine.Transform>  result = (ptr_2 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Predicate<UnityEngine.Transform> >(ptr_2));
                     return result;
                 }
                 set {
-                    System.IntPtr  ptr_1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (System.IntPtr)((byte*)ptr_1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_match)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    System.IntPtr  ptr_1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (System.IntPtr)((byte*)ptr_1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_match)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
             public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Transform>  list
             {
                 get {
-                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_list)));
+                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_list)));
                     System.IntPtr  ptr_2 = *((System.IntPtr*)ptr_1);
                     Il2CppSystem.Collections.Generic.List<UnityEngine.Transform>  result = (ptr_2 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Transform>>(ptr_2));
                     return result;
                 }
                 set {
-                    System.IntPtr  ptr_1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (System.IntPtr)((byte*)ptr_1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_list)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    System.IntPtr  ptr_1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (System.IntPtr)((byte*)ptr_1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass13_0.NativeFieldInfoPtr_list)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -652,7 +652,7 @@ namespace MyBox
             public unsafe __c__DisplayClass14_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr)) {
                 System.IntPtr  ptr_1;
                 void* ptr_2 = null;
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             }
             
@@ -661,24 +661,24 @@ namespace MyBox
             public unsafe int  layer
             {
                 get {
-                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass14_0.NativeFieldInfoPtr_layer)));
+                    System.IntPtr  ptr_1 = ((System.IntPtr)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass14_0.NativeFieldInfoPtr_layer)));
                     return *((int*)ptr_1);
                 }
                 // The int is written straight into native memory; no write barrier is needed
                 // because it holds no reference.
                 set {
-                    *((int*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass14_0.NativeFieldInfoPtr_layer))) = value;
+                    *((int*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MyBox.MyExtensions.__c__DisplayClass14_0.NativeFieldInfoPtr_layer))) = value;
                 }
             }
             
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1169996, XrefRangeEnd = 1169998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _GetObjectsOfLayerInChilds_b__0(UnityEngine.Transform  t) {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr  ptr_1;
                 System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)t);
-                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__DisplayClass14_0.NativeMethodInfoPtr__GetObjectsOfLayerInChilds_b__0_Internal_Boolean_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr_2, out ptr_1);
+                *(System.IntPtr*)ptr_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(t);
+                System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.__c__DisplayClass14_0.NativeMethodInfoPtr__GetObjectsOfLayerInChilds_b__0_Internal_Boolean_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_2, out ptr_1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
                 // The layer test result arrives boxed and is unboxed here.
                 bool result = *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr_3);
@@ -743,7 +743,7 @@ namespace MyBox
         public static unsafe void ResetPosition(this UnityEngine.Transform transform) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)transform);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
             // Static call: the target pointer is zero and the Transform is the only argument.
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_ResetPosition_Public_Static_Void_Transform_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             // Native exceptions surface here; nothing else is returned.
@@ -755,7 +755,7 @@ namespace MyBox
         public static unsafe UnityEngine.GameObject SetLayerRecursively(this UnityEngine.GameObject source, string layerName) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[2];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
             // The managed string is converted to a native string before the call; each call makes
             // a new native string.
             ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layerName);
@@ -771,7 +771,7 @@ namespace MyBox
         public static unsafe T GetOrAddComponent<T>(this UnityEngine.GameObject gameObject) where T : UnityEngine.Component {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)gameObject);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             // Generic method: the pointer comes from the per-T store class, so it has to be filled
             // for this T before the call.
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
@@ -786,7 +786,7 @@ namespace MyBox
         public static unsafe T GetOrAddComponent<T>(this UnityEngine.Component component) where T : UnityEngine.Component {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)component);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr_3, false, true);
@@ -797,7 +797,7 @@ namespace MyBox
         public static unsafe bool HasComponent<T>(this UnityEngine.GameObject gameObject) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)gameObject);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_GameObject_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             // The bool result is unboxed, so the native call has to return a value.
@@ -809,7 +809,7 @@ namespace MyBox
         public static unsafe bool HasComponent<T>(this UnityEngine.Component component) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)component);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.MethodInfoStoreGeneric_HasComponent_Public_Static_Boolean_Component_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr_3);
@@ -820,8 +820,8 @@ namespace MyBox
         public static unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Transform> GetChildsWhere(this UnityEngine.Transform transform, Il2CppSystem.Predicate<UnityEngine.Transform> match) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[2];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)transform);
-            ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)match);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+            ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
             // Both the Transform and the predicate are passed as native pointers; a null predicate
             // is passed as zero.
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_GetChildsWhere_Public_Static_List_1_Transform_Transform_Predicate_1_Transform_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
@@ -836,7 +836,7 @@ namespace MyBox
         public static unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Transform> GetObjectsOfLayerInChilds(this UnityEngine.GameObject gameObject, string layer) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[2];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)gameObject);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layer);
             // The layer is sent by name; turning it into a layer number is up to the native
             // method.
@@ -851,7 +851,7 @@ namespace MyBox
         public static unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Transform> GetObjectsOfLayerInChilds(this UnityEngine.Component component, string layer) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[2];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)component);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
             ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layer);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_GetObjectsOfLayerInChilds_Public_Static_List_1_Transform_Component_String_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
@@ -902,7 +902,7 @@ namespace MyBox
         public static unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<UnityEngine.RaycastHit2D> OneHitPerInstance(this Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<UnityEngine.RaycastHit2D> hits) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)hits);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hits);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_OneHitPerInstance_Public_Static_Il2CppStructArray_1_RaycastHit2D_Il2CppStructArray_1_RaycastHit2D_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             // The hits are structs, so the result is a struct array wrapper, or null for a zero
@@ -916,7 +916,7 @@ namespace MyBox
         public static unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Collider2D> OneHitPerInstance(this Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Collider2D> hits) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)hits);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hits);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_OneHitPerInstance_Public_Static_Il2CppReferenceArray_1_Collider2D_Il2CppReferenceArray_1_Collider2D_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             // Returns the reduced collider array, or null when the native method returns zero.
@@ -929,7 +929,7 @@ namespace MyBox
         public static unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D> OneHitPerInstanceList(this Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Collider2D> hits) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[1];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)hits);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hits);
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_OneHitPerInstanceList_Public_Static_List_1_Collider2D_Il2CppReferenceArray_1_Collider2D_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_1);
             // Same reduction as the collider overload, but the result comes back as a list.
@@ -942,10 +942,10 @@ namespace MyBox
         public static unsafe void Method_Internal_Static_Void_Transform_byref___c__DisplayClass13_0_0(UnityEngine.Transform parent, ref MyBox.MyExtensions.__c__DisplayClass13_0 closure) {
             System.IntPtr  ptr_1;
             System.IntPtr* ptr_2 = stackalloc System.IntPtr[2];
-            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)parent);
+            ptr_2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
             // The closure is passed as a non-null pointer; a missing closure throws here before
             // the call.
-            ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)closure);
+            ptr_2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
             // Static call that fills the closure's list from parent; the caller reads the list
             // back from the closure afterwards.
             System.IntPtr  ptr_3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyBox.MyExtensions.NativeMethodInfoPtr_Method_Internal_Static_Void_Transform_byref___c__DisplayClass13_0_0, System.IntPtr.Zero, (void**)ptr_2, out ptr_1);
