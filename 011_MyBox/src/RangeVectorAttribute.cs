@@ -115,8 +115,7 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(min);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(max);
-		IntPtr* excNative = ptr;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Pointer, (void**)excNative, out intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -54,8 +54,7 @@ public class RequireTagAttribute : Il2CppSystem.Attribute
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
-		IntPtr* excNative = ptr;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RequireTagAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, Pointer, (void**)excNative, out intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RequireTagAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
