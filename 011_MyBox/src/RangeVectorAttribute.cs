@@ -77,8 +77,8 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 			// Throws before the native call if this wrapper's pointer is null.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr* excNative = (IntPtr*)(void*)null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr_get_Valid_Public_get_Boolean_0, Pointer, (void**)excNative, out intPtr);
+			IntPtr* args = (IntPtr*)(void*)null;
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr_get_Valid_Public_get_Boolean_0, Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns a boxed bool. Unboxing gives a pointer into the box, which
 			// is then read.
@@ -112,10 +112,10 @@ public sealed class RangeVectorAttribute : PropertyAttribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RangeVectorAttribute>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(min);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(max);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Pointer, (void**)ptr, out intPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(min);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(max);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RangeVectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Pointer, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -52,9 +52,9 @@ public class RequireTagAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RequireTagAttribute>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RequireTagAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, Pointer, (void**)ptr, out intPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(tag);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(RequireTagAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, Pointer, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -35,8 +35,8 @@ public class SceneAttribute : PropertyAttribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneAttribute>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* excNative = (IntPtr*)(void*)null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SceneAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)excNative, out intPtr);
+		IntPtr* args = (IntPtr*)(void*)null;
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SceneAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -36,8 +36,8 @@ public class SearchableEnumAttribute : PropertyAttribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SearchableEnumAttribute>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* excNative = (IntPtr*)(void*)null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SearchableEnumAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)excNative, out intPtr);
+		IntPtr* args = (IntPtr*)(void*)null;
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SearchableEnumAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
