@@ -30,16 +30,16 @@ namespace MyBox
             IntPtr exception;
             // Argument array for the native call, with one slot because Sign takes a single
             // parameter.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(x);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(x);
             // IntPtr.Zero is passed as the instance because the method is static; the result comes
             // back boxed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Static_Int32_IComparable_0, IntPtr.Zero, (void**)intPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sign_Public_Static_Int32_IComparable_0, IntPtr.Zero, (void**)args, out exception);
             // Checked before the result is read, so a native exception is raised here rather than
             // after unboxing.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed Int32 is unboxed and read directly through its data pointer.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public MyMath(IntPtr pointer) : base(pointer)
