@@ -202,11 +202,11 @@ namespace MyBox
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier rather than a raw pointer write, so
                 // the collector sees the new reference held inside the native object. Assigning
                 // null stores a zero pointer and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(objectPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collection)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -265,10 +265,10 @@ namespace MyBox
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the array setter: a plain pointer write here could
                 // leave the collector unaware of the list now referenced from this object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(objectPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collection)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
