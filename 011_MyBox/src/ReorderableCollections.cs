@@ -171,7 +171,7 @@ namespace MyBox
                 // The native getter returns the int boxed, so the result is unboxed and its first
                 // four bytes are read. This must come after the exception check, because a failed
                 // call leaves nothing valid to unbox.
-                return *(int*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj)).ToPointer();
+                return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj).ToPointer();
             }
         }
 
