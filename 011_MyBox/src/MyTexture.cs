@@ -64,9 +64,9 @@ namespace MyBox
                 // Only the colour is replaced, so the shape of the image survives. The new alpha
                 // is the solid colour's alpha times the pixel's alpha. For example, 0.5 times 0.4
                 // gives 0.2.
-                float temp = pixels[i].a;
+                float alpha = pixels[i].a;
                 pixels[i] = solid;
-                pixels[i].a *= temp;
+                pixels[i].a *= alpha;
             }
             Texture2D result = source.Copy();
             result.SetPixels(pixels);
