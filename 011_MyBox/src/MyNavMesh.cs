@@ -41,8 +41,6 @@ namespace MyBox
     [CachedScanResults(RefRangeStart = 1170629, RefRangeEnd = 1170631, XrefRangeStart = 1170622, XrefRangeEnd = 1170629, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe float GetLength(this NavMeshPath path)
     {
-      // Holds the boxed result only long enough to unbox it on the return line.
-      IntPtr num;
       // One slot because the native method takes exactly one argument, the path; a static call has
       // no instance pointer of its own.
       void** ptr = stackalloc void*[1];
@@ -56,7 +54,7 @@ namespace MyBox
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Unboxing reads the float straight out of the boxed object, so the returned value is a copy
       // detached from native memory.
-      return *(float*) IL2CPP.il2cpp_object_unbox(num = num1);
+      return *(float*) IL2CPP.il2cpp_object_unbox(num1);
     }
 
     /// <summary>
