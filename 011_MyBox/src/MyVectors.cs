@@ -219,11 +219,11 @@ namespace MyBox
             // The argument buffer holds one pointer per parameter, in declaration order. The
             // method is static, so the extension receiver is parameter zero and goes in the first
             // slot.
-            IntPtr* objPtr = stackalloc IntPtr[1];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
             // The null instance pointer marks a static call. The returned pointer is ignored
             // because the native method returns void.
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertX_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertX_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             // This must run straight after the invoke, so that a native failure surfaces as a
             // managed exception rather than being silently dropped.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -234,9 +234,9 @@ namespace MyBox
         public static unsafe void InvertY(this UnityEngine.Transform transform)
         {
             nint exceptionPtr;
-            IntPtr* objPtr = stackalloc IntPtr[1];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertY_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertY_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -249,9 +249,9 @@ namespace MyBox
         public static unsafe void InvertZ(this UnityEngine.Transform transform)
         {
             nint exceptionPtr;
-            IntPtr* objPtr = stackalloc IntPtr[1];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertZ_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertZ_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -267,9 +267,9 @@ namespace MyBox
             nint exceptionPtr;
             // The array is passed as its native object pointer, not copied element by element, so
             // it must already be an IL2CPP-backed array.
-            IntPtr* objPtr = stackalloc IntPtr[1];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(vectors);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector3_Il2CppStructArray_1_Vector3_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(vectors);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector3_Il2CppStructArray_1_Vector3_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             // The exception check has to come before unboxing, because on failure the return
             // pointer cannot be relied on as a boxed Vector3.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -290,9 +290,9 @@ namespace MyBox
         public static unsafe UnityEngine.Vector2 AverageVector(this Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<UnityEngine.Vector2> vectors)
         {
             nint exceptionPtr;
-            IntPtr* objPtr = stackalloc IntPtr[1];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(vectors);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(vectors);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector2 returnObject;
             returnObject = *((UnityEngine.Vector2*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -311,13 +311,13 @@ namespace MyBox
             nint exceptionPtr;
             // Two slots are needed, one for each object argument. Both must be filled before the
             // invoke, because the native call reads exactly two pointers.
-            IntPtr* objPtr = stackalloc IntPtr[2];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
-            *(objPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+            *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
             // The handle chosen here fixes which native overload runs. It has to match the
             // Component and Component parameter types, even though every To overload passes plain
             // object pointers.
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_Component_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_Component_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -333,10 +333,10 @@ namespace MyBox
         public static unsafe UnityEngine.Vector3 To(this UnityEngine.Component source, UnityEngine.GameObject target)
         {
             nint exceptionPtr;
-            IntPtr* objPtr = stackalloc IntPtr[2];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
-            *(objPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_GameObject_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+            *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_GameObject_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -352,10 +352,10 @@ namespace MyBox
         public static unsafe UnityEngine.Vector3 To(this UnityEngine.GameObject source, UnityEngine.Component target)
         {
             nint exceptionPtr;
-            IntPtr* objPtr = stackalloc IntPtr[2];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
-            *(objPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_Component_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+            *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_Component_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -371,10 +371,10 @@ namespace MyBox
         public static unsafe UnityEngine.Vector3 To(this UnityEngine.GameObject source, UnityEngine.GameObject target)
         {
             nint exceptionPtr;
-            IntPtr* objPtr = stackalloc IntPtr[2];
-            *objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
-            *(objPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_GameObject_0, ((IntPtr) 0), ((void**) objPtr), out exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+            *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_GameObject_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
