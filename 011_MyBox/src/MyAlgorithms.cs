@@ -43,7 +43,7 @@ namespace MyBox
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)source);
             nint exception;
             // The native methods are static, so the instance pointer is zero.
-            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Cast_Public_Static_T_IConvertible_0<T>.Pointer, (nint)0, (void**)arguments, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Cast_Public_Static_T_IConvertible_0<T>.Pointer, IntPtr.Zero, (void**)arguments, out exception);
             // A native exception is reported through the out value and rethrown here as a managed
             // one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -57,7 +57,7 @@ namespace MyBox
             nint* arguments = stackalloc nint[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Is_Public_Static_Boolean_Object_0<T>.Pointer, (nint)0, (void**)arguments, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Is_Public_Static_Boolean_Object_0<T>.Pointer, IntPtr.Zero, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool comes back boxed, so it is read by unboxing the result.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -70,7 +70,7 @@ namespace MyBox
             nint* arguments = stackalloc nint[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_As_Public_Static_T_Object_0<T>.Pointer, (nint)0, (void**)arguments, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_As_Public_Static_T_Object_0<T>.Pointer, IntPtr.Zero, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }

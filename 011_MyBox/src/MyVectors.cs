@@ -223,7 +223,7 @@ namespace MyBox
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
             // The null instance pointer marks a static call. The returned pointer is ignored
             // because the native method returns void.
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertX_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertX_Public_Static_Void_Transform_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             // This must run straight after the invoke, so that a native failure surfaces as a
             // managed exception rather than being silently dropped.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -236,7 +236,7 @@ namespace MyBox
             nint exceptionPtr;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertY_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertY_Public_Static_Void_Transform_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -251,7 +251,7 @@ namespace MyBox
             nint exceptionPtr;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertZ_Public_Static_Void_Transform_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_InvertZ_Public_Static_Void_Transform_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -269,7 +269,7 @@ namespace MyBox
             // it must already be an IL2CPP-backed array.
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(vectors);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector3_Il2CppStructArray_1_Vector3_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector3_Il2CppStructArray_1_Vector3_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             // The exception check has to come before unboxing, because on failure the return
             // pointer cannot be relied on as a boxed Vector3.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -292,7 +292,7 @@ namespace MyBox
             nint exceptionPtr;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(vectors);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_AverageVector_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector2 returnObject;
             returnObject = *((UnityEngine.Vector2*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -317,7 +317,7 @@ namespace MyBox
             // The handle chosen here fixes which native overload runs. It has to match the
             // Component and Component parameter types, even though every To overload passes plain
             // object pointers.
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_Component_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_Component_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -336,7 +336,7 @@ namespace MyBox
             IntPtr* args = stackalloc IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
             *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_GameObject_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_Component_GameObject_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -355,7 +355,7 @@ namespace MyBox
             IntPtr* args = stackalloc IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
             *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_Component_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_Component_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
@@ -374,7 +374,7 @@ namespace MyBox
             IntPtr* args = stackalloc IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
             *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_GameObject_0, ((IntPtr) 0), ((void**) args), out exceptionPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MyVectors.NativeMethodInfoPtr_To_Public_Static_Vector3_GameObject_GameObject_0, IntPtr.Zero, ((void**) args), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             UnityEngine.Vector3 returnObject;
             returnObject = *((UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue)));
