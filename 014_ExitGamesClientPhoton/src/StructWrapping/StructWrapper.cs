@@ -195,9 +195,9 @@ public class StructWrapper : Il2CppSystem.Object
 	{
 		// The one-slot argument array holds the native pointer of the wrapper; a null wrapper is
 		// passed through as a zero pointer and the native operator decides what follows.
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
 		// Static native methods are invoked with a zero instance pointer.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Native booleans come back boxed as a single byte, and any nonzero byte reads as true.
 		return *(byte*)IL2CPP.il2cpp_object_unbox(num) != 0;
@@ -207,8 +207,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056272, XrefRangeEnd = 1056279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator byte(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Byte_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Byte_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed result is unboxed and read at its native width, here one byte.
 		return *(byte*)IL2CPP.il2cpp_object_unbox(num);
@@ -218,8 +218,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056279, XrefRangeEnd = 1056286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator float(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Single_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Single_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed float is read as its raw 4 bytes, with no numeric conversion.
 		return *(float*)IL2CPP.il2cpp_object_unbox(num);
@@ -229,8 +229,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056286, XrefRangeEnd = 1056293, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator double(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Double_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Double_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The double is read at its native 8-byte width.
 		return *(double*)IL2CPP.il2cpp_object_unbox(num);
@@ -240,8 +240,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056293, XrefRangeEnd = 1056300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator short(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int16_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int16_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The short is read at its native 2-byte width.
 		return *(short*)IL2CPP.il2cpp_object_unbox(num);
@@ -251,8 +251,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056300, XrefRangeEnd = 1056307, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator int(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int is read at its native 4-byte width.
 		return *(int*)IL2CPP.il2cpp_object_unbox(num);
@@ -262,8 +262,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056307, XrefRangeEnd = 1056314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator long(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int64_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int64_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The long is read at its native 8-byte width.
 		return *(long*)IL2CPP.il2cpp_object_unbox(num);
@@ -273,8 +273,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056323, XrefRangeEnd = 1056328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator Vector2(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector2_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector2_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The managed and native Vector2 share one layout, so the unboxed bytes are reinterpreted
 		// directly: two floats, 8 bytes.
@@ -285,8 +285,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056328, XrefRangeEnd = 1056333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator Vector3(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Vector3 is reinterpreted from the same shared layout: three floats, 12 bytes.
 		return *(Vector3*)IL2CPP.il2cpp_object_unbox(num);
@@ -296,8 +296,8 @@ public class StructWrapper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1056333, XrefRangeEnd = 1056338, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator Quaternion(StructWrapper wrapper)
 	{
-		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Quaternion_StructWrapper_0, IntPtr.Zero, (void**)obj, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(wrapper) };
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Quaternion_StructWrapper_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Quaternion is reinterpreted from the same shared layout: four floats, 16 bytes.
 		return *(Quaternion*)IL2CPP.il2cpp_object_unbox(num);
