@@ -103,12 +103,12 @@ public unsafe class GetProperty_Multiplatform : ActionTask
 	{
 		// One native argument slot; a null ownerSystem passes zero, since only the object pointer
 		// for this instance is required to be non-null.
-		System.IntPtr* swooshParams = stackalloc System.IntPtr[1];
-		*swooshParams = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ownerSystem);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ownerSystem);
 		System.IntPtr exc = default(System.IntPtr);
 		// Dispatches through the runtime class so overrides of OnValidate in native subclasses are
 		// honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_ITaskSystem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)swooshParams, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_ITaskSystem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -139,10 +139,10 @@ public unsafe class GetProperty_Multiplatform : ActionTask
 	{
 		// A null method is passed as a zero pointer to the native setter; any handling of that is
 		// up to native code.
-		System.IntPtr* swooshParams = stackalloc System.IntPtr[1];
-		*swooshParams = IL2CPP.Il2CppObjectBaseToPtr(method);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(method);
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMethod_Private_Void_MethodInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)swooshParams, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMethod_Private_Void_MethodInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
