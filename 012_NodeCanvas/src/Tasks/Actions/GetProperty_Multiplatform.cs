@@ -104,7 +104,7 @@ public unsafe class GetProperty_Multiplatform : ActionTask
 		// One native argument slot; a null ownerSystem passes zero, since only the object pointer
 		// for this instance is required to be non-null.
 		System.IntPtr* args = stackalloc System.IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ownerSystem);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(ownerSystem);
 		System.IntPtr exc = default(System.IntPtr);
 		// Dispatches through the runtime class so overrides of OnValidate in native subclasses are
 		// honoured.
