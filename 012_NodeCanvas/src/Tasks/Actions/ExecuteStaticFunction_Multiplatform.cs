@@ -24,7 +24,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 			IntPtr exc;
 			// Non-virtual call: the getter is private in native code, so the fixed method pointer
 			// is invoked directly rather than resolved through the object's vtable.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetMethod_Private_get_MethodInfo_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetMethod_Private_get_MethodInfo_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native pointer maps to null; otherwise the object pool returns a managed
 			// wrapper for that native MethodInfo.
@@ -41,7 +41,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 			IntPtr exc;
 			// The native method is looked up on the object's own vtable first, so a native
 			// subclass override of info runs instead of this class's version.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -56,10 +56,10 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	public unsafe override void OnValidate(ITaskSystem ownerSystem)
 	{
 		IntPtr* ptr = stackalloc IntPtr[(int)(uint)(1 * sizeof(IntPtr))];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ownerSystem);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ownerSystem);
 		// The argument block holds one pointer slot because OnValidate takes exactly one argument;
 		// a null ownerSystem is passed as a zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_ITaskSystem_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_ITaskSystem_0), Pointer, (void**)ptr, out var exc);
 		// Any managed exception thrown natively is rethrown here, so callers see native failures
 		// as ordinary exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	{
 		IntPtr exc;
 		// OnInit returns a string from native code; a zero pointer converts to null.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnInit_Protected_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnInit_Protected_Virtual_String_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
@@ -82,7 +82,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	{
 		// Dispatch is virtual, like OnValidate and OnInit, so overrides in native subclasses are
 		// honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -91,10 +91,10 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	public unsafe void SetMethod(MethodInfo method)
 	{
 		IntPtr* ptr = stackalloc IntPtr[(int)(uint)(1 * sizeof(IntPtr))];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)method);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(method);
 		// SetMethod is private natively and is called without vtable lookup; the single argument
 		// slot carries the MethodInfo pointer, or zero for null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMethod_Private_Void_MethodInfo_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMethod_Private_Void_MethodInfo_0, Pointer, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +102,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1030043L, XrefRangeEnd = 1030051L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ExecuteStaticFunction_Multiplatform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExecuteStaticFunction_Multiplatform>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,7 +153,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 		{
 			// Fields are read in place: the offset comes from native metadata at run time rather
 			// than from a fixed layout.
-			IntPtr pointer = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
+			IntPtr pointer = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
 			IntPtr ptr = *(IntPtr*)(void*)pointer;
 			// A null native reference reads back as null rather than as a wrapper around a zero
 			// pointer.
@@ -161,10 +161,10 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = Pointer;
 			// Reference fields are written through the GC write barrier so the native collector
 			// tracks the new reference; a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), ((Il2CppObjectBase)value)?.Pointer ?? ((IntPtr)0));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), value?.Pointer ?? ((IntPtr)0));
 		}
 	}
 
@@ -176,14 +176,14 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameters));
+			IntPtr pointer = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameters));
 			IntPtr ptr = *(IntPtr*)(void*)pointer;
 			return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<BBObjectParameter>>(ptr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameters)), ((Il2CppObjectBase)value)?.Pointer ?? ((IntPtr)0));
+			IntPtr pointer = Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameters)), value?.Pointer ?? ((IntPtr)0));
 		}
 	}
 
@@ -191,14 +191,14 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_returnValue));
+			IntPtr pointer = (IntPtr)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_returnValue));
 			IntPtr ptr = *(IntPtr*)(void*)pointer;
 			return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<BBObjectParameter>(ptr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_returnValue)), ((Il2CppObjectBase)value)?.Pointer ?? ((IntPtr)0));
+			IntPtr pointer = Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_returnValue)), value?.Pointer ?? ((IntPtr)0));
 		}
 	}
 
@@ -214,7 +214,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 		[CachedScanResults(RefRangeStart = 1L, RefRangeEnd = 2820L, XrefRangeStart = 1L, XrefRangeEnd = 2820L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::NodeCanvas.Tasks.Actions.ExecuteStaticFunction_Multiplatform.__c>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -223,10 +223,10 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 		public unsafe Il2CppSystem.Object _OnExecute_b__9_0(BBObjectParameter p)
 		{
 			IntPtr* ptr = stackalloc IntPtr[(int)(uint)(1 * sizeof(IntPtr))];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)p);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			// Invokes the native lambda that maps one BBObjectParameter to an object, presumably
 			// its value; the returned pointer may be zero, giving null.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnExecute_b__9_0_Internal_Object_BBObjectParameter_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnExecute_b__9_0_Internal_Object_BBObjectParameter_0, Pointer, (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 		}
@@ -268,7 +268,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 			set
 			{
 				// A null value clears the static field by storing zero.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(((Il2CppObjectBase)value)?.Pointer ?? ((IntPtr)0)));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(value?.Pointer ?? ((IntPtr)0)));
 			}
 		}
 
@@ -286,7 +286,7 @@ public class ExecuteStaticFunction_Multiplatform : ActionTask
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__9_0, (void*)(((Il2CppObjectBase)value)?.Pointer ?? ((IntPtr)0)));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__9_0, (void*)(value?.Pointer ?? ((IntPtr)0)));
 			}
 		}
 	}
