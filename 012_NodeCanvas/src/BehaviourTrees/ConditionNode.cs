@@ -40,12 +40,12 @@ namespace NodeCanvas.BehaviourTrees
             get
             {
                 // Throws if this wrapper has no native object, before any native call is made.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 IntPtr* ptr = null;
 
                 // A getter takes no arguments, so a null argument array is passed.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_get_task_Public_Virtual_Final_New_get_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_get_task_Public_Virtual_Final_New_get_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // Any exception thrown on the native side is rethrown here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr2 = num;
@@ -68,12 +68,12 @@ namespace NodeCanvas.BehaviourTrees
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1033595, XrefRangeEnd = 1033599, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
 
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_set_task_Public_Virtual_Final_New_set_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_set_task_Public_Virtual_Final_New_set_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -83,11 +83,11 @@ namespace NodeCanvas.BehaviourTrees
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 IntPtr* ptr = null;
 
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_get_condition_Public_get_ConditionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_get_condition_Public_get_ConditionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr2 = num;
                 NodeCanvas.Framework.ConditionTask @object;
@@ -107,12 +107,12 @@ namespace NodeCanvas.BehaviourTrees
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
 
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_set_condition_Public_set_Void_ConditionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr_set_condition_Public_set_Void_ConditionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -123,7 +123,7 @@ namespace NodeCanvas.BehaviourTrees
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
 
                 IntPtr* ptr = null;
@@ -131,7 +131,7 @@ namespace NodeCanvas.BehaviourTrees
                 // name, OnExecute and OnReset look up the override on the object's actual native
                 // class before invoking, so a subclass's native override runs; task and condition
                 // call the stored method pointer directly.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ConditionNode.NativeMethodInfoPtr_get_name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConditionNode.NativeMethodInfoPtr_get_name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
                 
@@ -145,15 +145,15 @@ namespace NodeCanvas.BehaviourTrees
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1033599, XrefRangeEnd = 1033601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe NodeCanvas.Framework.Status OnExecute(Component agent, NodeCanvas.Framework.IBlackboard blackboard)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
 
             // Arguments are passed in declaration order: agent first, then blackboard. Either may
             // be null and is sent as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)agent);
-            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blackboard);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ConditionNode.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(blackboard);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConditionNode.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
             // The native call returns the enum boxed as an object, so it is unboxed and read as a
@@ -165,12 +165,12 @@ namespace NodeCanvas.BehaviourTrees
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void OnReset()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
 
             IntPtr* ptr = null;
 
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ConditionNode.NativeMethodInfoPtr_OnReset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConditionNode.NativeMethodInfoPtr_OnReset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -181,7 +181,7 @@ namespace NodeCanvas.BehaviourTrees
             IntPtr intPtr;
             IntPtr* ptr = null;
 
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConditionNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -201,7 +201,7 @@ namespace NodeCanvas.BehaviourTrees
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reads the field straight from native memory at the offset the runtime reports,
                 // bypassing the condition property and any logic in its native setter or getter.
                 IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConditionNode.NativeFieldInfoPtr__condition));
@@ -220,11 +220,11 @@ namespace NodeCanvas.BehaviourTrees
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier instead of a raw pointer write so
                 // the native collector sees the new reference; writing the field directly could
                 // let the referenced task be collected while still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ConditionNode.NativeFieldInfoPtr__condition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ConditionNode.NativeFieldInfoPtr__condition)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
