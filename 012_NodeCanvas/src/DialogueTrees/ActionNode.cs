@@ -154,7 +154,7 @@ namespace NodeCanvas.DialogueTrees
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(agent);
             // The blackboard is passed through its wrapper base type, so only wrapper objects can
             // be sent to the native side here.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bb);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(bb);
             IntPtr il2cppException;
             // Dispatch is virtual, like requireActorSelection, so a native subclass's OnExecute is
             // what actually runs.
