@@ -31,11 +31,11 @@ public class CameraFader : MonoBehaviour
 			{
 				// The field offset is asked from the runtime on every access and not cached, so
 				// the read follows the native layout.
-				return *(int*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___1__state));
+				return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -43,7 +43,7 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
 				if (!(intPtr == (IntPtr)0))
 				{
@@ -59,8 +59,8 @@ public class CameraFader : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-				IntPtr intPtr2 = ((Il2CppObjectBase)this).Pointer;
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = Pointer;
 				// Reference fields are stored through the GC write barrier. A raw pointer store
 				// here could let the native collector miss the new reference.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___2__current)), intPtr);
@@ -71,7 +71,7 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___4__this));
 				CameraFader result;
 				if (!(intPtr == (IntPtr)0))
 				{
@@ -85,8 +85,8 @@ public class CameraFader : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-				IntPtr intPtr2 = ((Il2CppObjectBase)this).Pointer;
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = Pointer;
 				// Storing null writes a zero pointer, which the getter then reads back as null.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr___4__this)), intPtr);
 			}
@@ -99,11 +99,11 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				return *(float*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr_time));
+				return *(float*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr_time));
 			}
 			set
 			{
-				*(float*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr_time)) = value;
+				*(float*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeIn_d__9.NativeFieldInfoPtr_time)) = value;
 			}
 		}
 
@@ -113,9 +113,9 @@ public class CameraFader : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 18211, RefRangeEnd = 18231, XrefRangeStart = 18211, XrefRangeEnd = 18231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc2;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 				// A native exception is rethrown here as a managed one before the result pointer
 				// is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc2);
@@ -139,9 +139,9 @@ public class CameraFader : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 18211, RefRangeEnd = 18231, XrefRangeStart = 18211, XrefRangeEnd = 18231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc3;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc3);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc3);
 				Il2CppException.RaiseExceptionIfNecessary(exc3);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -202,9 +202,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 3079, RefRangeEnd = 18206, XrefRangeStart = 3079, XrefRangeEnd = 18206, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -212,9 +212,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026330, XrefRangeEnd = 1026333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native bool comes back boxed. Its first byte is read, and any nonzero value
 			// counts as true, meaning the coroutine has another step.
@@ -229,9 +229,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026333, XrefRangeEnd = 1026338, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -256,11 +256,11 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				return *(int*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___1__state));
+				return *(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -268,7 +268,7 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
 				if (!(intPtr == (IntPtr)0))
 				{
@@ -282,8 +282,8 @@ public class CameraFader : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-				IntPtr intPtr2 = ((Il2CppObjectBase)this).Pointer;
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = Pointer;
 				// Reference fields are stored through the GC write barrier. A raw pointer store
 				// here could let the native collector miss the new reference.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___2__current)), intPtr);
@@ -294,7 +294,7 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___4__this));
 				CameraFader result;
 				if (!(intPtr == (IntPtr)0))
 				{
@@ -308,8 +308,8 @@ public class CameraFader : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-				IntPtr intPtr2 = ((Il2CppObjectBase)this).Pointer;
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr___4__this)), intPtr);
 			}
 		}
@@ -318,11 +318,11 @@ public class CameraFader : MonoBehaviour
 		{
 			get
 			{
-				return *(float*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr_time));
+				return *(float*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr_time));
 			}
 			set
 			{
-				*(float*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr_time)) = value;
+				*(float*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(_CoroutineFadeOut_d__10.NativeFieldInfoPtr_time)) = value;
 			}
 		}
 
@@ -332,9 +332,9 @@ public class CameraFader : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 18211, RefRangeEnd = 18231, XrefRangeStart = 18211, XrefRangeEnd = 18231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc2;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 				Il2CppException.RaiseExceptionIfNecessary(exc2);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -356,9 +356,9 @@ public class CameraFader : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 18211, RefRangeEnd = 18231, XrefRangeStart = 18211, XrefRangeEnd = 18231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc3;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc3);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc3);
 				Il2CppException.RaiseExceptionIfNecessary(exc3);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -419,9 +419,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 3079, RefRangeEnd = 18206, XrefRangeStart = 3079, XrefRangeEnd = 18206, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -429,9 +429,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026338, XrefRangeEnd = 1026341, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native bool comes back boxed. Its first byte is read, and any nonzero value
 			// counts as true, meaning the coroutine has another step.
@@ -442,9 +442,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026341, XrefRangeEnd = 1026346, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(_CoroutineFadeOut_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -525,7 +525,7 @@ public class CameraFader : MonoBehaviour
 		set
 		{
 			// Assigning null clears the native static field.
-			IL2CPP.il2cpp_field_static_set_value(CameraFader.NativeFieldInfoPtr__current, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(CameraFader.NativeFieldInfoPtr__current, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -537,11 +537,11 @@ public class CameraFader : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr_alpha));
+			return *(float*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr_alpha));
 		}
 		set
 		{
-			*(float*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr_alpha)) = value;
+			*(float*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr_alpha)) = value;
 		}
 	}
 
@@ -553,7 +553,7 @@ public class CameraFader : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr__blackTexture));
+			IntPtr intPtr = *(IntPtr*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr__blackTexture));
 			Texture2D result;
 			if (!(intPtr == (IntPtr)0))
 			{
@@ -569,8 +569,8 @@ public class CameraFader : MonoBehaviour
 		{
 			// The NotNull conversion throws for a destroyed or null proxy before any memory is
 			// written.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CameraFader.NativeFieldInfoPtr__blackTexture)), intPtr2);
 		}
 	}
@@ -585,9 +585,9 @@ public class CameraFader : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026346, XrefRangeEnd = 1026357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr_get_blackTexture_Private_get_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr_get_blackTexture_Private_get_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Texture2D result;
@@ -639,9 +639,9 @@ public class CameraFader : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026412, XrefRangeEnd = 1026431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnGUI()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -655,7 +655,7 @@ public class CameraFader : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraFader>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(CameraFader.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

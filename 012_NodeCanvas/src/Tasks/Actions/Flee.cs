@@ -32,7 +32,7 @@ namespace NodeCanvas.Tasks.Actions
 			{
 				// The virtual method is resolved against the instance, so a native subclass
 				// override runs rather than this class's own body.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Flee.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, Flee.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), Pointer, (void**)null, out var exc);
 				// Native exceptions come back through the out parameter and are rethrown here;
 				// without this call a native failure would pass silently and a null string would
 				// be returned.
@@ -44,14 +44,14 @@ namespace NodeCanvas.Tasks.Actions
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1027670, XrefRangeEnd = 1027696, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void OnExecute()
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Flee.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, Flee.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), Pointer, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1027696, XrefRangeEnd = 1027739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void OnUpdate()
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Flee.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, Flee.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), Pointer, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		/// <summary>
@@ -62,14 +62,14 @@ namespace NodeCanvas.Tasks.Actions
 		[CachedScanResults(RefRangeStart = 175241, RefRangeEnd = 175272, XrefRangeStart = 175241, XrefRangeEnd = 175272, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void OnPause()
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Flee.NativeMethodInfoPtr_OnPause_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, Flee.NativeMethodInfoPtr_OnPause_Protected_Virtual_Void_0), Pointer, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1027739, XrefRangeEnd = 1027747, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void OnStop()
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Flee.NativeMethodInfoPtr_OnStop_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, Flee.NativeMethodInfoPtr_OnStop_Protected_Virtual_Void_0), Pointer, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
@@ -77,7 +77,7 @@ namespace NodeCanvas.Tasks.Actions
 		public unsafe Flee()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Flee>.NativeClassPtr))
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Flee.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Flee.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		/// <summary>
@@ -94,7 +94,7 @@ namespace NodeCanvas.Tasks.Actions
 			{
 				// The field offset is looked up at runtime, so the read follows the native layout
 				// rather than any managed layout.
-				IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_target));
+				IntPtr intPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_target));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				BBParameter<GameObject> result;
 				// A zero slot means the designer parameter was never assigned; it maps to null
@@ -113,7 +113,7 @@ namespace NodeCanvas.Tasks.Actions
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr pointer = Pointer;
 				// The write goes through the garbage collector's write barrier; a raw pointer
 				// store here could let the collector miss the new reference. Assigning null stores
 				// a zero pointer.
@@ -128,7 +128,7 @@ namespace NodeCanvas.Tasks.Actions
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_speed));
+				IntPtr intPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_speed));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				BBParameter<float> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -143,7 +143,7 @@ namespace NodeCanvas.Tasks.Actions
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr pointer = Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_speed)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -154,7 +154,7 @@ namespace NodeCanvas.Tasks.Actions
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_fledDistance));
+				IntPtr intPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_fledDistance));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				BBParameter<float> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -169,7 +169,7 @@ namespace NodeCanvas.Tasks.Actions
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr pointer = Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_fledDistance)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -180,7 +180,7 @@ namespace NodeCanvas.Tasks.Actions
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_lookAhead));
+				IntPtr intPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_lookAhead));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				BBParameter<float> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -195,7 +195,7 @@ namespace NodeCanvas.Tasks.Actions
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr pointer = Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(Flee.NativeFieldInfoPtr_lookAhead)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}

@@ -45,11 +45,11 @@ namespace NodeCanvas.Tasks.Actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1027102, XrefRangeEnd = 1027106, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num;
                 // The method is resolved against this object's runtime class, so a native subclass
                 // override of info runs rather than this class's version.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LookAt.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) null, out num);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LookAt.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
                 // This turns a native exception into a managed throw; it must run before the
                 // returned string pointer is converted.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -61,9 +61,9 @@ namespace NodeCanvas.Tasks.Actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1027106, XrefRangeEnd = 1027107, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void OnExecute()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LookAt.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) null, out num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LookAt.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -71,9 +71,9 @@ namespace NodeCanvas.Tasks.Actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void OnUpdate()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LookAt.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) null, out num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LookAt.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -81,11 +81,11 @@ namespace NodeCanvas.Tasks.Actions
         [CachedScanResults(RefRangeStart = 1027120, RefRangeEnd = 1027122, XrefRangeStart = 1027107, XrefRangeEnd = 1027120, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void DoLook()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
             // DoLook is private and not virtual, so the method pointer is invoked directly without
             // a virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(LookAt.NativeMethodInfoPtr_DoLook_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) null, out num);
+            IL2CPP.il2cpp_runtime_invoke(LookAt.NativeMethodInfoPtr_DoLook_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -95,7 +95,7 @@ namespace NodeCanvas.Tasks.Actions
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LookAt>.NativeClassPtr))
         {
             IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(LookAt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) null, out num);
+            IL2CPP.il2cpp_runtime_invoke(LookAt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -111,7 +111,7 @@ namespace NodeCanvas.Tasks.Actions
         {
             get
             {
-                IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_lookTarget);
+                IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_lookTarget);
                 IntPtr num2 = *(IntPtr*)num1;
                 // A zero native pointer is returned as null; otherwise the pooled wrapper for that
                 // native object is returned.
@@ -119,10 +119,10 @@ namespace NodeCanvas.Tasks.Actions
             }
             set
             {
-                IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier because the field holds a managed
                 // reference; a raw pointer store would hide it from the collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_lookTarget), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_lookTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -131,11 +131,11 @@ namespace NodeCanvas.Tasks.Actions
             get
             {
                 // This is a plain value field, so it is read and written in place with no barrier.
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_repeat));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_repeat));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_repeat)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookAt.NativeFieldInfoPtr_repeat)) = value;
             }
         }
     }
