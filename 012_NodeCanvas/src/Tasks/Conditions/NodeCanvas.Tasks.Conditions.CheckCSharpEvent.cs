@@ -59,7 +59,7 @@ public class CheckCSharpEvent<T> : ConditionTask
      {
          // Reads the reference straight from the native object at the field's offset; a zero
          // pointer is surfaced as null rather than being wrapped.
-         IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventInfo));
+         IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventInfo));
          if (!(intPtr == IntPtr.Zero))
          {
              return Il2CppObjectPool.Get<SerializedEventInfo>(intPtr);
@@ -68,11 +68,11 @@ public class CheckCSharpEvent<T> : ConditionTask
      }
      set
      {
-         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
          // Stores through the GC write barrier so the native collector sees the new reference; a
          // plain pointer write could let the referenced object be collected while still in use. A
          // null value stores a zero pointer.
-         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventInfo), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
      }
  }
 
@@ -80,7 +80,7 @@ public class CheckCSharpEvent<T> : ConditionTask
  {
      get
      {
-         IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveAs));
+         IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveAs));
          if (!(intPtr == IntPtr.Zero))
          {
              return Il2CppObjectPool.Get<BBParameter<T>>(intPtr);
@@ -89,8 +89,8 @@ public class CheckCSharpEvent<T> : ConditionTask
      }
      set
      {
-         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveAs), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveAs), IL2CPP.Il2CppObjectBaseToPtr(value));
      }
  }
 
@@ -98,7 +98,7 @@ public class CheckCSharpEvent<T> : ConditionTask
  {
      get
      {
-         IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
+         IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
          if (!(intPtr == IntPtr.Zero))
          {
              return Il2CppObjectPool.Get<Delegate>(intPtr);
@@ -107,8 +107,8 @@ public class CheckCSharpEvent<T> : ConditionTask
      }
      set
      {
-         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler), IL2CPP.Il2CppObjectBaseToPtr(value));
      }
  }
 
@@ -118,10 +118,10 @@ public class CheckCSharpEvent<T> : ConditionTask
      [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
      get
      {
-         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
          // Called directly through the resolved method handle with no virtual lookup, so an
          // override of this getter on the native side would not be reached from here.
-         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetEvent_Private_get_EventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetEvent_Private_get_EventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
          Il2CppException.RaiseExceptionIfNecessary(___exception);
          if (!(intPtr == IntPtr.Zero))
          {
@@ -137,10 +137,10 @@ public class CheckCSharpEvent<T> : ConditionTask
      [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023345, XrefRangeEnd = 1023351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
      get
      {
-         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
          // The method is looked up on the object's runtime class first, so an override in a native
          // subclass runs instead of this class's own version.
-         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_agentType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_agentType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
          Il2CppException.RaiseExceptionIfNecessary(___exception);
          if (!(intPtr == IntPtr.Zero))
          {
@@ -156,8 +156,8 @@ public class CheckCSharpEvent<T> : ConditionTask
      [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023351, XrefRangeEnd = 1023362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
      get
      {
-         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
          Il2CppException.RaiseExceptionIfNecessary(___exception);
          // A zero native string pointer comes back as null instead of an empty string.
          return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -203,14 +203,14 @@ public class CheckCSharpEvent<T> : ConditionTask
  public virtual unsafe void ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckCSharpEvent_0_T___Migrate(CheckCSharpEvent_0<T> model)
  {
      // Throws when this wrapper has no native object, before any argument is marshalled.
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      // One slot per native parameter; the migration source is passed as a raw object pointer, and
      // a null model goes through as a zero pointer.
      IntPtr* num = stackalloc IntPtr[1];
-     *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)model);
+     *num = IL2CPP.Il2CppObjectBaseToPtr(model);
      // Non-virtual call through the explicit interface implementation's handle; the return value
      // is unused because the native method returns void.
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckCSharpEvent_0_T___Migrate_Private_Virtual_Final_New_Void_CheckCSharpEvent_0_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var ___exception);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckCSharpEvent_0_T___Migrate_Private_Virtual_Final_New_Void_CheckCSharpEvent_0_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var ___exception);
      // Any exception thrown on the native side is rethrown here as a managed exception, so callers
      // see failures as ordinary exceptions.
      Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -220,10 +220,10 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023339, XrefRangeEnd = 1023345, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public virtual unsafe void ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckStaticCSharpEvent_T___Migrate(CheckStaticCSharpEvent<T> model)
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      IntPtr* num = stackalloc IntPtr[1];
-     *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)model);
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckStaticCSharpEvent_T___Migrate_Private_Virtual_Final_New_Void_CheckStaticCSharpEvent_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var ___exception);
+     *num = IL2CPP.Il2CppObjectBaseToPtr(model);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckStaticCSharpEvent_T___Migrate_Private_Virtual_Final_New_Void_CheckStaticCSharpEvent_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 
@@ -231,8 +231,8 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 23128, RefRangeEnd = 23145, XrefRangeStart = 23128, XrefRangeEnd = 23145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public virtual unsafe ISerializedReflectedInfo NodeCanvas_Framework_IReflectedWrapper_GetSerializedInfo()
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NodeCanvas_Framework_IReflectedWrapper_GetSerializedInfo_Private_Virtual_Final_New_ISerializedReflectedInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NodeCanvas_Framework_IReflectedWrapper_GetSerializedInfo_Private_Virtual_Final_New_ISerializedReflectedInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
      // Null is returned when nothing is serialized; otherwise the pointer is wrapped as the
      // interface type, through the shared object pool.
@@ -247,10 +247,10 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023362, XrefRangeEnd = 1023374, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public override unsafe string OnInit()
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      // A null result from the native initializer converts to a null string; a non-null string is
      // passed back to the framework as the returned text.
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnInit_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
      return IL2CPP.Il2CppStringToManaged(intPtr);
  }
@@ -259,9 +259,9 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023374, XrefRangeEnd = 1023380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public override unsafe void OnEnable()
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      // Dispatch is virtual, so a native override of the enable step is the one that runs.
-     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 
@@ -269,8 +269,8 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023380, XrefRangeEnd = 1023386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public override unsafe void OnDisable()
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 
@@ -278,8 +278,8 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 20242, RefRangeEnd = 20446, XrefRangeStart = 20242, XrefRangeEnd = 20446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public override unsafe bool OnCheck()
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
      // The native call returns the result boxed; it is unboxed and read as a bool, which assumes
      // the native method never returns a null pointer.
@@ -290,13 +290,13 @@ public class CheckCSharpEvent<T> : ConditionTask
  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023389, XrefRangeEnd = 1023395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe void SetTargetEvent(EventInfo info)
  {
-     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      // The event is passed as a single native object pointer; a null info becomes a zero pointer
      // and whatever follows from that is up to the native method.
      IntPtr* num = stackalloc IntPtr[1];
-     *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)info);
+     *num = IL2CPP.Il2CppObjectBaseToPtr(info);
      // Non-virtual, because the native method is private and is called through its exact handle.
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetEvent_Private_Void_EventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var ___exception);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetEvent_Private_Void_EventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 
@@ -307,7 +307,7 @@ public class CheckCSharpEvent<T> : ConditionTask
  {
      // The native constructor runs after the wrapper is bound to the new object, so any field
      // defaults it sets are visible through the properties right away.
-     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var ___exception);
+     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 

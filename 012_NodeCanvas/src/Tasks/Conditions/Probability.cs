@@ -74,7 +74,7 @@ namespace NodeCanvas.Tasks.Conditions
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Probability>.NativeClassPtr))
 		{
 			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)ptr, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 		}
 
@@ -91,7 +91,7 @@ namespace NodeCanvas.Tasks.Conditions
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr val = *(IntPtr*)((ulong)((Il2CppObjectBase)this).Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_probability));
+				IntPtr val = *(IntPtr*)((ulong)Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_probability));
 				// A null native reference maps to null; otherwise the pool supplies the managed
 				// wrapper for that pointer.
 				return (val != (IntPtr)0) ? Il2CppObjectPool.Get<BBParameter<float>>(val) : null;
@@ -110,7 +110,7 @@ namespace NodeCanvas.Tasks.Conditions
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr val = *(IntPtr*)((ulong)((Il2CppObjectBase)this).Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxValue));
+				IntPtr val = *(IntPtr*)((ulong)Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxValue));
 				return (val != (IntPtr)0) ? Il2CppObjectPool.Get<BBParameter<float>>(val) : null;
 			}
 			set

@@ -39,7 +39,7 @@ namespace NodeCanvas.Tasks.Conditions
 				void* ptr = null;
 				// Invoked directly, not through virtual lookup, because the native getter is
 				// private and non-virtual.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elapsedTime_Private_get_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var ret);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elapsedTime_Private_get_Single_0, Pointer, (void**)ptr, out var ret);
 				Il2CppException.RaiseExceptionIfNecessary(ret);
 				// The float result comes back boxed and is unboxed in place.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(val);
@@ -93,7 +93,7 @@ namespace NodeCanvas.Tasks.Conditions
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Timeout>.NativeClassPtr))
 		{
 			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)ptr, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 		}
 
@@ -110,7 +110,7 @@ namespace NodeCanvas.Tasks.Conditions
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr val = *(IntPtr*)((ulong)((Il2CppObjectBase)this).Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeout));
+				IntPtr val = *(IntPtr*)((ulong)Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeout));
 				// Zero means the native field holds no parameter object and is returned as null.
 				return (val != (IntPtr)0) ? Il2CppObjectPool.Get<BBParameter<float>>(val) : null;
 			}
