@@ -206,11 +206,11 @@ public class CheckCSharpEvent<T> : ConditionTask
      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      // One slot per native parameter; the migration source is passed as a raw object pointer, and
      // a null model goes through as a zero pointer.
-     IntPtr* num = stackalloc IntPtr[1];
-     *num = IL2CPP.Il2CppObjectBaseToPtr(model);
+     IntPtr* ptr = stackalloc IntPtr[1];
+     *ptr = IL2CPP.Il2CppObjectBaseToPtr(model);
      // Non-virtual call through the explicit interface implementation's handle; the return value
      // is unused because the native method returns void.
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckCSharpEvent_0_T___Migrate_Private_Virtual_Final_New_Void_CheckCSharpEvent_0_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var ___exception);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckCSharpEvent_0_T___Migrate_Private_Virtual_Final_New_Void_CheckCSharpEvent_0_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
      // Any exception thrown on the native side is rethrown here as a managed exception, so callers
      // see failures as ordinary exceptions.
      Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -221,9 +221,9 @@ public class CheckCSharpEvent<T> : ConditionTask
  public virtual unsafe void ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckStaticCSharpEvent_T___Migrate(CheckStaticCSharpEvent<T> model)
  {
      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-     IntPtr* num = stackalloc IntPtr[1];
-     *num = IL2CPP.Il2CppObjectBaseToPtr(model);
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckStaticCSharpEvent_T___Migrate_Private_Virtual_Final_New_Void_CheckStaticCSharpEvent_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var ___exception);
+     IntPtr* ptr = stackalloc IntPtr[1];
+     *ptr = IL2CPP.Il2CppObjectBaseToPtr(model);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParadoxNotion_Serialization_FullSerializer_IMigratable_NodeCanvas_Tasks_Conditions_CheckStaticCSharpEvent_T___Migrate_Private_Virtual_Final_New_Void_CheckStaticCSharpEvent_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 
@@ -293,10 +293,10 @@ public class CheckCSharpEvent<T> : ConditionTask
      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
      // The event is passed as a single native object pointer; a null info becomes a zero pointer
      // and whatever follows from that is up to the native method.
-     IntPtr* num = stackalloc IntPtr[1];
-     *num = IL2CPP.Il2CppObjectBaseToPtr(info);
+     IntPtr* ptr = stackalloc IntPtr[1];
+     *ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
      // Non-virtual, because the native method is private and is called through its exact handle.
-     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetEvent_Private_Void_EventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var ___exception);
+     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetEvent_Private_Void_EventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
      Il2CppException.RaiseExceptionIfNecessary(___exception);
  }
 
