@@ -30,12 +30,12 @@ public class Setter : BTDecorator
             obj1,
             obj2,
         };
-        IntPtr value;
+        IntPtr exc;
         // The method is resolved as virtual on the actual native object, so a native override runs
         // instead of the base slot.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Setter.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), obj0, (void**)intPtr, out value);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Setter.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), obj0, (void**)intPtr, out exc);
         // A native exception surfaces here as a managed one, before the boxed result is read.
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(NodeCanvas.Framework.Status*)(IL2CPP.il2cpp_object_unbox(ptr));
     }
 
@@ -50,8 +50,8 @@ public class Setter : BTDecorator
     {
         // Allocation alone does not run the native parameterless constructor, so it is invoked
         // here on the new object.
-        IL2CPP.il2cpp_runtime_invoke(Setter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(Setter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     #endregion // CONSTRUCTORS

@@ -31,12 +31,12 @@ public class Timeout : BTDecorator
             obj1,
             obj2,
         };
-        IntPtr value;
+        IntPtr exc;
         // This follows the same call path as Setter: a virtual lookup on the native object, with
         // agent and blackboard in native parameter order.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Timeout.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), obj0, (void**)intPtr, out value);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Timeout.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), obj0, (void**)intPtr, out exc);
         // Native exceptions are rethrown here, before the boxed Status is unboxed.
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(NodeCanvas.Framework.Status*)(IL2CPP.il2cpp_object_unbox(ptr));
     }
     #endregion // METHODS
@@ -52,8 +52,8 @@ public class Timeout : BTDecorator
     public unsafe Timeout() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Timeout>.NativeClassPtr))
     {
         // This runs the native parameterless constructor on the freshly allocated object.
-        IL2CPP.il2cpp_runtime_invoke(Timeout.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(Timeout.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     #endregion // CONSTRUCTORS
