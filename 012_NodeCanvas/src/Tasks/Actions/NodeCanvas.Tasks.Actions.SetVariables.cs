@@ -22,10 +22,10 @@ public class SetVariable<T> : ActionTask
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native method is resolved through the object's own vtable each call, so a native
             // subclass override of info runs instead of the base one.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // A native exception raised inside the call is rethrown here as a managed exception,
             // so callers see failures instead of a silently wrong result.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native string pointer passes through the conversion here; whatever it yields
             // is returned unchanged.
             return IL2CPP.Il2CppStringToManaged(ptr);
@@ -105,8 +105,8 @@ public class SetVariable<T> : ActionTask
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatches virtually like info, so the native step copies valueB into valueA or the
         // reverse as the native code defines; this wrapper adds no logic of its own.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -125,8 +125,8 @@ public class SetVariable<T> : ActionTask
     {
         // Allocation alone leaves fields at their zero defaults, so the native parameterless
         // constructor is run next to give them their initial values.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
 /// <summary>
@@ -142,8 +142,8 @@ public class SetVector3 : ActionTask
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
     }
@@ -242,8 +242,8 @@ public class SetVector3 : ActionTask
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Runs the native combination; perSecond and operation are read natively at execute time,
         // so changes through these setters take effect on the next call.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public SetVector3(IntPtr pointer)
@@ -258,7 +258,7 @@ public class SetVector3 : ActionTask
     {
         // As with SetVariable, the native constructor must run after allocation so the BBParameter
         // fields are set up before use.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -40,8 +40,8 @@ namespace NodeCanvas.Tasks.Conditions
 				void* ptr = null;
 				// Resolves the override on the object's actual native class, so a native
 				// subclass's info is returned rather than this base one.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(obj);
 			}
 		}
@@ -52,8 +52,8 @@ namespace NodeCanvas.Tasks.Conditions
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -61,8 +61,8 @@ namespace NodeCanvas.Tasks.Conditions
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; unboxing gives a pointer to the value, which
 			// is read directly.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
@@ -74,8 +74,8 @@ namespace NodeCanvas.Tasks.Conditions
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Probability>.NativeClassPtr))
 		{
 			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)ptr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -39,8 +39,8 @@ namespace NodeCanvas.Tasks.Conditions
 				void* ptr = null;
 				// Invoked directly, not through virtual lookup, because the native getter is
 				// private and non-virtual.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elapsedTime_Private_get_Single_0, Pointer, (void**)ptr, out var ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elapsedTime_Private_get_Single_0, Pointer, (void**)ptr, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The float result comes back boxed and is unboxed in place.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -56,8 +56,8 @@ namespace NodeCanvas.Tasks.Conditions
 				void* ptr = null;
 				// Virtual dispatch on the object's real native class, so an overriding subclass's
 				// text is used.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(obj);
 			}
 		}
@@ -70,8 +70,8 @@ namespace NodeCanvas.Tasks.Conditions
 			void* ptr = null;
 			// Enabling is handled entirely in native code; whatever it does with startTime is not
 			// visible here.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -82,8 +82,8 @@ namespace NodeCanvas.Tasks.Conditions
 			void* ptr = null;
 			// Both the timing test and the result live in native code; only the boxed bool is
 			// unwrapped here.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 
@@ -93,8 +93,8 @@ namespace NodeCanvas.Tasks.Conditions
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Timeout>.NativeClassPtr))
 		{
 			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)ptr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
