@@ -17,10 +17,10 @@ namespace NodeCanvas.Tasks.Conditions
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023116, XrefRangeEnd = 1023125, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe override bool OnCheck()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Resolving through the object's virtual table makes a native override of OnCheck run
             // too. The null argument list matches its lack of parameters.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
             // Throw before unboxing, since a failed call leaves no result to read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native bool comes back boxed and must be unboxed.
@@ -32,7 +32,7 @@ namespace NodeCanvas.Tasks.Conditions
         public unsafe IsWithinLayerMask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IsWithinLayerMask>.NativeClassPtr))
         {
             // Allocating the native object does not run its constructor, so it is invoked here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out var __exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         /// <summary>
