@@ -33,13 +33,13 @@ public class GetMousePosition : ActionTask
         // Throws early if this proxy has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* array = default(void*);
-        IntPtr result;
+        IntPtr exc;
         // Dispatch goes through the native vtable, so a native override of OnExecute runs instead
         // of this class's slot.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMousePosition.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMousePosition.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
         // Turns a native exception from the call into a managed throw; without it a failure would
         // pass silently.
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -48,9 +48,9 @@ public class GetMousePosition : ActionTask
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* array = default(void*);
-        IntPtr result;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMousePosition.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMousePosition.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2)]
@@ -59,11 +59,11 @@ public class GetMousePosition : ActionTask
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* array = default(void*);
-        IntPtr result;
+        IntPtr exc;
         // Do is invoked directly, not virtually, because it is private and has no override to
         // find.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetMousePosition.NativeMethodInfoPtr_Do_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMousePosition.NativeMethodInfoPtr_Do_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -75,9 +75,9 @@ public class GetMousePosition : ActionTask
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetMousePosition>.NativeClassPtr))
     {
         void* array = default(void*);
-        IntPtr result;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetMousePosition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMousePosition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -35,15 +35,15 @@ public class GetMouseScrollDelta : ActionTask
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* array = default(void*);
-            IntPtr result;
+            IntPtr exc;
             // Virtual dispatch lets a native override of the info getter run. The return value is
             // a native string pointer.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMouseScrollDelta.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMouseScrollDelta.NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
             // Checked before the string conversion so a native exception surfaces as a managed
             // throw and not as a bad return value.
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copies the native string into a managed string.
-            return IL2CPP.Il2CppStringToManaged(num);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 
@@ -54,10 +54,10 @@ public class GetMouseScrollDelta : ActionTask
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* array = default(void*);
-        IntPtr result;
+        IntPtr exc;
         // Virtual dispatch runs a native override of OnExecute if one exists.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMouseScrollDelta.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMouseScrollDelta.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -66,10 +66,10 @@ public class GetMouseScrollDelta : ActionTask
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* array = default(void*);
-        IntPtr result;
+        IntPtr exc;
         // Same pattern for OnUpdate; the native side decides per frame what to do.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMouseScrollDelta.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetMouseScrollDelta.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2)]
@@ -78,10 +78,10 @@ public class GetMouseScrollDelta : ActionTask
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* array = default(void*);
-        IntPtr result;
+        IntPtr exc;
         // Non-virtual invoke of the private Do method.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetMouseScrollDelta.NativeMethodInfoPtr_Do_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMouseScrollDelta.NativeMethodInfoPtr_Do_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -93,9 +93,9 @@ public class GetMouseScrollDelta : ActionTask
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetMouseScrollDelta>.NativeClassPtr))
     {
         void* array = default(void*);
-        IntPtr result;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetMouseScrollDelta.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMouseScrollDelta.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
