@@ -21,12 +21,12 @@ public class RunForever : ActionTask
 	public unsafe RunForever()
 		: this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<RunForever>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		void** ptr = default(void**);
 		// Runs the native parameterless constructor on the freshly allocated object; a native
 		// exception is rethrown as a managed one on the next line.
-		IL2CPP.il2cpp_runtime_invoke(RunForever.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(RunForever.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

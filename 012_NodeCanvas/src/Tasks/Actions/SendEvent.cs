@@ -47,10 +47,10 @@ public class SendEvent : ActionTask<GraphOwner>
 	public unsafe SendEvent()
 		: this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<SendEvent>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		void** ptr = default(void**);
-		IL2CPP.il2cpp_runtime_invoke(SendEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(SendEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -44,12 +44,12 @@ public class SendEvent<T> : ActionTask<GraphOwner>
 	public unsafe SendEvent()
 		: this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<SendEvent<T>>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		void** ptr = default(void**);
 		// Allocation uses the closed generic class built in the static constructor, so the native
 		// object has the matching T.
-		IL2CPP.il2cpp_runtime_invoke(SendEvent<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(SendEvent<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
