@@ -25,7 +25,7 @@ public class Setter : BTDecorator
         var obj2 = IL2CPP.Il2CppObjectBaseToPtr(blackboard);
         // Arguments go in native parameter order: agent, then blackboard. A null agent or
         // blackboard is passed as a zero pointer.
-        var intPtr = stackalloc IntPtr[(int)2]
+        var intPtr = stackalloc IntPtr[2]
         {
             obj1,
             obj2,

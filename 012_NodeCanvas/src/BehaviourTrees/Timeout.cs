@@ -26,7 +26,7 @@ public class Timeout : BTDecorator
         var obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var obj1 = IL2CPP.Il2CppObjectBaseToPtr(agent);
         var obj2 = IL2CPP.Il2CppObjectBaseToPtr(blackboard);
-        var intPtr = stackalloc IntPtr[(int)2]
+        var intPtr = stackalloc IntPtr[2]
         {
             obj1,
             obj2,
