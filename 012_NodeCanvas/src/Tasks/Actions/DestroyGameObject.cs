@@ -25,7 +25,7 @@ namespace NodeCanvas.Tasks.Actions
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1026606, XrefRangeEnd = 1026610, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Virtual dispatch, so a native subclass's info text is returned when one
                 // overrides it.
                 nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
@@ -42,8 +42,7 @@ namespace NodeCanvas.Tasks.Actions
         {
             // Only checks that the native object exists; the result is dropped on purpose.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
