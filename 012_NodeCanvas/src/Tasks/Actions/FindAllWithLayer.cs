@@ -83,9 +83,9 @@ namespace NodeCanvas.Tasks.Actions
             }
             set
             {
-                var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native GC aware of the stored reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetLayers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetLayers)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -100,9 +100,9 @@ namespace NodeCanvas.Tasks.Actions
             }
             set
             {
-                var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning null clears the slot.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveAs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveAs)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
