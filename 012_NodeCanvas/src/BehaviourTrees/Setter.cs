@@ -25,17 +25,17 @@ public class Setter : BTDecorator
         var obj2 = IL2CPP.Il2CppObjectBaseToPtr(blackboard);
         // Arguments go in native parameter order: agent, then blackboard. A null agent or
         // blackboard is passed as a zero pointer.
-        var intPtr = stackalloc IntPtr[(int)2]
+        var intPtr = stackalloc IntPtr[2]
         {
             obj1,
             obj2,
         };
-        IntPtr value;
+        IntPtr exc;
         // The method is resolved as virtual on the actual native object, so a native override runs
         // instead of the base slot.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Setter.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), obj0, (void**)intPtr, out value);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Setter.NativeMethodInfoPtr_OnExecute_Protected_Virtual_Status_Component_IBlackboard_0), obj0, (void**)intPtr, out exc);
         // A native exception surfaces here as a managed one, before the boxed result is read.
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(NodeCanvas.Framework.Status*)(IL2CPP.il2cpp_object_unbox(ptr));
     }
 
@@ -50,8 +50,8 @@ public class Setter : BTDecorator
     {
         // Allocation alone does not run the native parameterless constructor, so it is invoked
         // here on the new object.
-        IL2CPP.il2cpp_runtime_invoke(Setter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(Setter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     #endregion // CONSTRUCTORS
