@@ -213,7 +213,7 @@ public sealed partial class ParticleSystem : Component
             Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "NoiseModule");
             // This line runs the native class initializer before any field or method is looked up.
             // The lookups that follow all use the class pointer just stored, so moving this call
-            // above line 21 would pass it a pointer that has not been set yet.
+            // above that assignment would pass it a pointer that has not been set yet.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr);
             // The field is looked up by its native name, not by token. The stored pointer is what
             // the wrapper uses to reach the owning particle system inside a NoiseModule value.
@@ -229,7 +229,7 @@ public sealed partial class ParticleSystem : Component
             ParticleSystem.NoiseModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr, 100664047);
             // Each property takes two consecutive tokens, getter first and setter second. For
             // example, enabled uses 100664048 for get and 100664049 for set. This pattern holds
-            // for every pair through line 96, so a getter's token is always even and its setter's
+            // for every pair that follows, so a getter's token is always even and its setter's
             // is odd in this range.
             ParticleSystem.NoiseModule.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr, 100664048);
             ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystem.NoiseModule>.NativeClassPtr, 100664049);
