@@ -60,20 +60,25 @@ public unsafe class Part012Tests
         Assert.Equal(Status.Success, filter.OnExecute(null, null));
     }
 
+    // A filter whose child connection leads to an action node that runs the given native body.
+    private static Filter NewFilterOverChild(NativeMethodBody onExecute)
+    {
+        NativeRuntime.Define<BTDecorator>(".ctor", (self, args) => IntPtr.Zero);
+        DefineParameter<int>();
+        DefineParameter<float>();
+        NativeRuntime.Define<ActionNode>("OnExecute", onExecute, "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard");
+        var child = Native<BTConnection>();
+        child.SetTargetNode(Native<ActionNode>());
+        NativeRuntime.Define<BTDecorator>("get_decoratedConnection", (self, args) => child.Pointer);
+        return new Filter();
+    }
+
     // A filter hands back what its child connection's target node returns for the agent and
     // blackboard it is given.
     [Fact]
     public void FilterReturnsItsChildsResult()
     {
-        NativeRuntime.Define<BTDecorator>(".ctor", (self, args) => IntPtr.Zero);
-        DefineParameter<int>();
-        DefineParameter<float>();
-        NativeRuntime.Define<ActionNode>("OnExecute", (self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure),
-            "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard");
-        var child = Native<BTConnection>();
-        child.SetTargetNode(Native<ActionNode>());
-        NativeRuntime.Define<BTDecorator>("get_decoratedConnection", (self, args) => child.Pointer);
-        var filter = new Filter();
+        var filter = NewFilterOverChild((self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure));
 
         Assert.Equal(Status.Success, filter.OnExecute(Native<Component>(), Native<IBlackboard>()));
         Assert.Equal(Status.Failure, filter.OnExecute(Native<Component>(), null));
@@ -84,18 +89,11 @@ public unsafe class Part012Tests
     [Fact]
     public void FilterCoolDownStartsOnceTheChildFinishes()
     {
-        NativeRuntime.Define<BTDecorator>(".ctor", (self, args) => IntPtr.Zero);
-        DefineParameter<int>();
-        DefineParameter<float>();
         var manager = Native<MonoManager>();
         NativeRuntime.Define<MonoManager>(100664901, (self, args) => manager.Pointer);
         int runs = 0;
-        NativeRuntime.Define<ActionNode>("OnExecute", (self, args) => NativeRuntime.Box(++runs == 1 ? Status.Running : Status.Success),
-            "UnityEngine.Component", "NodeCanvas.Framework.IBlackboard");
-        var child = Native<BTConnection>();
-        child.SetTargetNode(Native<ActionNode>());
-        NativeRuntime.Define<BTDecorator>("get_decoratedConnection", (self, args) => child.Pointer);
-        var filter = new Filter { filterMode = Filter.FilterMode.CoolDown };
+        var filter = NewFilterOverChild((self, args) => NativeRuntime.Box(++runs == 1 ? Status.Running : Status.Success));
+        filter.filterMode = Filter.FilterMode.CoolDown;
 
         Assert.Equal(Status.Running, filter.OnExecute(null, null));
         Assert.Equal(Status.Success, filter.OnExecute(null, null));
