@@ -36,11 +36,14 @@ public class Part001Tests
         NativeRuntime.Define<DropdownTransition>(100663420, (self, args) => { clicked = args[0]; new DropdownTransition(self).disableTime = 0.25f; return IntPtr.Zero; });
         var dropdown = Native<DropdownTransition>();
         var data = Native<PointerEventData>();
+        var animators = new[] { Native<Animator>(), Native<Animator>() };
+        dropdown.animatorList = animators;
 
         ((Dropdown)dropdown).OnPointerClick(data);
 
         Assert.Equal(data.Pointer, clicked);
         Assert.Equal(0.25f, dropdown.disableTime);
+        Assert.Equal(animators[1].Pointer, dropdown.animatorList[1].Pointer);
     }
 
     [Fact]

@@ -265,11 +265,11 @@ public class DropdownTransition : Dropdown
 	{
 	}
 
-	public Animator animatorList
+	public Il2CppReferenceArray<Animator> animatorList
 	{
 		get
 		{
-			return ReadReference<Animator>(this, NativeFieldInfoPtr_animatorList);
+			return ReadReference<Il2CppReferenceArray<Animator>>(this, NativeFieldInfoPtr_animatorList);
 		}
 		set
 		{
