@@ -74,14 +74,22 @@ public unsafe class Part012Tests
     }
 
     // A filter hands back what its child connection's target node returns for the agent and
-    // blackboard it is given.
+    // blackboard it is given, and fails without running the child once it ran maxCount times.
     [Fact]
     public void FilterReturnsItsChildsResult()
     {
-        var filter = NewFilterOverChild((self, args) => NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure));
+        int runs = 0;
+        var filter = NewFilterOverChild((self, args) =>
+        {
+            runs++;
+            return NativeRuntime.Box(args[0] != IntPtr.Zero && args[1] != IntPtr.Zero ? Status.Success : Status.Failure);
+        });
+        filter.maxCount = 2;
 
-        Assert.Equal(Status.Success, filter.OnExecute(Native<Component>(), Native<IBlackboard>()));
         Assert.Equal(Status.Failure, filter.OnExecute(Native<Component>(), null));
+        Assert.Equal(Status.Success, filter.OnExecute(Native<Component>(), Native<IBlackboard>()));
+        Assert.Equal(Status.Failure, filter.OnExecute(Native<Component>(), Native<IBlackboard>()));
+        Assert.Equal(2, runs);
     }
 
     // In cool-down mode a filter lets a running child finish before its cool-down starts, so the

@@ -60,12 +60,11 @@ namespace NodeCanvas.BehaviourTrees
 
                 case FilterMode.LimitNumberOfTimes:
 
-                    // Without inactiveWhenLimited the child keeps running past maxCount.
-                    if ( inactiveWhenLimited && executedCount >= maxCount.value)
+                    if ( executedCount >= maxCount.value)
                     {
-                        // While limited, the child is skipped and the node keeps reporting the
-                        // status it returned last.
-                        return status;
+                        // While limited, the child is skipped: an inactive node keeps reporting
+                        // the status it returned last, any other fails.
+                        return inactiveWhenLimited ? status : Status.Failure;
                     }
 
                     var statusCount = decoratedConnection.Execute(agent, blackboard);
